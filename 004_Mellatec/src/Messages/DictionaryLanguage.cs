@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Mellatec.Api.Domain;
+
+namespace Mellatec.Messages
+{
+    [Serializable]
+    public class DictionaryLanguage : Dictionary
+    {
+        /// <summary>
+        /// Culture tag such as "zh-CN"; the entries carry their own Culture too.
+        /// </summary>
+        public string Culture { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using OpenFireServices;
+using Mellatec.Api.Utils;
+using Mellatec.Framework.Extensions;
+using Mellatec.Framework.Utils;
+using Mellatec.Framework.Mem;
+using Mellatec.Framework;
+
+namespace Mellatec.Server.Services.Contracts
+{
+    /// <summary>
+    /// OpenFireServices 的封装
+    /// </summary>
+    public interface IOpenFireService
+    {
+        /// <summary>
+        /// Passes the password in plain text to the OpenFire user sync.
+        /// </summary>
+        bool SyncUser(string username,string plain_password,string name,string email);
+    }
+}

@@ -1,0 +1,9 @@
+namespace LiveStreams.Sdk.Models.Live;
+
+public class DeleteActivityRequest
+{
+    /// <summary>
+    /// Activity to delete.
+    /// </summary>
+    public long ActivityId { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace Mellatec.Api.Domain
+{
+    /// <summary>
+    /// Has no members; it serializes as an empty element.
+    /// </summary>
+    public class CustomerOrderItemDomain
+    {
+    }
+}

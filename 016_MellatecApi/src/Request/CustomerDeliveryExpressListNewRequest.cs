@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.Serialization;
+using Mellatec.Api.Domain;
+
+namespace Mellatec.Api.Request
+{
+    /// <summary>
+    /// None of the properties below carry DataMember while the class is a DataContract, so
+    /// DataContractSerializer sends none of them; Json.NET also skips them for a type marked
+    /// DataContract.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    /// <summary>
+    /// 获取配送单列表,按件配送
+    /// </summary>
+    public class CustomerDeliveryExpressListNewRequest : MellatecRequest
+    {
+        /// <summary>
+        /// Same route as the delivery create and the older list request.
+        /// </summary>
+        public CustomerDeliveryExpressListNewRequest()
+        {
+            ApiName = "api/DeliveryServer/";
+        }
+
+        /// <summary>
+        /// Paging values are strings, so any number format check is left to the server.
+        /// </summary>
+        public string page_size { get; set; }
+        public string page_index { get; set; }
+
+        /// <summary>
+        /// 配送单创建开始日期
+        /// </summary>
+        public string start_date { get; set; }
+
+        /// <summary>
+        /// 配送单创建结束日期
+        /// </summary>
+        public string end_date { get; set; }
+
+        /// <summary>
+        /// 状态类型
+        /// </summary>
+        public string statu_id { get; set; }
+    }
+}

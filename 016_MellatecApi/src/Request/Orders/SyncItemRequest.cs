@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Mellatec.Api.Request.Orders
+{
+    /// <summary>
+    /// No constructor sets ApiName, so the route stays whatever the base class leaves.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class SyncItemRequest : MellatecRequest
+    {
+        [DataMember]
+        public List<SyncItem> Items { get; set; }
+    }
+
+    [Serializable]
+    [DataContract]
+    public class SyncItem
+    {
+        [DataMember]
+        public long ItemId { get; set; }
+
+        /// <summary>
+        /// OutID has no DataMember attribute, so the data contract serializer leaves it out.
+        /// </summary>
+        public string OutID { get; set; }
+
+        [DataMember]
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+using Mellatec.Api.Domain;
+
+namespace Mellatec.Api.Request.ShoppingCart
+{
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+using Mellatec.Api.Domain;
+using Mellatec.Api.Util;
+
+namespace Mellatec.Api.Response
+{
+    /// <summary>
+    /// Same shape as ActivationCodeGetResponse.
+    /// </summary>
+    public class ActivationCodeUpdateResponse : Mellatec.Api.MellatecResponse
+    {
+        [XmlElement("account")]
+        public CustomerLoginAccount Account { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using Mellatec.Api.Contract;
+
+namespace Mellatec.Api.Response.Admin
+{
+    /// <summary>
+    /// 提货响应类
+    /// </summary>
+    [Serializable]
+    [System.Runtime.Serialization.DataContract]
+    public class PickGoodsResponse : MellatecResponse
+    {
+    }
+}

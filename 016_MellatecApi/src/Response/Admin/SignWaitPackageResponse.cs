@@ -1,0 +1,14 @@
+using System;
+using Mellatec.Api.Contract;
+
+namespace Mellatec.Api.Response.Admin
+{
+    /// <summary>
+    /// 待签收包裹响应类
+    /// </summary>
+    [Serializable]
+    [System.Runtime.Serialization.DataContract]
+    public class SignWaitPackageResponse : MellatecResponse
+    {
+    }
+}

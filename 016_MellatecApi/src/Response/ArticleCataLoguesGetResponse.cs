@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Mellatec.Api.Domain;
+using Mellatec.Api.Util;
+using Mellatec.Api.Request;
+
+namespace Mellatec.Api.Response
+{
+    /// <summary>
+    /// Both lists share the XML names "cataLogues"/"cataLogue", which clash under XmlSerializer.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class ArticleCataLoguesGetResponse: MellatecResponse
+    {
+        [DataMember]
+        [XmlArray("cataLogues")]
+        [XmlArrayItem("cataLogue")]
+        public List<ArticleCatalogue> CataLogues { get; set; }
+
+
+        [DataMember]
+        [XmlArray("cataLogues")]
+        [XmlArrayItem("cataLogue")]
+        public List<ArticleCatalogueRequest> list { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using Mellatec.Api.Domain;
+using Mellatec.Api.Util;
+
+namespace Mellatec.Api.Response
+{
+    public class BroadcastUpdateResponse : MellatecResponse
+    {
+        /// <summary>
+        /// Has no XML attribute, so the default element name is used.
+        /// </summary>
+        public Notification Notification { get; set; }
+    }
+}

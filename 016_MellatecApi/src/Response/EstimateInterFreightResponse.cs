@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Mellatec.Api.Domain;
+using Mellatec.Api.Util;
+
+namespace Mellatec.Api.Response
+{
+    [Serializable]
+    [DataContract]
+    public class EstimateInterFreightResponse :MellatecResponse
+    {
+        /// <summary>
+        /// decimal values; their units are not fixed here.
+        /// </summary>
+        [DataMember]
+    	public decimal InterFreight { get; set; }
+        [DataMember]
+        public decimal Weight { get; set; }
+        [DataMember]
+        public decimal Volume { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Resources;
+using Mellatec.MultiLanguage;
+
+namespace Mellatec
+{
+    public class Translator
+    {
+        private static Translator _reader;
+
+        public static Translator Engine
+        {
+            get
+            {
+                if (_reader == null)
+                {
+                    _reader = new Translator();
+                }
+
+                return _reader;
+            }
+        }
+
+        public string GetText(string key, string culture)
+        {
+            // First use loads every dictionary; if that happens outside a request, all keys come
+            // back unchanged.
+            return XmlResourceReader.Instance.GetText(key, culture);
+        }
+    }
+}
