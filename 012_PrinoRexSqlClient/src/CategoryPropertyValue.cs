@@ -4,7 +4,6 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 #pragma warning disable 1591
 
 namespace PrinoRex.SqlClient

@@ -67,10 +67,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAudit2ImageInfos;
             }
         }
-        /// <summary>
-        /// Null until first access. The getter is the only writer of this field.
-        /// </summary>
-        private ObjectSet<BalanceAudit2ImageInfos> _BalanceAudit2ImageInfos;
 
         public ObjectSet<WithdrawAudit2ImgageInfos> WithdrawAudit2ImgageInfos
         {
@@ -85,7 +81,6 @@ namespace PrinoRex.SqlClient
                 return _WithdrawAudit2ImgageInfos;
             }
         }
-        private ObjectSet<WithdrawAudit2ImgageInfos> _WithdrawAudit2ImgageInfos;
 
         public ObjectSet<AppBusinessModule> AppBusinessModules
         {
@@ -98,7 +93,6 @@ namespace PrinoRex.SqlClient
                 return _AppBusinessModules;
             }
         }
-        private ObjectSet<AppBusinessModule> _AppBusinessModules;
 
         public ObjectSet<ShopRecommend> ShopRecommends
         {
@@ -111,7 +105,6 @@ namespace PrinoRex.SqlClient
                 return _ShopRecommends;
             }
         }
-        private ObjectSet<ShopRecommend> _ShopRecommends;
 
         public ObjectSet<CustomerFavorite> CustomerFavorites
         {
@@ -124,7 +117,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerFavorites;
             }
         }
-        private ObjectSet<CustomerFavorite> _CustomerFavorites;
 
         public ObjectSet<CustomerUnReductionActivity> CustomerUnReductionActivities
         {
@@ -137,7 +129,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerUnReductionActivities;
             }
         }
-        private ObjectSet<CustomerUnReductionActivity> _CustomerUnReductionActivities;
 
         public ObjectSet<VVipSubAccount> VVipSubAccounts
         {
@@ -150,7 +141,6 @@ namespace PrinoRex.SqlClient
                 return _VVipSubAccounts;
             }
         }
-        private ObjectSet<VVipSubAccount> _VVipSubAccounts;
 
         public ObjectSet<VVipUser2Customers> VVipUser2Customers
         {
@@ -163,7 +153,6 @@ namespace PrinoRex.SqlClient
                 return _VVipUser2Customers;
             }
         }
-        private ObjectSet<VVipUser2Customers> _VVipUser2Customers;
 
         public ObjectSet<BalanceAudit2AbnormalReasons> BalanceAudit2AbnormalReasons
         {
@@ -176,7 +165,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAudit2AbnormalReasons;
             }
         }
-        private ObjectSet<BalanceAudit2AbnormalReasons> _BalanceAudit2AbnormalReasons;
 
         public ObjectSet<ImageAnalysisRecord> ImageAnalysisRecords
         {
@@ -189,7 +177,6 @@ namespace PrinoRex.SqlClient
                 return _ImageAnalysisRecords;
             }
         }
-        private ObjectSet<ImageAnalysisRecord> _ImageAnalysisRecords;
 
         public ObjectSet<AgentOrder2PurServiceSettlements> AgentOrder2PurServiceSettlements
         {
@@ -202,7 +189,6 @@ namespace PrinoRex.SqlClient
                 return _AgentOrder2PurServiceSettlements;
             }
         }
-        private ObjectSet<AgentOrder2PurServiceSettlements> _AgentOrder2PurServiceSettlements;
 
         public ObjectSet<FinanceAccount2Automaticbalance> FinanceAccount2Automaticbalance
         {
@@ -215,7 +201,6 @@ namespace PrinoRex.SqlClient
                 return _FinanceAccount2Automaticbalance;
             }
         }
-        private ObjectSet<FinanceAccount2Automaticbalance> _FinanceAccount2Automaticbalance;
 
         public ObjectSet<FinanceAccount2LoginTypes> FinanceAccount2LoginTypes
         {
@@ -228,7 +213,6 @@ namespace PrinoRex.SqlClient
                 return _FinanceAccount2LoginTypes;
             }
         }
-        private ObjectSet<FinanceAccount2LoginTypes> _FinanceAccount2LoginTypes;
 
         public ObjectSet<FinanceAccount2Ranges> FinanceAccount2Ranges
         {
@@ -241,7 +225,6 @@ namespace PrinoRex.SqlClient
                 return _FinanceAccount2Ranges;
             }
         }
-        private ObjectSet<FinanceAccount2Ranges> _FinanceAccount2Ranges;
 
         public ObjectSet<FinanceAccountOperationRecord> FinanceAccountOperationRecords
         {
@@ -254,7 +237,6 @@ namespace PrinoRex.SqlClient
                 return _FinanceAccountOperationRecords;
             }
         }
-        private ObjectSet<FinanceAccountOperationRecord> _FinanceAccountOperationRecords;
 
         public ObjectSet<TansferApply> TansferApplies
         {
@@ -269,7 +251,6 @@ namespace PrinoRex.SqlClient
                 return _TansferApplies;
             }
         }
-        private ObjectSet<TansferApply> _TansferApplies;
 
         public ObjectSet<TransferApply2FinanceAmounts> TransferApply2FinanceAmounts
         {
@@ -282,7 +263,6 @@ namespace PrinoRex.SqlClient
                 return _TransferApply2FinanceAmounts;
             }
         }
-        private ObjectSet<TransferApply2FinanceAmounts> _TransferApply2FinanceAmounts;
 
         public ObjectSet<CustomerRejectSetting> CustomerRejectSettings
         {
@@ -295,7 +275,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerRejectSettings;
             }
         }
-        private ObjectSet<CustomerRejectSetting> _CustomerRejectSettings;
 
         public ObjectSet<StockOutCheck2CarRecords> StockOutCheck2CarRecords
         {
@@ -308,7 +287,6 @@ namespace PrinoRex.SqlClient
                 return _StockOutCheck2CarRecords;
             }
         }
-        private ObjectSet<StockOutCheck2CarRecords> _StockOutCheck2CarRecords;
 
         public ObjectSet<StockOutCollect2AbroadCardRecords> StockOutCollect2AbroadCardRecords
         {
@@ -321,7 +299,6 @@ namespace PrinoRex.SqlClient
                 return _StockOutCollect2AbroadCardRecords;
             }
         }
-        private ObjectSet<StockOutCollect2AbroadCardRecords> _StockOutCollect2AbroadCardRecords;
 
         public ObjectSet<TempStockInOrder> TempStockInOrders
         {
@@ -334,7 +311,6 @@ namespace PrinoRex.SqlClient
                 return _TempStockInOrders;
             }
         }
-        private ObjectSet<TempStockInOrder> _TempStockInOrders;
 
         public ObjectSet<TransnationalOrder2BoxFreights> TransnationalOrder2BoxFreights
         {
@@ -347,7 +323,6 @@ namespace PrinoRex.SqlClient
                 return _TransnationalOrder2BoxFreights;
             }
         }
-        private ObjectSet<TransnationalOrder2BoxFreights> _TransnationalOrder2BoxFreights;
 
         public ObjectSet<TransnationalOrder2PickingHandOvers> TransnationalOrder2PickingHandOvers
         {
@@ -360,7 +335,6 @@ namespace PrinoRex.SqlClient
                 return _TransnationalOrder2PickingHandOvers;
             }
         }
-        private ObjectSet<TransnationalOrder2PickingHandOvers> _TransnationalOrder2PickingHandOvers;
 
         public ObjectSet<TransportPackage2VVipSubUsers> TransportPackage2VVipSubUsers
         {
@@ -373,7 +347,6 @@ namespace PrinoRex.SqlClient
                 return _TransportPackage2VVipSubUsers;
             }
         }
-        private ObjectSet<TransportPackage2VVipSubUsers> _TransportPackage2VVipSubUsers;
 
         public ObjectSet<VVipUserPackageConfiguration> VVipUserPackageConfigurations
         {
@@ -386,7 +359,6 @@ namespace PrinoRex.SqlClient
                 return _VVipUserPackageConfigurations;
             }
         }
-        private ObjectSet<VVipUserPackageConfiguration> _VVipUserPackageConfigurations;
 
         public ObjectSet<CustomerOrderItem2Notes> CustomerOrderItem2Notes
         {
@@ -399,7 +371,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerOrderItem2Notes;
             }
         }
-        private ObjectSet<CustomerOrderItem2Notes> _CustomerOrderItem2Notes;
 
         public ObjectSet<ExpressOrder2CustomerOrderItems> ExpressOrder2CustomerOrderItems
         {
@@ -412,7 +383,6 @@ namespace PrinoRex.SqlClient
                 return _ExpressOrder2CustomerOrderItems;
             }
         }
-        private ObjectSet<ExpressOrder2CustomerOrderItems> _ExpressOrder2CustomerOrderItems;
 
         public ObjectSet<Order2Distincts> Order2Distincts
         {
@@ -425,7 +395,6 @@ namespace PrinoRex.SqlClient
                 return _Order2Distincts;
             }
         }
-        private ObjectSet<Order2Distincts> _Order2Distincts;
 
         public ObjectSet<CustomReply> CustomReplies
         {
@@ -438,7 +407,6 @@ namespace PrinoRex.SqlClient
                 return _CustomReplies;
             }
         }
-        private ObjectSet<CustomReply> _CustomReplies;
 
         /// <summary>
         /// The property name is lower-case and keeps the underscore because it mirrors the entity
@@ -456,7 +424,6 @@ namespace PrinoRex.SqlClient
                 return _tmp_amount;
             }
         }
-        private ObjectSet<tmp_amount> _tmp_amount;
 
         /// <summary>
         /// Countries1 and Countries are separate entity sets with different element types. Queries
@@ -473,7 +440,6 @@ namespace PrinoRex.SqlClient
                 return _Countries1;
             }
         }
-        private ObjectSet<Countries1> _Countries1;
 
         /// <summary>
         /// Reads go through the same context and tracking as every other set. Nothing here keeps
@@ -490,7 +456,6 @@ namespace PrinoRex.SqlClient
                 return _MessageFormats_bak;
             }
         }
-        private ObjectSet<MessageFormats_bak> _MessageFormats_bak;
 
         public ObjectSet<CustomerOrderItem2DelayPurchaseType> CustomerOrderItem2DelayPurchaseType
         {
@@ -503,7 +468,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerOrderItem2DelayPurchaseType;
             }
         }
-        private ObjectSet<CustomerOrderItem2DelayPurchaseType> _CustomerOrderItem2DelayPurchaseType;
 
         /// <summary>
         /// The property, type and set name all carry the same digits. All three must stay aligned
@@ -520,7 +484,6 @@ namespace PrinoRex.SqlClient
                 return _Open1688KeyInfos;
             }
         }
-        private ObjectSet<Open1688KeyInfos> _Open1688KeyInfos;
 
         public ObjectSet<FinanceAccount2Managers> FinanceAccount2Managers
         {
@@ -533,7 +496,6 @@ namespace PrinoRex.SqlClient
                 return _FinanceAccount2Managers;
             }
         }
-        private ObjectSet<FinanceAccount2Managers> _FinanceAccount2Managers;
 
         /// <summary>
         /// BalanceAduits and the BalanceAudit2* sets use different spellings. Each string must
@@ -551,7 +513,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAduits;
             }
         }
-        private ObjectSet<BalanceAduit> _BalanceAduits;
 
         public ObjectSet<BalanceAudit2Boxes> BalanceAudit2Boxes
         {
@@ -564,7 +525,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAudit2Boxes;
             }
         }
-        private ObjectSet<BalanceAudit2Boxes> _BalanceAudit2Boxes;
 
         public ObjectSet<BalanceAudit2Details> BalanceAudit2Details
         {
@@ -577,7 +537,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAudit2Details;
             }
         }
-        private ObjectSet<BalanceAudit2Details> _BalanceAudit2Details;
 
         public ObjectSet<BalanceAudit2Fees> BalanceAudit2Fees
         {
@@ -590,7 +549,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceAudit2Fees;
             }
         }
-        private ObjectSet<BalanceAudit2Fees> _BalanceAudit2Fees;
 
         public ObjectSet<BalanceConfirmRecord> BalanceConfirmRecords
         {
@@ -603,7 +561,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceConfirmRecords;
             }
         }
-        private ObjectSet<BalanceConfirmRecord> _BalanceConfirmRecords;
 
         public ObjectSet<BalanceDetail> BalanceDetails
         {
@@ -616,7 +573,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceDetails;
             }
         }
-        private ObjectSet<BalanceDetail> _BalanceDetails;
 
         public ObjectSet<BalanceDetails2ConfirmRecords> BalanceDetails2ConfirmRecords
         {
@@ -629,7 +585,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceDetails2ConfirmRecords;
             }
         }
-        private ObjectSet<BalanceDetails2ConfirmRecords> _BalanceDetails2ConfirmRecords;
 
         public ObjectSet<BalanceItemDetail> BalanceItemDetails
         {
@@ -642,7 +597,6 @@ namespace PrinoRex.SqlClient
                 return _BalanceItemDetails;
             }
         }
-        private ObjectSet<BalanceItemDetail> _BalanceItemDetails;
 
         public ObjectSet<CommissionRecord> CommissionRecords
         {
@@ -655,7 +609,6 @@ namespace PrinoRex.SqlClient
                 return _CommissionRecords;
             }
         }
-        private ObjectSet<CommissionRecord> _CommissionRecords;
 
         public ObjectSet<CouponActivityRule> CouponActivityRules
         {
@@ -668,7 +621,6 @@ namespace PrinoRex.SqlClient
                 return _CouponActivityRules;
             }
         }
-        private ObjectSet<CouponActivityRule> _CouponActivityRules;
 
         public ObjectSet<CouponPointsConfig> CouponPointsConfigs
         {
@@ -681,7 +633,6 @@ namespace PrinoRex.SqlClient
                 return _CouponPointsConfigs;
             }
         }
-        private ObjectSet<CouponPointsConfig> _CouponPointsConfigs;
 
         public ObjectSet<Coupon> Coupons
         {
@@ -694,7 +645,6 @@ namespace PrinoRex.SqlClient
                 return _Coupons;
             }
         }
-        private ObjectSet<Coupon> _Coupons;
 
         public ObjectSet<CouponTemplate> CouponTemplates
         {
@@ -707,7 +657,6 @@ namespace PrinoRex.SqlClient
                 return _CouponTemplates;
             }
         }
-        private ObjectSet<CouponTemplate> _CouponTemplates;
 
         public ObjectSet<ExpressFreightRecord> ExpressFreightRecords
         {
@@ -720,7 +669,6 @@ namespace PrinoRex.SqlClient
                 return _ExpressFreightRecords;
             }
         }
-        private ObjectSet<ExpressFreightRecord> _ExpressFreightRecords;
 
         public ObjectSet<Journal> Journals
         {
@@ -733,7 +681,6 @@ namespace PrinoRex.SqlClient
                 return _Journals;
             }
         }
-        private ObjectSet<Journal> _Journals;
 
         public ObjectSet<PurchaseCsCommsissionRecord> PurchaseCsCommsissionRecords
         {
@@ -746,7 +693,6 @@ namespace PrinoRex.SqlClient
                 return _PurchaseCsCommsissionRecords;
             }
         }
-        private ObjectSet<PurchaseCsCommsissionRecord> _PurchaseCsCommsissionRecords;
 
         /// <summary>
         /// The set name follows the model's spelling and must not be normalised on its own.
@@ -763,7 +709,6 @@ namespace PrinoRex.SqlClient
                 return _RefundAduits;
             }
         }
-        private ObjectSet<RefundAduit> _RefundAduits;
 
         public ObjectSet<RefundPayOutBill> RefundPayOutBills
         {
@@ -776,7 +721,6 @@ namespace PrinoRex.SqlClient
                 return _RefundPayOutBills;
             }
         }
-        private ObjectSet<RefundPayOutBill> _RefundPayOutBills;
 
         public ObjectSet<ThirdPartyPaymentRecord> ThirdPartyPaymentRecords
         {
@@ -789,7 +733,6 @@ namespace PrinoRex.SqlClient
                 return _ThirdPartyPaymentRecords;
             }
         }
-        private ObjectSet<ThirdPartyPaymentRecord> _ThirdPartyPaymentRecords;
 
         public ObjectSet<WithdrawAudit2Reasons> WithdrawAudit2Reasons
         {
@@ -802,7 +745,6 @@ namespace PrinoRex.SqlClient
                 return _WithdrawAudit2Reasons;
             }
         }
-        private ObjectSet<WithdrawAudit2Reasons> _WithdrawAudit2Reasons;
 
         public ObjectSet<WithdrawCashAudit> WithdrawCashAudits
         {
@@ -815,7 +757,6 @@ namespace PrinoRex.SqlClient
                 return _WithdrawCashAudits;
             }
         }
-        private ObjectSet<WithdrawCashAudit> _WithdrawCashAudits;
 
         public ObjectSet<WithholdApply> WithholdApplies
         {
@@ -828,7 +769,6 @@ namespace PrinoRex.SqlClient
                 return _WithholdApplies;
             }
         }
-        private ObjectSet<WithholdApply> _WithholdApplies;
 
         public ObjectSet<WithholdDetail> WithholdDetails
         {
@@ -841,7 +781,6 @@ namespace PrinoRex.SqlClient
                 return _WithholdDetails;
             }
         }
-        private ObjectSet<WithholdDetail> _WithholdDetails;
 
         public ObjectSet<AbroadTransportationRoute> AbroadTransportationRoutes
         {
@@ -854,7 +793,6 @@ namespace PrinoRex.SqlClient
                 return _AbroadTransportationRoutes;
             }
         }
-        private ObjectSet<AbroadTransportationRoute> _AbroadTransportationRoutes;
 
         public ObjectSet<AccessorialService> AccessorialServices
         {
@@ -867,7 +805,6 @@ namespace PrinoRex.SqlClient
                 return _AccessorialServices;
             }
         }
-        private ObjectSet<AccessorialService> _AccessorialServices;
 
         public ObjectSet<ActivityImg> ActivityImgs
         {
@@ -880,7 +817,6 @@ namespace PrinoRex.SqlClient
                 return _ActivityImgs;
             }
         }
-        private ObjectSet<ActivityImg> _ActivityImgs;
 
         public ObjectSet<Agent2FreightRules> Agent2FreightRules
         {
@@ -893,7 +829,6 @@ namespace PrinoRex.SqlClient
                 return _Agent2FreightRules;
             }
         }
-        private ObjectSet<Agent2FreightRules> _Agent2FreightRules;
 
         public ObjectSet<Agent2FreightTemplatePriceDetails> Agent2FreightTemplatePriceDetails
         {
@@ -906,7 +841,6 @@ namespace PrinoRex.SqlClient
                 return _Agent2FreightTemplatePriceDetails;
             }
         }
-        private ObjectSet<Agent2FreightTemplatePriceDetails> _Agent2FreightTemplatePriceDetails;
 
         public ObjectSet<AgentFreightTemplate> AgentFreightTemplates
         {
@@ -919,7 +853,6 @@ namespace PrinoRex.SqlClient
                 return _AgentFreightTemplates;
             }
         }
-        private ObjectSet<AgentFreightTemplate> _AgentFreightTemplates;
 
         public ObjectSet<AgentSettlementFeeRateDetail> AgentSettlementFeeRateDetails
         {
@@ -932,7 +865,6 @@ namespace PrinoRex.SqlClient
                 return _AgentSettlementFeeRateDetails;
             }
         }
-        private ObjectSet<AgentSettlementFeeRateDetail> _AgentSettlementFeeRateDetails;
 
         public ObjectSet<AppPlate> AppPlates
         {
@@ -945,7 +877,6 @@ namespace PrinoRex.SqlClient
                 return _AppPlates;
             }
         }
-        private ObjectSet<AppPlate> _AppPlates;
 
         public ObjectSet<AsyncProcessingRecord> AsyncProcessingRecords
         {
@@ -958,7 +889,6 @@ namespace PrinoRex.SqlClient
                 return _AsyncProcessingRecords;
             }
         }
-        private ObjectSet<AsyncProcessingRecord> _AsyncProcessingRecords;
 
         public ObjectSet<AsyncWorkerSetting> AsyncWorkerSettings
         {
@@ -971,7 +901,6 @@ namespace PrinoRex.SqlClient
                 return _AsyncWorkerSettings;
             }
         }
-        private ObjectSet<AsyncWorkerSetting> _AsyncWorkerSettings;
 
         public ObjectSet<AuditLog> AuditLogs
         {
@@ -984,7 +913,6 @@ namespace PrinoRex.SqlClient
                 return _AuditLogs;
             }
         }
-        private ObjectSet<AuditLog> _AuditLogs;
 
         public ObjectSet<BaseRate> BaseRates
         {
@@ -997,7 +925,6 @@ namespace PrinoRex.SqlClient
                 return _BaseRates;
             }
         }
-        private ObjectSet<BaseRate> _BaseRates;
 
         public ObjectSet<BoxCostConfigure> BoxCostConfigures
         {
@@ -1010,7 +937,6 @@ namespace PrinoRex.SqlClient
                 return _BoxCostConfigures;
             }
         }
-        private ObjectSet<BoxCostConfigure> _BoxCostConfigures;
 
         public ObjectSet<City> Cities
         {
@@ -1023,7 +949,6 @@ namespace PrinoRex.SqlClient
                 return _Cities;
             }
         }
-        private ObjectSet<City> _Cities;
 
         public ObjectSet<Company> Companies
         {
@@ -1036,7 +961,6 @@ namespace PrinoRex.SqlClient
                 return _Companies;
             }
         }
-        private ObjectSet<Company> _Companies;
 
         public ObjectSet<Company2CompanyTypes> Company2CompanyTypes
         {
@@ -1049,7 +973,6 @@ namespace PrinoRex.SqlClient
                 return _Company2CompanyTypes;
             }
         }
-        private ObjectSet<Company2CompanyTypes> _Company2CompanyTypes;
 
         public ObjectSet<CompanyAccount> CompanyAccounts
         {
@@ -1062,7 +985,6 @@ namespace PrinoRex.SqlClient
                 return _CompanyAccounts;
             }
         }
-        private ObjectSet<CompanyAccount> _CompanyAccounts;
 
         /// <summary>
         /// The element type is CompanyAlia while the set is CompanyAlias. The type and the set name
@@ -1080,7 +1002,6 @@ namespace PrinoRex.SqlClient
                 return _CompanyAlias;
             }
         }
-        private ObjectSet<CompanyAlia> _CompanyAlias;
 
         public ObjectSet<Configuration> Configurations
         {
@@ -1093,7 +1014,6 @@ namespace PrinoRex.SqlClient
                 return _Configurations;
             }
         }
-        private ObjectSet<Configuration> _Configurations;
 
         /// <summary>
         /// This is separate from Countries1 above, so pick the set whose element type the query
@@ -1110,7 +1030,6 @@ namespace PrinoRex.SqlClient
                 return _Countries;
             }
         }
-        private ObjectSet<Country> _Countries;
 
         public ObjectSet<Currency> Currencies
         {
@@ -1123,7 +1042,6 @@ namespace PrinoRex.SqlClient
                 return _Currencies;
             }
         }
-        private ObjectSet<Currency> _Currencies;
 
         /// <summary>
         /// The set name follows the model's spelling and must not be normalised on its own.
@@ -1140,7 +1058,6 @@ namespace PrinoRex.SqlClient
                 return _CustomerRank2TransationalFreightPrices;
             }
         }
-        private ObjectSet<CustomerRank2TransationalFreightPrices> _CustomerRank2TransationalFreightPrices;
 
         public ObjectSet<DataSource> DataSources
         {
@@ -1153,7 +1070,6 @@ namespace PrinoRex.SqlClient
                 return _DataSources;
             }
         }
-        private ObjectSet<DataSource> _DataSources;
 
         public ObjectSet<District> Districts
         {
@@ -1166,7 +1082,6 @@ namespace PrinoRex.SqlClient
                 return _Districts;
             }
         }
-        private ObjectSet<District> _Districts;
 
         public ObjectSet<ExchangeRateDetail> ExchangeRateDetails
         {
@@ -1179,7 +1094,6 @@ namespace PrinoRex.SqlClient
                 return _ExchangeRateDetails;
             }
         }
-        private ObjectSet<ExchangeRateDetail> _ExchangeRateDetails;
 
         public ObjectSet<ExchangeRateMaster> ExchangeRateMasters
         {
@@ -1192,7 +1106,6 @@ namespace PrinoRex.SqlClient
                 return _ExchangeRateMasters;
             }
         }
-        private ObjectSet<ExchangeRateMaster> _ExchangeRateMasters;
 
         public ObjectSet<FreightLadderPriceClass> FreightLadderPriceClasses
         {
@@ -1205,7 +1118,6 @@ namespace PrinoRex.SqlClient
                 return _FreightLadderPriceClasses;
             }
         }
-        private ObjectSet<FreightLadderPriceClass> _FreightLadderPriceClasses;
 
         public ObjectSet<FreightLadderPriceDetail> FreightLadderPriceDetails
         {
@@ -1218,7 +1130,6 @@ namespace PrinoRex.SqlClient
                 return _FreightLadderPriceDetails;
             }
         }
-        private ObjectSet<FreightLadderPriceDetail> _FreightLadderPriceDetails;
 
         public ObjectSet<HSCode2Filterings> HSCode2Filterings
         {
@@ -1231,7 +1142,6 @@ namespace PrinoRex.SqlClient
                 return _HSCode2Filterings;
             }
         }
-        private ObjectSet<HSCode2Filterings> _HSCode2Filterings;
 
         public ObjectSet<HSCodeInfo> HSCodeInfos
         {
@@ -1244,7 +1154,6 @@ namespace PrinoRex.SqlClient
                 return _HSCodeInfos;
             }
         }
-        private ObjectSet<HSCodeInfo> _HSCodeInfos;
 
         public ObjectSet<HSKeywordFiltering> HSKeywordFilterings
         {
@@ -1257,7 +1166,6 @@ namespace PrinoRex.SqlClient
                 return _HSKeywordFilterings;
             }
         }
-        private ObjectSet<HSKeywordFiltering> _HSKeywordFilterings;
 
         public ObjectSet<HSMappingKeyword> HSMappingKeywords
         {
@@ -1270,7 +1178,6 @@ namespace PrinoRex.SqlClient
                 return _HSMappingKeywords;
             }
         }
-        private ObjectSet<HSMappingKeyword> _HSMappingKeywords;
 
         public ObjectSet<InsurancePriceRule> InsurancePriceRules
         {
@@ -1283,7 +1190,6 @@ namespace PrinoRex.SqlClient
                 return _InsurancePriceRules;
             }
         }
-        private ObjectSet<InsurancePriceRule> _InsurancePriceRules;
 
         public ObjectSet<LogisticsCompany2AreaPrices> LogisticsCompany2AreaPrices
         {
@@ -1296,7 +1202,6 @@ namespace PrinoRex.SqlClient
                 return _LogisticsCompany2AreaPrices;
             }
         }
-        private ObjectSet<LogisticsCompany2AreaPrices> _LogisticsCompany2AreaPrices;
 
         public ObjectSet<LogisticsCompanyLadderPriceClass> LogisticsCompanyLadderPriceClasses
         {
@@ -1309,7 +1214,6 @@ namespace PrinoRex.SqlClient
                 return _LogisticsCompanyLadderPriceClasses;
             }
         }
-        private ObjectSet<LogisticsCompanyLadderPriceClass> _LogisticsCompanyLadderPriceClasses;
 
         public ObjectSet<LogisticsCompanyLadderPriceDetail> LogisticsCompanyLadderPriceDetails
         {
@@ -1322,6 +1226,5 @@ namespace PrinoRex.SqlClient
                 return _LogisticsCompanyLadderPriceDetails;
             }
         }
-        private ObjectSet<LogisticsCompanyLadderPriceDetail> _LogisticsCompanyLadderPriceDetails;
     }
 }

@@ -6,7 +6,6 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.EntityClient;
 
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 namespace PrinoRex.SqlClient
 {
     #region 实体

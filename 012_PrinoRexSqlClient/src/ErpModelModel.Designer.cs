@@ -1,7 +1,6 @@
 using System;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
-[assembly: EdmSchemaAttribute()]
 namespace PrinoRex.SqlClient
 {
     #region Entities

@@ -5,7 +5,6 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-[assembly: EdmSchemaAttribute()]
 namespace PrinoRex.SqlClient
 {
     #region Entities
