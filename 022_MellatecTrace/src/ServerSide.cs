@@ -1,4 +1,3 @@
-using THEA;
 using Mellatec.Framework;
 
 namespace Mellatec.Trace;

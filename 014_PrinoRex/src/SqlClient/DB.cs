@@ -551,6 +551,13 @@ namespace PrinoRex.SqlClient
             GXHub_Pas=41,
             GXHub_OpenPlatform=42,
             ReportExecDb=43,
+            Logs = 44,
+            ErpLocalDB = 45,
+            HrLocalDB = 46,
+            Ds = 47,
+            ErpAwsDB = 48,
+            DIC = 49,
+            SSO = 50,
             
         }
     }
