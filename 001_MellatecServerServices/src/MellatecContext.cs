@@ -1,5 +1,4 @@
 using System;
-using Mellatec.Framework.Constants;
 using Mellatec.Framework.Entities;
 using Mellatec.Passport.Client;
 
