@@ -17,6 +17,12 @@ namespace LiveStreams.Sdk.Utils
     public static class SignatureUtils
     {
         /// <summary>
+        /// The platform's open API address; appSettings "BytePlusOpenApiUrl" points it elsewhere
+        /// (e.g. a local stand-in, http://127.0.0.1:port).
+        /// </summary>
+        public static Uri OpenApiUrl { get; set; } = new Uri(System.Configuration.ConfigurationManager.AppSettings["BytePlusOpenApiUrl"] ?? "https://open.byteplusapi.com");
+
+        /// <summary>
         /// Generates the authorization header for BytePlus API requests using AWS signature v4.
         /// </summary>
         /// <param name="accessKey">BytePlus access key.</param>
@@ -103,7 +109,7 @@ namespace LiveStreams.Sdk.Utils
         {
             string method = "POST";
             string uri = "/";
-            string host = "open.byteplusapi.com";
+            string host = OpenApiUrl.Authority;
 
             // One clock read feeds both shortDate and xDate, so the scope day and the x-date
             // header cannot fall on different days.
@@ -191,7 +197,7 @@ namespace LiveStreams.Sdk.Utils
             string authorization = $"HMAC-SHA256 Credential={accessKeyId}/{credentialScope}, SignedHeaders={signedHeaders}, Signature={signature}";
 
             // -------- Step 8: Send Request --------
-            string url = $"https://{host}{uri}?{canonicalQueryString}";
+            string url = $"{OpenApiUrl.Scheme}://{host}{uri}?{canonicalQueryString}";
 
             // A new client is created per call and disposed when this block exits.
             using (var client = new HttpClient())
@@ -247,7 +253,7 @@ namespace LiveStreams.Sdk.Utils
             string version,
             Dictionary<string, string> queryParams)
         {
-            var endpoint = $"https://{host}";
+            var endpoint = $"{OpenApiUrl.Scheme}://{host}";
             var method = "GET";
             var uri = "/";
             var body = "";
@@ -351,7 +357,7 @@ namespace LiveStreams.Sdk.Utils
         /// <summary>
         /// Computes the SHA-256 hash of a string and returns it as a hexadecimal string.
         /// </summary>
-        private static string Sha256Hex(string content)
+        public static string Sha256Hex(string content)
         {
             // Returns 64 lowercase hex characters, the same output as GetSha256Hex with its
             // default.
@@ -371,7 +377,7 @@ namespace LiveStreams.Sdk.Utils
         /// <summary>
         /// Computes the HMAC-SHA256 hash of a message using the provided key and returns it as a hexadecimal string.
         /// </summary>
-        private static string HmacSha256Hex(byte[] key, string msg)
+        public static string HmacSha256Hex(byte[] key, string msg)
         {
             return BitConverter.ToString(HmacSha256(key, msg)).Replace("-", "").ToLower();
         }
@@ -379,7 +385,7 @@ namespace LiveStreams.Sdk.Utils
         /// <summary>
         /// Generates the signing key for BytePlus API requests based on the provided date, region, and service.
         /// </summary>
-        private static byte[] GetSigningKey(string secret, string date, string region, string service)
+        public static byte[] GetSigningKey(string secret, string date, string region, string service)
         {
             // The chain runs secret → date → region → service → "request". The date must be the
             // same yyyyMMdd as in the credential scope, so one key serves every request for that
