@@ -57,5 +57,13 @@ namespace Mellatec.Api
                 return "&nbsp;";
             }
         }
+        /// <summary>
+        /// 来源店铺编码
+        /// </summary>
+        public static class SourceConsts
+        {
+            public const string TB_TM_SHOP_CODE = "TB_TM";
+            public const string ALIBABA_SHOP_CODE = "ALIBABA";
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Mellatec.Api
         /// <summary>
         /// The array is kept as passed, so callers can still change its elements.
         /// </summary>
-        public EnumLanguageAttribute(string[] languageArray)
+        public EnumLanguageAttribute(params string[] languageArray)
         {
             LanguageArray = languageArray;
         }

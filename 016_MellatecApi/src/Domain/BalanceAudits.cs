@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using Mellatec.Api.Model.Entity.Common;
 
 namespace Mellatec.Api.Domain
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Mellatec.Api.Request.Constants;
 
 namespace Mellatec.Api.Domain
 {

@@ -1,5 +1,4 @@
 using System;
-using Mellatec.Api.Request.Constants;
 
 namespace Mellatec.Api.Domain
 {

@@ -1,4 +1,3 @@
-using Mellatec.Api.Model.Entity.Common;
 using System.Runtime.Serialization;
 
 namespace Mellatec.Api.Domain

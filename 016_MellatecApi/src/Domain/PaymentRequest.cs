@@ -1,4 +1,3 @@
-using Mellatec.Api.Model.Entity.Common;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

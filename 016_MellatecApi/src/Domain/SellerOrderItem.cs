@@ -31,7 +31,7 @@ namespace Mellatec.Api.Domain
         public SellerOrderFinancialStatu SellerOrderFinancialStatu { get; set; }
         public Shop Shop { get; set; }
         public CustomerOrder CustomerOrder { get; set; }
-        public Supplier Supplier { get; set; }
+        public Suppliers Supplier { get; set; }
         public bool IsQCRequired { get; set; }
     }
 }

@@ -169,7 +169,7 @@ namespace Mellatec.Api.Domain
         [DataMember]
         public List<Mellatec.Api.Domain.Items.LadderPrice> LadderPrices { get; set; }
         [DataMember]
-        public Mellatec.Api.Domain.Items.SkuLadderPrices SkuLadderPrice { get; set; }
+        public Mellatec.Api.Domain.SkuLadderPrices SkuLadderPrice { get; set; }
         /// <summary>
         /// The camel-case member name is used as the serialized name.
         /// </summary>

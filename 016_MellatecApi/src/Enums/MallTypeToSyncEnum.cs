@@ -1,4 +1,4 @@
-using Mellatec.Api.Constants;
+using static Mellatec.Api.Constants;
 
 namespace Mellatec.Api.Enums
 {

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using Mellatec.Api.Enums.BasicEtoEnums;
+using static Mellatec.Api.Enums.BasicEtoEnums;
 
 namespace Mellatec.Api.Eto;
 

@@ -1,5 +1,5 @@
 using System;
-using Mellatec.Api.Enums.EndParcel;
+using static Mellatec.Api.Enums.EndParcel;
 
 namespace Mellatec.Api.Eto
 {

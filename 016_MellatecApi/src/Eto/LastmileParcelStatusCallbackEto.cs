@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Mellatec.Api.Enums.EndParcel;
+using static Mellatec.Api.Enums.EndParcel;
 
 namespace Mellatec.Api.Eto
 {

@@ -1,4 +1,4 @@
-using Mellatec.Api.Enums.EndParcel;
+using static Mellatec.Api.Enums.EndParcel;
 
 namespace Mellatec.Api.Eto
 {

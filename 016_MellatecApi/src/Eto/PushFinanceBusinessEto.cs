@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Mellatec.Api.Enums.BasicEtoEnums;
+using static Mellatec.Api.Enums.BasicEtoEnums;
 
 namespace Mellatec.Api.Eto
 {

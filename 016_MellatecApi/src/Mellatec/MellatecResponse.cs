@@ -1,4 +1,4 @@
-namespace Mellatec
+namespace Mellatec.Api
 {
     using Newtonsoft.Json;
     using System.Runtime.Serialization;

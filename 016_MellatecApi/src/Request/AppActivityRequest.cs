@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-using Mellatec.Api.Utility;
 
 
 namespace Mellatec.Api.Request

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Mellatec.Api.Utility;
 
 namespace Mellatec.Api.Request
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Runtime.Serialization;
-using Mellatec.Api.Utility;
 
 namespace Mellatec.Api.Request
 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 
 namespace Mellatec.Api.Response
 {

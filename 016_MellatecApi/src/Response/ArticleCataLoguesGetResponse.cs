@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 using Mellatec.Api.Request;
 
 namespace Mellatec.Api.Response

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 
 namespace Mellatec.Api.Response
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 
 namespace Mellatec.Api.Response
 {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 
 namespace Mellatec.Api.Response
 {

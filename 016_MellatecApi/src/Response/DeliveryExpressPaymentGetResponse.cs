@@ -1,5 +1,4 @@
 using Mellatec.Api.Domain;
-using Mellatec.Api.Util;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -16,12 +16,12 @@ namespace Mellatec.Api.Response
         public ShoppingCartResponse()
         {
             // Cart and payment type lists start empty so callers can add to them directly.
-            ShoppingCartList = new List<ShoppingCart>();
+            ShoppingCartList = new List<Domain.ShoppingCart>();
             // SellerFreights gets no initial list, so it stays null unless set.
             PaymentTypes = new List<ShopPaymetType>();
         }
         [DataMember]
-        public List<ShoppingCart> ShoppingCartList { get; set; }
+        public List<Domain.ShoppingCart> ShoppingCartList { get; set; }
 
         /// <summary>
         /// Number of cart entries removed by the operation, separate from Count.

@@ -1,6 +1,5 @@
 using System; 
 using System.Runtime.Serialization;
-using Mellatec.Api.Util;
 using Mellatec.Api.Response.Admin;
 namespace Mellatec.Api.Request.Admin
 {   

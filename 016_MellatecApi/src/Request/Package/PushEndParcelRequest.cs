@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Mellatec.Api.Enums.EndParcel;
+using static Mellatec.Api.Enums.EndParcel;
 using Mellatec.Api.Request.Orders;
 
 namespace Mellatec.Api.Request.Package

@@ -1,7 +1,5 @@
 using System;
-using Mellatec.Api.Contract;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Framework.Easyui;
 using Mellatec.Api.Domain.Admin;
 
 namespace Mellatec.Api.Response.Admin

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Mellatec.Api.Contract;
 using Mellatec.Api.Domain.Admin;
 
 namespace Mellatec.Api.Response.Admin

@@ -1,5 +1,4 @@
 using System;
-using Mellatec.Api.Contract;
 
 namespace Mellatec.Api.Response.Admin
 {

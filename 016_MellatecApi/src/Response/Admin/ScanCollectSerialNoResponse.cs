@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Mellatec.Api.Contract;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Domain.Admin;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Mellatec.Api.Contract;
 using Mellatec.Api.Domain.LocalExpress;
 
 namespace Mellatec.Api.Response.Admin

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Mellatec.Api.Contract;
 
 namespace Mellatec.Api.Response.Admin
 {

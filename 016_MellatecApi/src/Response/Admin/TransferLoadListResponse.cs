@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Mellatec.Api.Domain.Admin;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Mellatec.Api.Contract;
 
 namespace Mellatec.Api.Response.Admin
 {

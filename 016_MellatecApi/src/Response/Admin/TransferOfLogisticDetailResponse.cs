@@ -1,5 +1,3 @@
-using Mellatec.Api.Contract;
-using Mellatec.Api.Framework.Pager;
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain.Common;
-using Mellatec.Api.Contract;
 
 namespace Mellatec.Api.Response.Admin
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Mellatec.Api.Contract;
 using Mellatec.Api.Domain.Admin;
 
 namespace Mellatec.Api.Response.Admin

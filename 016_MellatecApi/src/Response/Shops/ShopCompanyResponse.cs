@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Domain.ShopOrder;
+using Company = Mellatec.Api.Domain.ShopOrder.Company;
 
 namespace Mellatec.Api.Response.Shops
 {

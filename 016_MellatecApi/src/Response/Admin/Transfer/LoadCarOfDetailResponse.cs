@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Mellatec.Api.Domain.Enums;
 
 namespace Mellatec.Api.Response.Admin.Transfer
 {

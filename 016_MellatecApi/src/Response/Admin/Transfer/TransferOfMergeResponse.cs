@@ -1,7 +1,5 @@
-using Mellatec.Api.Domain.Entity;
 using System;
 using System.Runtime.Serialization;
-using Mellatec.Api.Domain.Enums;
 
 namespace Mellatec.Api.Response.Admin.Transfer
 {

@@ -2,7 +2,6 @@ using Mellatec.Api.Domain.Common;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Mellatec.Api.Domain.Entity;
 
 namespace Mellatec.Api.Response.Admin.Transfer
 {

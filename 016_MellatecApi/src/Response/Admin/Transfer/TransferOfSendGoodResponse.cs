@@ -2,9 +2,6 @@ using Mellatec.Api.Domain.Common;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Mellatec.Api.Domain.Entity;
-using Mellatec.Api.Domain.Enums;
-using Mellatec.Api.Utility;
 
 namespace Mellatec.Api.Response.Admin.Transfer
 {
