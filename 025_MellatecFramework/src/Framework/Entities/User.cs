@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Mellatec.Api.Domain;
 
 namespace Mellatec.Framework.Entities
 {
@@ -21,6 +22,11 @@ namespace Mellatec.Framework.Entities
         public Guid SessionKey { get; set; }
         public bool IsAuthenticated { get; set; }
         public List<int> Rights { get; set; }
+
+        /// <summary>
+        /// The customer record when the user signed in as a customer.
+        /// </summary>
+        public Customer Customer { get; set; }
 
         /// <summary>
         /// True when the user holds the right code.
