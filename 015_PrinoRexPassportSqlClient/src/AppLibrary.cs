@@ -1,0 +1,58 @@
+namespace PrinoRex.Passport.SqlClient
+{
+    using System;
+    using System.Data.Objects.DataClasses;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The entity of the set AppLibraries of PassportEntities.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="LCP_PassportModel", Name="AppLibrary")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class AppLibrary : EntityObject
+    {
+        #region Factory Method
+
+        /// <summary>
+        /// Create a new AppLibrary object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static AppLibrary CreateAppLibrary(global::System.Guid id)
+        {
+            AppLibrary appLibrary = new AppLibrary();
+            appLibrary.ID = id;
+            return appLibrary;
+        }
+
+        #endregion
+        #region Primitive Properties
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    OnIDChanging(value);
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                    OnIDChanged();
+                }
+            }
+        }
+        private global::System.Guid _ID;
+        partial void OnIDChanging(global::System.Guid value);
+        partial void OnIDChanged();
+
+        #endregion
+    }
+}

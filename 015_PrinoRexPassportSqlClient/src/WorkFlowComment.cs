@@ -1,0 +1,58 @@
+namespace PrinoRex.Passport.SqlClient
+{
+    using System;
+    using System.Data.Objects.DataClasses;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The entity of the set WorkFlowComments of PassportEntities.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="LCP_PassportModel", Name="WorkFlowComment")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class WorkFlowComment : EntityObject
+    {
+        #region Factory Method
+
+        /// <summary>
+        /// Create a new WorkFlowComment object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static WorkFlowComment CreateWorkFlowComment(global::System.Guid id)
+        {
+            WorkFlowComment workFlowComment = new WorkFlowComment();
+            workFlowComment.ID = id;
+            return workFlowComment;
+        }
+
+        #endregion
+        #region Primitive Properties
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Guid ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    OnIDChanging(value);
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                    OnIDChanged();
+                }
+            }
+        }
+        private global::System.Guid _ID;
+        partial void OnIDChanging(global::System.Guid value);
+        partial void OnIDChanged();
+
+        #endregion
+    }
+}
