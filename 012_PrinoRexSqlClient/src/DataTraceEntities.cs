@@ -1,9 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using Mellatec.Entitys;
-using PrinoRex.Help;
-using PrinoRex.Maps;
 
 namespace PrinoRex.SqlClient
 {
@@ -40,57 +37,57 @@ namespace PrinoRex.SqlClient
             // Each name string must match the function import's parameter name exactly, or the
             // call fails at run time.
             var eventIdParameter = eventId.HasValue ?
-                new System.Data.Objects.ObjectParameter("EventId", eventId) :
-                new System.Data.Objects.ObjectParameter("EventId", typeof(System.Guid));
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventId", eventId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventId", typeof(System.Guid));
             var applicationIdParameter = applicationId.HasValue ?
-                new System.Data.Objects.ObjectParameter("ApplicationId", applicationId) :
-                new System.Data.Objects.ObjectParameter("ApplicationId", typeof(System.Guid));
+                new System.Data.Entity.Core.Objects.ObjectParameter("ApplicationId", applicationId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("ApplicationId", typeof(System.Guid));
             var pageIdParameter = pageId.HasValue ?
-                new System.Data.Objects.ObjectParameter("PageId", pageId) :
-                new System.Data.Objects.ObjectParameter("PageId", typeof(System.Guid));
+                new System.Data.Entity.Core.Objects.ObjectParameter("PageId", pageId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("PageId", typeof(System.Guid));
             var uniqueIdParameter = uniqueId.HasValue ?
-                new System.Data.Objects.ObjectParameter("UniqueId", uniqueId) :
-                new System.Data.Objects.ObjectParameter("UniqueId", typeof(System.Guid));
+                new System.Data.Entity.Core.Objects.ObjectParameter("UniqueId", uniqueId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("UniqueId", typeof(System.Guid));
             var uriParameter = uri != null ?
-                new System.Data.Objects.ObjectParameter("Uri", uri) :
-                new System.Data.Objects.ObjectParameter("Uri", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("Uri", uri) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("Uri", typeof(string));
             var ownerKeywordsParameter = ownerKeywords != null ?
-                new System.Data.Objects.ObjectParameter("OwnerKeywords", ownerKeywords) :
-                new System.Data.Objects.ObjectParameter("OwnerKeywords", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("OwnerKeywords", ownerKeywords) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("OwnerKeywords", typeof(string));
             var ipAddressParameter = ipAddress != null ?
-                new System.Data.Objects.ObjectParameter("IpAddress", ipAddress) :
-                new System.Data.Objects.ObjectParameter("IpAddress", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("IpAddress", ipAddress) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("IpAddress", typeof(string));
             var createdOnParameter = createdOn.HasValue ?
-                new System.Data.Objects.ObjectParameter("CreatedOn", createdOn) :
-                new System.Data.Objects.ObjectParameter("CreatedOn", typeof(System.DateTime));
+                new System.Data.Entity.Core.Objects.ObjectParameter("CreatedOn", createdOn) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("CreatedOn", typeof(System.DateTime));
 
             var messageParameter = message != null ?
-                new System.Data.Objects.ObjectParameter("Message", message) :
-                new System.Data.Objects.ObjectParameter("Message", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("Message", message) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("Message", typeof(string));
             var eventDataParameter = eventData != null ?
-                new System.Data.Objects.ObjectParameter("EventData", eventData) :
-                new System.Data.Objects.ObjectParameter("EventData", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventData", eventData) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventData", typeof(string));
             var levelParameter = level.HasValue ?
-                new System.Data.Objects.ObjectParameter("Level", level) :
-                new System.Data.Objects.ObjectParameter("Level", typeof(byte));
+                new System.Data.Entity.Core.Objects.ObjectParameter("Level", level) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("Level", typeof(byte));
             var cRUDParameter = cRUD != null ?
-                new System.Data.Objects.ObjectParameter("CRUD", cRUD) :
-                new System.Data.Objects.ObjectParameter("CRUD", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("CRUD", cRUD) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("CRUD", typeof(string));
             var userIdParameter = userId.HasValue ?
-                new System.Data.Objects.ObjectParameter("UserId", userId) :
-                new System.Data.Objects.ObjectParameter("UserId", typeof(long));
+                new System.Data.Entity.Core.Objects.ObjectParameter("UserId", userId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("UserId", typeof(long));
             var userNativeNameParameter = userNativeName != null ?
-                new System.Data.Objects.ObjectParameter("UserNativeName", userNativeName) :
-                new System.Data.Objects.ObjectParameter("UserNativeName", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("UserNativeName", userNativeName) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("UserNativeName", typeof(string));
             var eventClassIdParameter = eventClassId.HasValue ?
-                new System.Data.Objects.ObjectParameter("EventClassId", eventClassId) :
-                new System.Data.Objects.ObjectParameter("EventClassId", typeof(byte));
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventClassId", eventClassId) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("EventClassId", typeof(byte));
             var serverIpParameter = serverIp != null ?
-                new System.Data.Objects.ObjectParameter("ServerIp", serverIp) :
-                new System.Data.Objects.ObjectParameter("ServerIp", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("ServerIp", serverIp) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("ServerIp", typeof(string));
             var serverHostNameParameter = serverHostName != null ?
-                new System.Data.Objects.ObjectParameter("ServerHostName", serverHostName) :
-                new System.Data.Objects.ObjectParameter("ServerHostName", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("ServerHostName", serverHostName) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("ServerHostName", typeof(string));
 
             // DbContext has no ExecuteFunction of its own, so the call goes through the underlying
             // ObjectContext.
@@ -101,35 +98,35 @@ namespace PrinoRex.SqlClient
         /// name and type must match the procedure's output parameter. Its Value holds the total
         /// count only after this call returns.
         /// </summary>
-        public virtual int P_GridViewPager(System.Data.Objects.ObjectParameter recordTotal, string viewName, string fieldName, string keyName, Nullable<int> pageSize, Nullable<int> pageNo, string orderString, string whereString)
+        public virtual int P_GridViewPager(System.Data.Entity.Core.Objects.ObjectParameter recordTotal, string viewName, string fieldName, string keyName, Nullable<int> pageSize, Nullable<int> pageNo, string orderString, string whereString)
         {
             var viewNameParameter = viewName != null ?
-                new System.Data.Objects.ObjectParameter("viewName", viewName) :
-                new System.Data.Objects.ObjectParameter("viewName", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("viewName", viewName) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("viewName", typeof(string));
 
             var fieldNameParameter = fieldName != null ?
-                new System.Data.Objects.ObjectParameter("fieldName", fieldName) :
-                new System.Data.Objects.ObjectParameter("fieldName", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("fieldName", fieldName) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("fieldName", typeof(string));
 
             var keyNameParameter = keyName != null ?
-                new System.Data.Objects.ObjectParameter("keyName", keyName) :
-                new System.Data.Objects.ObjectParameter("keyName", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("keyName", keyName) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("keyName", typeof(string));
 
             var pageSizeParameter = pageSize.HasValue ?
-                new System.Data.Objects.ObjectParameter("pageSize", pageSize) :
-                new System.Data.Objects.ObjectParameter("pageSize", typeof(int));
+                new System.Data.Entity.Core.Objects.ObjectParameter("pageSize", pageSize) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("pageSize", typeof(int));
 
             var pageNoParameter = pageNo.HasValue ?
-                new System.Data.Objects.ObjectParameter("pageNo", pageNo) :
-                new System.Data.Objects.ObjectParameter("pageNo", typeof(int));
+                new System.Data.Entity.Core.Objects.ObjectParameter("pageNo", pageNo) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("pageNo", typeof(int));
 
             var orderStringParameter = orderString != null ?
-                new System.Data.Objects.ObjectParameter("orderString", orderString) :
-                new System.Data.Objects.ObjectParameter("orderString", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("orderString", orderString) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("orderString", typeof(string));
 
             var whereStringParameter = whereString != null ?
-                new System.Data.Objects.ObjectParameter("whereString", whereString) :
-                new System.Data.Objects.ObjectParameter("whereString", typeof(string));
+                new System.Data.Entity.Core.Objects.ObjectParameter("whereString", whereString) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("whereString", typeof(string));
 
             // recordTotal is passed as given and never wrapped, so the procedure writes back into
             // the caller's own object.
@@ -144,8 +141,8 @@ namespace PrinoRex.SqlClient
         {
 
             var cOUNTSParameter = cOUNTS.HasValue ?
-                new System.Data.Objects.ObjectParameter("COUNTS", cOUNTS) :
-                new System.Data.Objects.ObjectParameter("COUNTS", typeof(int));
+                new System.Data.Entity.Core.Objects.ObjectParameter("COUNTS", cOUNTS) :
+                new System.Data.Entity.Core.Objects.ObjectParameter("COUNTS", typeof(int));
     
             return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext.ExecuteFunction("SP_UpTestLoade", cOUNTSParameter);
         }    }

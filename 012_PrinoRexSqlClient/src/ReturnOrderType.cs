@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+using System.Data.Objects.DataClasses;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrinoRex.SqlClient
+{
+    /// <summary>
+    /// Lookup entity ReturnOrderType of the ErpModel: referencing rows store its Byte ID. Only the key and the navigations the other entities name are mapped.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "ReturnOrderType")]
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    public class ReturnOrderType : EntityObject
+    {
+        private Byte _ID;
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Byte ID
+        {
+            get { return _ID; }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value, "ID");
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("ErpModel", "FK_ReturnOrders_ReturnOrderTypes", "ReturnOrder")]
+        public EntityCollection<ReturnOrder> ReturnOrders
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ReturnOrder>("ErpModel.FK_ReturnOrders_ReturnOrderTypes", "ReturnOrder");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ReturnOrder>("ErpModel.FK_ReturnOrders_ReturnOrderTypes", "ReturnOrder", value);
+                }
+            }
+        }
+    }
+}

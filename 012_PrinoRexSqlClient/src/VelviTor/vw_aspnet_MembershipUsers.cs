@@ -1,0 +1,33 @@
+using System;
+using System.Data.Objects.DataClasses;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrinoRex.SqlClient.VelviTor
+{
+    /// <summary>
+    /// Maps the SuperTraceModel view vw_aspnet_MembershipUsers, read only; the key is the column the view is read by.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName = "SuperTraceModel", Name = "vw_aspnet_MembershipUsers")]
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    public class vw_aspnet_MembershipUsers : EntityObject
+    {
+        private Guid _UserId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Guid UserId
+        {
+            get { return _UserId; }
+            set
+            {
+                if (_UserId != value)
+                {
+                    ReportPropertyChanging("UserId");
+                    _UserId = StructuralObject.SetValidValue(value, "UserId");
+                    ReportPropertyChanged("UserId");
+                }
+            }
+        }
+    }
+}
