@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -26,7 +27,7 @@ namespace Tests
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            _platform = new LivePlatformServer(port, "test-ak", "test-sk");
+            _platform = new LivePlatformServer(port, ConfigurationManager.AppSettings["BytePlusAccessKey"], ConfigurationManager.AppSettings["BytePlusSecretKey"]);
             SignatureUtils.OpenApiUrl = new Uri(_platform.Url);
         }
 
@@ -35,7 +36,7 @@ namespace Tests
         [Fact]
         public async Task Created_activity_reads_back_from_the_platform()
         {
-            var client = new DefaultClient("test-ak", "test-sk", "cb");
+            var client = new DefaultClient();
             var created = await client.CreateActivityAsync(new CreateActivityRequest
             {
                 Name = "Spring sale",
@@ -51,10 +52,10 @@ namespace Tests
         [Fact]
         public async Task Refusals_come_back_in_ResponseMetadata_Error()
         {
-            var wrongKey = await new DefaultClient("test-ak", "other-sk", "cb").GetStreamsAsync(new LiveStreams.Sdk.Models.Live.Request.GetStreamsInput { ActivityId = 1 });
+            var wrongKey = await new DefaultClient(ConfigurationManager.AppSettings["BytePlusAccessKey"], "not-the-secret", null).GetStreamsAsync(new LiveStreams.Sdk.Models.Live.Request.GetStreamsInput { ActivityId = 1 });
             Assert.Equal("SignatureDoesNotMatch", wrongKey.ResponseMetadata.Error.Code);
 
-            var blankName = await new DefaultClient("test-ak", "test-sk", "cb").CreateActivityAsync(new CreateActivityRequest { Name = " " });
+            var blankName = await new DefaultClient().CreateActivityAsync(new CreateActivityRequest { Name = " " });
             Assert.Null(blankName.Result);
             Assert.Equal("InvalidParameter", blankName.ResponseMetadata.Error.Code);
         }
@@ -62,9 +63,9 @@ namespace Tests
         [Fact]
         public void Callback_signature_is_checked_against_the_callback_secret()
         {
-            var client = new DefaultClient("test-ak", "test-sk", "cb-secret");
+            var client = new DefaultClient();
             var input = new ActivityStatusCallbackInput { ActivityId = 42, EventType = "ActivityStatusModify", Timestamp = "1700000000", Status = 2 };
-            var hmac = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes("cb-secret"));
+            var hmac = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(ConfigurationManager.AppSettings["BytePlusCallbackSecret"]));
             input.Sign = string.Concat(hmac.ComputeHash(Encoding.UTF8.GetBytes("ActivityId=42&EventType=ActivityStatusModify&Status=2&Timestamp=1700000000")).Select(b => b.ToString("x2")));
             Assert.True(client.CheckActivityStatusCallbackSignature(input));
 
