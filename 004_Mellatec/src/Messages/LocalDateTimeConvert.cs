@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Mellatec.Api.Domain;
 using PrinoRex.SqlClient;
+using FrontWebsite = Mellatec.Api.Domain.FrontWebsite;
 using Mellatec.Utilities.Helpers;
 
 namespace Mellatec.Messages

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using Mellatec.Api;
 using Mellatec.Api.Domain;
 using PrinoRex.SqlClient;
+using FrontWebsite = Mellatec.Api.Domain.FrontWebsite;
 using Mellatec.Framework.Entities;
 
 namespace Mellatec.Cache.Contracts
