@@ -21,6 +21,16 @@ public class TicketHelper
             + HttpContext.Current.Request.RawUrl);
     }
 
+    /// <summary>
+    /// Passport登录页地址，登录后返回当前页
+    /// </summary>
+    public static string BuildLoginUrl()
+    {
+        return string.Format("{0}?ReturnUrl={1}",
+            Mellatec.Passport.Client.PassportConfiguration.Current.PassportLoginUrl,
+            System.Web.HttpUtility.UrlEncode(HttpContext.Current.Request.Url.AbsoluteUri));
+    }
+
     public static void SignOut()
     {
         if (HttpContext.Current.Session != null)
