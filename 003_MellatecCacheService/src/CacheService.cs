@@ -14,6 +14,9 @@ using Mellatec.Server.Services.Contracts;
 using FrontWebsite = Mellatec.Api.Domain.FrontWebsite;
 using Warehouse = Mellatec.Api.Domain.Warehouse;
 using Customer = Mellatec.Api.Domain.Customer;
+using Province = Mellatec.Api.Domain.Province;
+using Storage = Mellatec.Api.Domain.Storage;
+using BaseRate = Mellatec.Api.Domain.BaseRate;
 using User = Mellatec.Framework.Entities.User;
 
 namespace Mellatec.Cache.Service

@@ -22,7 +22,7 @@ namespace Mellatec.Cache.Service.Register
             if (!Mellatec.Kernel.Instance.ServicesContainer.Kernel.HasComponent(typeof( Mellatec.Server.Services.Contracts.ICenterCacheService))) {
 
                 Mellatec.Kernel.Instance.ServicesContainer.Register(
-                            Component.For<Mellatec.Server.Services.Contracts.ICenterCacheService>().ImplementedBy<Mellatec.Cache.Redis.RedisService>().LifestyleSingleton()
+                            Component.For<Mellatec.Server.Services.Contracts.ICenterCacheService>().ImplementedBy<Mellatec.Cache.Service.RedisService>().LifestyleSingleton()
 
                     );
 
