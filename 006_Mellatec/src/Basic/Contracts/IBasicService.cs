@@ -5,7 +5,19 @@ using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Domain.Stock;
 using PrinoRex.SqlClient;
-using Mellatec.Api.BackOrStock;
+using Country = Mellatec.Api.Domain.Country;
+using Region = Mellatec.Api.Domain.Region;
+using Province = Mellatec.Api.Domain.Province;
+using City = Mellatec.Api.Domain.City;
+using District = Mellatec.Api.Domain.District;
+using Warehouse = Mellatec.Api.Domain.Warehouse;
+using Storage = Mellatec.Api.Domain.Storage;
+using StorageZone = Mellatec.Api.Domain.StorageZone;
+using StorageLocation = Mellatec.Api.Domain.StorageLocation;
+using Currency = Mellatec.Api.Domain.Currency;
+using ExchangeRate = Mellatec.Api.Domain.ExchangeRate;
+using Company = Mellatec.Api.Domain.Company;
+using CustomerRank = Mellatec.Api.Domain.CustomerRank;
 
 namespace Mellatec.Basic.Contracts
 {
@@ -345,7 +357,7 @@ namespace Mellatec.Basic.Contracts
         /// <summary>
         /// 根据RateID获取采购比率
         /// </summary>
-        BaseRate GetBaseRate(Int32 baseRateID,Int32 websiteId);
+        Mellatec.Api.Domain.BaseRate GetBaseRate(Int32 baseRateID,Int32 websiteId);
 
         /// <summary>
         /// Returns the suppliers for a user id. It is not exposed as a WCF operation.

@@ -4,6 +4,7 @@ using PrinoRex.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Net.Mail;
+using MailAddress = Mellatec.Api.Domain.MailAddress;
 using System.ServiceModel;
 
 namespace Mellatec.Basic.Contracts

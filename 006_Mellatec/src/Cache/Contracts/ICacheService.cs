@@ -5,6 +5,9 @@ using Mellatec.Api;
 using Mellatec.Api.Domain;
 using PrinoRex.SqlClient;
 using FrontWebsite = Mellatec.Api.Domain.FrontWebsite;
+using Warehouse = Mellatec.Api.Domain.Warehouse;
+using Storage = Mellatec.Api.Domain.Storage;
+using BaseRate = Mellatec.Api.Domain.BaseRate;
 using Mellatec.Framework.Entities;
 
 namespace Mellatec.Cache.Contracts

@@ -5,9 +5,10 @@ using Mellatec.Api.Enums;
 using Mellatec.Api.Request;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Response;
-using Mellatec.Api.Request.Balance;
-using Mellatec.Api.Response.Balance;
 using PrinoRex.SqlClient;
+using CustomerOrder = PrinoRex.SqlClient.CustomerOrder;
+using PaymentRequest = Mellatec.Api.Domain.PaymentRequest;
+using WithdrawCashRequest = Mellatec.Api.Domain.WithdrawCashRequest;
 
 namespace Mellatec.Finance.Contracts
 {
@@ -53,7 +54,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="amount"></param>
         /// <param name="currency_code"></param>
         /// <returns></returns>
-        bool AddAmountToCustomer(Int64 customer_id, string customer_name, decimal amount, IncomeModes in_come_mode, string currency_code, string return_order_no, string remark, Data.SqlClient.ErpEntities db);
+        bool AddAmountToCustomer(Int64 customer_id, string customer_name, decimal amount, IncomeModes in_come_mode, string currency_code, string return_order_no, string remark, PrinoRex.SqlClient.ErpEntities db);
 
         /// <summary>
         /// 从当前账户中直接减钱
@@ -62,7 +63,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="customer_name"></param>
         /// <param name="amount"></param>
         /// <returns></returns>
-        bool DeductAmountToCustomer(Int64 customer_id, string customer_name, decimal amount, PaymentModes payment_mode,string currency_code, Data.SqlClient.ErpEntities db);
+        bool DeductAmountToCustomer(Int64 customer_id, string customer_name, decimal amount, PaymentModes payment_mode,string currency_code, PrinoRex.SqlClient.ErpEntities db);
            
         /// <summary>
         /// 客户订单支付
@@ -86,7 +87,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="db">db</param>
         /// <param name="save_changes">是否保存到数据库中</param>
         /// <returns></returns>
-        CustomerOrderPaymentsListGetResponse PayForCustomerOrder(Data.SqlClient.ErpEntities db, CustomerLoginAccount user,string customer_order_no, Int64 audited_by_id, string audited_by_name, bool save_changes, string coupon_code, string coupon_security_code, string pay_password);
+        CustomerOrderPaymentsListGetResponse PayForCustomerOrder(PrinoRex.SqlClient.ErpEntities db, CustomerLoginAccount user,string customer_order_no, Int64 audited_by_id, string audited_by_name, bool save_changes, string coupon_code, string coupon_security_code, string pay_password);
 
 
 
@@ -99,19 +100,19 @@ namespace Mellatec.Finance.Contracts
         /// 一次性支付所有订单
         /// </summary>
         /// <returns></returns>
-        CustomerOrderPaymentsListGetResponse PayForCustomerOrderList(Data.SqlClient.ErpEntities db, CustomerLoginAccount user, string customer_order_no, Int64 audited_by_id, string audited_by_name, bool save_changes, string pay_password);
+        CustomerOrderPaymentsListGetResponse PayForCustomerOrderList(PrinoRex.SqlClient.ErpEntities db, CustomerLoginAccount user, string customer_order_no, Int64 audited_by_id, string audited_by_name, bool save_changes, string pay_password);
 
         /// <summary>
         /// Pays a recharge order of the given amount. When save_changes is false the caller's db
         /// context holds the changes and must save them itself.
         /// </summary>
-        CustomerOrderPaymentsListGetResponse PayForCoinOrder(Data.SqlClient.ErpEntities db, long customer_id, string recharge_order_no, decimal amount, Int64 audited_by_id, string audited_by_name, bool save_changes);
+        CustomerOrderPaymentsListGetResponse PayForCoinOrder(PrinoRex.SqlClient.ErpEntities db, long customer_id, string recharge_order_no, decimal amount, Int64 audited_by_id, string audited_by_name, bool save_changes);
 
         /// <summary>
         /// Takes the same arguments as PayForCustomerOrderList but no coupon; the order number
         /// string is passed through as given, with no format set here for several orders.
         /// </summary>
-        CustomerOrderPaymentsListGetResponse PayForManyCustomerOrder(Data.SqlClient.ErpEntities db, CustomerLoginAccount user, string customer_order_no, long audited_by_id, string audited_by_name, bool save_changes, string pay_password);
+        CustomerOrderPaymentsListGetResponse PayForManyCustomerOrder(PrinoRex.SqlClient.ErpEntities db, CustomerLoginAccount user, string customer_order_no, long audited_by_id, string audited_by_name, bool save_changes, string pay_password);
         /// <summary>
         /// 使用优惠券支付客户订单
         /// </summary>
@@ -129,7 +130,7 @@ namespace Mellatec.Finance.Contracts
         /// Returns nothing, so failures can only surface as exceptions; the external trade and pay
         /// serials are recorded against the purchase order number.
         /// </summary>
-        void PayForSellerOrder(Data.SqlClient.ErpEntities db, CustomerLoginAccount user, string CustomerOrderNo, long PayAccountId, string OutTradeSN, string OutPaySN, string PurchaseOrderNo);
+        void PayForSellerOrder(PrinoRex.SqlClient.ErpEntities db, CustomerLoginAccount user, string CustomerOrderNo, long PayAccountId, string OutTradeSN, string OutPaySN, string PurchaseOrderNo);
 
         /// <summary>
         /// 客户订单支付明详
@@ -190,7 +191,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="pay"></param>
         /// <param name="currency_code"></param>
         /// <param name="income_modes"></param>
-        void AddBalanceDetail(Data.SqlClient.ErpEntities db, int web_site_id, string remak, string order_no, Int64 customer_id, string customer_name, decimal income, decimal pay, string currency_code,
+        void AddBalanceDetail(PrinoRex.SqlClient.ErpEntities db, int web_site_id, string remak, string order_no, Int64 customer_id, string customer_name, decimal income, decimal pay, string currency_code,
             string return_order_no, IncomeModes? income_modes, BalanceDetailTypes balance_detail_types, Int64? serial_id);
 
 
@@ -202,7 +203,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="audit_cs_percent"></param>
         /// <param name="purchase_cs_percent"></param>
         /// <param name="sales_percent"></param>
-        void CreateCommissionByCustomerOrder(Data.SqlClient.ErpEntities db, CustomerOrder customer_order, decimal audit_cs_percent, decimal purchase_cs_percent, decimal sales_percent);
+        void CreateCommissionByCustomerOrder(PrinoRex.SqlClient.ErpEntities db, CustomerOrder customer_order, decimal audit_cs_percent, decimal purchase_cs_percent, decimal sales_percent);
 
         #endregion
         #region 境内段运费和保费
@@ -221,7 +222,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="BXFee">保险费(RMB)</param>
         /// <param name="BZFee">包装费(RMB)</param>
         /// <returns></returns>
-        Data.SqlClient.BalanceDetail PayInterFreight(ErpEntities db, int WebsiteId, Int64 CustomerId, string CustomerCode, string CustomerName, decimal GJFreight, decimal GWFreight, decimal BXFee, decimal BZFee, string CurrencyCode, decimal Rate, string CouponCode, string BoxNo, string MsgLanguage);
+        PrinoRex.SqlClient.BalanceDetail PayInterFreight(ErpEntities db, int WebsiteId, Int64 CustomerId, string CustomerCode, string CustomerName, decimal GJFreight, decimal GWFreight, decimal BXFee, decimal BZFee, string CurrencyCode, decimal Rate, string CouponCode, string BoxNo, string MsgLanguage);
 
 
         /// <summary>
@@ -237,7 +238,7 @@ namespace Mellatec.Finance.Contracts
         /// <param name="BXFee">保险费(RMB)</param>
         /// <param name="BZFee">包装费(RMB)</param>
         /// <returns></returns>
-        Data.SqlClient.BalanceDetail PayInterFreight(ErpEntities db, int WebsiteId, Int64 CustomerId, string CustomerCode, string CustomerName, decimal GJFreight, decimal GWFreight, decimal BXFee, decimal BZFee, string CurrencyCode, decimal Rate, string CouponCode, string BoxNo, string MsgLanguage, long user_id, string user_name);
+        PrinoRex.SqlClient.BalanceDetail PayInterFreight(ErpEntities db, int WebsiteId, Int64 CustomerId, string CustomerCode, string CustomerName, decimal GJFreight, decimal GWFreight, decimal BXFee, decimal BZFee, string CurrencyCode, decimal Rate, string CouponCode, string BoxNo, string MsgLanguage, long user_id, string user_name);
 
         #endregion
 

@@ -4,6 +4,8 @@ using Mellatec.Api.Domain;
 using Mellatec.Api.Response;
 using System.ServiceModel;
 using PrinoRex.SqlClient;
+using StorageLocation = PrinoRex.SqlClient.StorageLocation;
+using CustomerOrder = PrinoRex.SqlClient.CustomerOrder;
 using Mellatec.Api;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Request;

@@ -5,6 +5,10 @@ using Mellatec.Api.Domain.Stock;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Response;
 using PrinoRex.SqlClient;
+using PurchaseOrder = PrinoRex.SqlClient.PurchaseOrder;
+using TransportPackage = PrinoRex.SqlClient.TransportPackage;
+using Mall = Mellatec.Api.Domain.Mall;
+using Shop = Mellatec.Api.Domain.Shop;
 using Mellatec.B2B.Orders.Contracts;
 
 

@@ -4,6 +4,7 @@ using Mellatec.Api.Request;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Response;
 using PrinoRex.SqlClient;
+using Activity = Mellatec.Api.Domain.Activity;
 
 namespace Mellatec.Server.Services.Contracts
 {

@@ -53,7 +53,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="pageSize"></param>
         /// <param name="language"></param>
         /// <returns></returns>
-        List<GoodsListItem> GetProductForSellerId(string sellerOpenId, string keyword, int pageIndex, int pageSize, string language,GoodsListSortType sort=GoodsListSortType.Default);
+        List<GoodsListItem> GetProductForSellerId(string sellerOpenId, string keyword, int pageIndex, int pageSize, string language,GoodsListSortType sort=GoodsListSortType.默认排序);
 
         //通过图片获取唯一标识
         string GetImageIdForUrl(string imageUrl);

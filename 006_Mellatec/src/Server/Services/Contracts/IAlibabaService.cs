@@ -6,7 +6,6 @@ using System.ServiceModel;
 using com.alibaba.product.param;
 using com.alibaba.trade.param;
 using com.alibaba.logistics.param;
-using com.alibaba.user.param;
 
 using Mellatec.Api.Domain;
 using Mellatec.Api.Request;

@@ -5,6 +5,7 @@ using Mellatec.Api.Request;
 using Mellatec.Api.Response;
 using Mellatec.Api.Enums;
 using PrinoRex.SqlClient;
+using Coupon = Mellatec.Api.Domain.Coupon;
 using Mellatec.Api.Domain.Coupons;
 
 namespace Mellatec.Server.Services.Contracts
@@ -66,7 +67,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="security_code"></param>
         /// <param name="max_exchange_amount">最大可以兑换的额度</param>
         /// <returns></returns>
-        Coupon ConsumeCoupon(Data.SqlClient.ErpEntities db, string serial_number, string security_code, Int64 customer_id, string customer_code, Int64 login_account_id, string login_account_name, string customer_order_no, Nullable<decimal> max_exchange_amount);
+        Coupon ConsumeCoupon(PrinoRex.SqlClient.ErpEntities db, string serial_number, string security_code, Int64 customer_id, string customer_code, Int64 login_account_id, string login_account_name, string customer_order_no, Nullable<decimal> max_exchange_amount);
 
         /// <summary>
         /// 使用优惠券

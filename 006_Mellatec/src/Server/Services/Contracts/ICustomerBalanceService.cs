@@ -44,24 +44,24 @@ namespace Mellatec.Server.Services.Contracts
         /// 充值
         /// </summary>
         /// <returns></returns>
-        bool Recharge(Data.SqlClient.ErpEntities db,int website_id, Int64 customer_id,string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no,string return_order_no,Int64? serial_id,string remak);
+        bool Recharge(PrinoRex.SqlClient.ErpEntities db,int website_id, Int64 customer_id,string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no,string return_order_no,Int64? serial_id,string remak);
 
         /// <summary>
         /// Same inputs as Recharge, but returns the created balance detail row instead of a flag.
         /// </summary>
-        BalanceDetail CreateRecharge(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id,string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no,string return_order_no, Int64? serial_id,string remak);
+        BalanceDetail CreateRecharge(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id,string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no,string return_order_no, Int64? serial_id,string remak);
 
         /// <summary>
         /// is_normal selects between recharge kinds; the overload without it applies a default
         /// kind.
         /// </summary>
-        BalanceDetail CreateRecharge(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no, string return_order_no, Int64? serial_id, string remak,bool is_normal);
+        BalanceDetail CreateRecharge(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no, string return_order_no, Int64? serial_id, string remak,bool is_normal);
 
         /// <summary>
         /// Refunds the whole paid amount of an order, so no amount or currency is passed; they come
         /// from the order number.
         /// </summary>
-        BalanceDetail FullRefund(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode,  string order_no, string remak,string Language);
+        BalanceDetail FullRefund(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode,  string order_no, string remak,string Language);
         /// <summary>
         /// 消费
         /// </summary>
@@ -71,14 +71,14 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="currency_code"></param>
         /// <param name="order_no"></param>
         /// <returns></returns>
-        bool Consume(Data.SqlClient.ErpEntities db,int website_id, Int64 customer_id, string customer_name, PaymentModes income_modes, decimal counsume_amount, decimal provisional_money,string currency_code, string order_no,string return_order_no,Int64? serial_id,string remak);
+        bool Consume(PrinoRex.SqlClient.ErpEntities db,int website_id, Int64 customer_id, string customer_name, PaymentModes income_modes, decimal counsume_amount, decimal provisional_money,string currency_code, string order_no,string return_order_no,Int64? serial_id,string remak);
 
 
         /// <summary>
         /// Returns the detail row it creates; provisional_money is passed apart from the consumed
         /// amount.
         /// </summary>
-        BalanceDetail CreateConsume(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id,string customer_name, PaymentModes income_modes, decimal counsume_amount,decimal provisional_money, string currency_code, string order_no,string return_order_no, Int64? serial_id,string remak);
+        BalanceDetail CreateConsume(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id,string customer_name, PaymentModes income_modes, decimal counsume_amount,decimal provisional_money, string currency_code, string order_no,string return_order_no, Int64? serial_id,string remak);
 
         /// <summary>
         /// 冻结资金
@@ -91,7 +91,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="remak"></param>
         /// <returns></returns>
 
-        bool Frozen(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, decimal amount, string currency_code, string remak );
+        bool Frozen(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, decimal amount, string currency_code, string remak );
 
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Mellatec.Server.Services.Contracts
        /// <param name="customer_name">客户姓名</param>
        /// <param name="remak">备注</param>
         /// <returns></returns>
-       bool RechargeWhileCompleteBirthday(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name,  string remak);
+       bool RechargeWhileCompleteBirthday(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name,  string remak);
 
         /// <summary>
         /// 更新客户的级别和优惠额度
@@ -156,7 +156,7 @@ namespace Mellatec.Server.Services.Contracts
        /// <param name="income">收入金额</param>
        /// <param name="actualIncome">实际收入</param>
        /// <param name="currency_code">货币代码</param>
-        void UpdateCustomersRank(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, IncomeModes income_modes, decimal income, decimal actualIncome, string currency_code);
+        void UpdateCustomersRank(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, IncomeModes income_modes, decimal income, decimal actualIncome, string currency_code);
 
         /// <summary>
         /// 退款
@@ -170,7 +170,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="customer_order_item_list"></param>
         /// <param name="transport_box"></param>
         /// <returns></returns>
-        bool CutTransportBoxFreight(Data.SqlClient.ErpEntities db, List<CustomerOrderItem> customer_order_item_list, decimal? cn_2_th_freight_amount, decimal? th_2_th_freight_amount, Data.SqlClient.StockOutBox transport_box);
+        bool CutTransportBoxFreight(PrinoRex.SqlClient.ErpEntities db, List<PrinoRex.SqlClient.CustomerOrderItem> customer_order_item_list, decimal? cn_2_th_freight_amount, decimal? th_2_th_freight_amount, PrinoRex.SqlClient.StockOutBox transport_box);
 
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="orderNo"></param>
         /// <param name="remak"></param>
         /// <returns></returns>
-        bool RefundPaymentFoUnPaiedOrders(Data.SqlClient.ErpEntities db, int websiteId, Int64 customerId, string customerName,decimal income,string currencyCode,string orderNo,string remak);
+        bool RefundPaymentFoUnPaiedOrders(PrinoRex.SqlClient.ErpEntities db, int websiteId, Int64 customerId, string customerName,decimal income,string currencyCode,string orderNo,string remak);
 
 
         /// <summary>
@@ -200,6 +200,6 @@ namespace Mellatec.Server.Services.Contracts
         /// (财务代理)充值
         /// </summary>
         /// <returns></returns>
-        BalanceDetail FinanceRecharge(Data.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no, string return_order_no, Int64? serial_id, string remak);
+        BalanceDetail FinanceRecharge(PrinoRex.SqlClient.ErpEntities db, int website_id, Int64 customer_id, string customer_name, IncomeModes income_mode, decimal income, string currency_code, string order_no, string return_order_no, Int64? serial_id, string remak);
     }
 }

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
-using Mellatec.Api.Formulas;
 using Mellatec.Api.Redis;
-using Mellatec.Api.Spider.WebSite;
-using Mellatec.Api.Utils;
 using PrinoRex.Items.SqlClient;
 using PrinoRex.SqlClient;
 using Mellatec.Framework;

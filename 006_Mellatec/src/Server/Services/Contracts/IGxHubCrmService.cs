@@ -1,29 +1,11 @@
 using System.ServiceModel;
-using Mellatec.Framework.ADO;
-using Mellatec.Framework.ADO.Mem;
-using Mellatec.Framework.ADO.DBAccess;
-using Mellatec.Framework.Utils;
 using Mellatec.Framework;
-using Mellatec.Framework.Extensions;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Response;
 using Mellatec.Api.Request;
-using Mellatec.Api.Utils;
-using Mellatec.Api.Formulas;
 
 using Mellatec.Api.Domain.Stock;
-using Mellatec.Api.Domain.Automation;
-using Mellatec.Api.Domain.LimitedTimeOffer;
-using Mellatec.Api.Domain.BitAuto;
-using Mellatec.Api.Domain.AmazonMws;
-using Mellatec.Api.Domain.ExchangeCenter;
-using Mellatec.Api.Domain.SqlServerInstances;
-using Mellatec.Api.Domain.ErpSettings;
-using Mellatec.Api.Domain.Yae;
-using Mellatec.Api.Domain.Settings;
-using Mellatec.Api.Domain.Sms;
-using Mellatec.Api.Domain.ElectronicSignature;
 
 using PrinoRex.SqlClient;
 

@@ -2,12 +2,7 @@ using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain.HSCode;
-using Mellatec.Api.Domain.ItemExtent;
-using Mellatec.Api.Formulas;
-using Mellatec.Api.Utils;
 using Mellatec.Framework;
-using Mellatec.Framework.ADO.DBAccess;
-using Mellatec.Framework.Utils;
 
 namespace Mellatec.Server.Services.Contracts
 {

@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using Mellatec.Api.Domain;
-using Mellatec.Api.Domain.Prize;
+using static Mellatec.Api.Domain.Prize;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Response;
 using PrinoRex.Items.SqlClient;
-using Mellatec.Api.Formulas;
 using Mellatec.Api.Redis;
-using Mellatec.Framework.Mails;
 using Mellatec.Framework;
-using Mellatec.Api.Utils.Extensions;
-using Mellatec.Api.Domain.CustomerOrders;
 using Mellatec.Api.Domain.Finance;
 using System.Transactions;
 using PrinoRex.SqlClient;

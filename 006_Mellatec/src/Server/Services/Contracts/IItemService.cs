@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
-using Mellatec.Framework.ADO;
-using Mellatec.Framework.Utils;
-using Mellatec.Framework.Extensions;
-using Mellatec.Api.Utils;
-using Mellatec.Api.Formulas;
 using Mellatec.Api.Redis;
 using Mellatec.Api.Enums;
 using System.Web;
 using Mellatec.Api.Response;
 using Mellatec.Api.Request;
-using Mellatec.Api.Domain.PriceComparison;
 using Mellatec.Framework;
 
 

@@ -1,6 +1,6 @@
 using System;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Domain.Prize;
+using static Mellatec.Api.Domain.Prize;
 using Mellatec.Api.Enums;
 using PrinoRex.Items.SqlClient;
 

@@ -1,19 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
-using Mellatec.Framework.ADO;
-using Mellatec.Framework.Utils;
 using Mellatec.Api.Request;
-using Mellatec.Api.Utils;
 using Mellatec.Api.Response;
-using Mellatec.Api.Formulas;
 using PrinoRex.SqlClient;
-using Mellatec.Api.Spider.Mall;
-using Mellatec.Api.Spider.TaoBao;
-using Mellatec.Api.Requests.TaoBao;
-using Mellatec.Api.Domain.CustomerOrders;
-using Mellatec.Api.Domain.PriceComparison;
-using Mellatec.Api.Settings;
+using Mall = Mellatec.Api.Domain.Mall;
 using Mellatec.Api.Enums;
 using Mellatec.Framework;
 

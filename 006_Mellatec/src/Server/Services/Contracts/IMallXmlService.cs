@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Domain.Prize;
+using static Mellatec.Api.Domain.Prize;
 
 namespace Mellatec.Server.Services.Contracts
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
-using Mellatec.Framework.Mem;
 
 namespace Mellatec.Server.Services.Contracts
 {

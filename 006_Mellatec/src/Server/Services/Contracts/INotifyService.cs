@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Enums;
-using Mellatec.Api.Domain.Account;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Response;
-using Mellatec.Framework.Utils;
 
 namespace Mellatec.Server.Services.Contracts
 {

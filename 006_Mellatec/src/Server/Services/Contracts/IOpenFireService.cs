@@ -1,8 +1,3 @@
-using OpenFireServices;
-using Mellatec.Api.Utils;
-using Mellatec.Framework.Extensions;
-using Mellatec.Framework.Utils;
-using Mellatec.Framework.Mem;
 using Mellatec.Framework;
 
 namespace Mellatec.Server.Services.Contracts

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using Mellatec.Api.Enums;
 using Mellatec.Api.Domain.Orders;
 using PrinoRex.SqlClient;
-using Mellatec.Framework.Utils.IOHelper;
-using Mellatec.Api.Formulas;
 using Mellatec.Framework;
 using Mellatec.Api.Domain;
 using Mellatec.Api;
-using Mellatec.Framework.Extensions;
-using Mellatec.Framework.Utils;
 
 namespace Mellatec.Server.Services.Contracts
 {

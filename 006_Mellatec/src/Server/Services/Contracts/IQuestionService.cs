@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Mellatec.Api.Domain;
-using Mellatec.Api.Utils;
 using Mellatec.Api.Enums;
 using PrinoRex.SqlClient;
-using Mellatec.Framework.Extensions;
-using Mellatec.Framework.Utils.IOHelper;
-using Mellatec.Framework.Mem;
-using Mellatec.Framework.Reflection;
-using Mellatec.Framework.Utils;
+using Question = Mellatec.Api.Domain.Question;
+using Reply = Mellatec.Api.Domain.Reply;
 using Mellatec.Framework;
 
 namespace Mellatec.Server.Services.Contracts

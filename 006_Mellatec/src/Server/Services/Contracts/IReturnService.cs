@@ -171,7 +171,7 @@ namespace Mellatec.Server.Services.Contracts
         [OperationContract]
         Api.Domain.ReturnOrder CreateReturnOrderWhilePurchase(
             ErpEntities db,
-            Data.SqlClient.CustomerOrder customer_order,
+            PrinoRex.SqlClient.CustomerOrder customer_order,
             List<Api.Domain.CustomerOrderItem> customer_order_item_list,
             ReturnOrderStatus return_order_statu,
             ReturnOrderAuditStatus return_order_audit_statu,
@@ -183,7 +183,7 @@ namespace Mellatec.Server.Services.Contracts
         /// </summary>
         List<Api.Domain.FeeTruck> CreateReturnOrderWhilePurchasedByCs(
             ErpEntities db,
-            Data.SqlClient.CustomerOrder customer_order,
+            PrinoRex.SqlClient.CustomerOrder customer_order,
             List<Api.Domain.CustomerOrderItem> customer_order_item_list,
             ReturnOrderStatus return_order_statu,
             ReturnOrderAuditStatus return_order_audit_statu,
@@ -200,7 +200,7 @@ namespace Mellatec.Server.Services.Contracts
         [OperationContract]
         List<Api.Domain.FeeTruck> CreateReturnOrderWhileSellerOrderPurchase(
             ErpEntities db,
-            Data.SqlClient.CustomerOrder customer_order,
+            PrinoRex.SqlClient.CustomerOrder customer_order,
             List<Api.Domain.CustomerOrderItem> customer_order_item_list,
             ReturnOrderStatus return_order_statu,
             ReturnOrderAuditStatus return_order_audit_statu,
@@ -386,7 +386,7 @@ namespace Mellatec.Server.Services.Contracts
         [OperationContract]
         Api.Domain.ReturnOrder CreateReturnOrderAfterCustomerReceived(
             ErpEntities db,
-            Data.SqlClient.CustomerOrder customer_order,
+            PrinoRex.SqlClient.CustomerOrder customer_order,
             List<Api.Domain.CustomerOrderItem> customer_order_item_list,
             ReturnOrderStatus return_order_statu,
             ReturnOrderAuditStatus return_order_audit_statu,

@@ -54,7 +54,7 @@ namespace Mellatec.Server.Services.Contracts {
         /// <summary>
         /// Paged list of raw data-layer Shop entities, not API domain objects.
         /// </summary>
-        System.Collections.Generic.List<Data.SqlClient.Shop> GetShopsList(int PageSize, int CurPage);
+        System.Collections.Generic.List<PrinoRex.SqlClient.Shop> GetShopsList(int PageSize, int CurPage);
         
         /// <summary>
         /// Returns the paging menu for the same PageSize and page as GetShopsList as a string.

@@ -16,9 +16,9 @@ namespace Mellatec.Server.Services.Contracts {
         /// </summary>
         string GetXmlFromExpressOrder(ExpressOrder express_order);
         
-        string GetXmlFromStockInOrder(Data.SqlClient.StockInOrder stock_in_order);
+        string GetXmlFromStockInOrder(PrinoRex.SqlClient.StockInOrder stock_in_order);
         
-        string GetXmlFromStockOutOrder(Data.SqlClient.StockOutOrder stock_out_order);
+        string GetXmlFromStockOutOrder(PrinoRex.SqlClient.StockOutOrder stock_out_order);
         
         string GetXmlFromStockOutBox(StockOutBox stock_out_box);
         

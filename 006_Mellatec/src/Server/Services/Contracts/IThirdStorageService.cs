@@ -1,6 +1,7 @@
 using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
 using PrinoRex.SqlClient;
+using Warehouse = Mellatec.Api.Domain.Warehouse;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -417,7 +418,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="volume"></param>
         /// <param name="box_count"></param>
         /// <returns></returns>
-        Data.SqlClient.ExpressOrder CreateExpressOrderByTransportPackage(ErpEntities db,
+        PrinoRex.SqlClient.ExpressOrder CreateExpressOrderByTransportPackage(ErpEntities db,
             String express_no,
             Int64 company_id,
             Int32 warehouse_id,
@@ -476,7 +477,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="freight_type_id"></param>
         /// <param name="delivery_type_id"></param>
         /// <returns></returns>
-        Data.SqlClient.TransportPackage UpdateTransportPackage(ErpEntities db,
+        PrinoRex.SqlClient.TransportPackage UpdateTransportPackage(ErpEntities db,
             Guid unique_id,
             Int32 warehouse_id,
             String express_no,

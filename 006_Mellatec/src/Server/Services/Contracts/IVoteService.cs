@@ -1,6 +1,8 @@
 using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
 using PrinoRex.SqlClient;
+using Questionnaire = Mellatec.Api.Domain.Questionnaire;
+using CustomerAnswer = Mellatec.Api.Domain.CustomerAnswer;
 using System;
 using System.Collections.Generic;
 

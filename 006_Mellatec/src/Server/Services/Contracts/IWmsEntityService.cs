@@ -16,21 +16,21 @@ namespace Mellatec.Server.Services.Contracts
         /// 通过PDA入库扫描后确认接单将单据内容发送至仓储
         /// </summary>
         [OperationContract]
-        Api.Domain.StockInOrder GetStockInOrder(ErpEntities db, Data.SqlClient.StockInOrder stock_in_order);
+        Api.Domain.StockInOrder GetStockInOrder(ErpEntities db, PrinoRex.SqlClient.StockInOrder stock_in_order);
 
         /// <summary>
         /// 通过PDA出库扫描后确认接单将单据内容发送至仓储 
         /// </summary>
         /// <returns></returns>
         [OperationContract]
-        Api.Domain.StockOutOrder GetStockOutOrder(ErpEntities db, Data.SqlClient.StockOutOrder stock_out_order);
+        Api.Domain.StockOutOrder GetStockOutOrder(ErpEntities db, PrinoRex.SqlClient.StockOutOrder stock_out_order);
 
         /// <summary>
         /// 通过PDA出库扫描将箱单内容发送至仓储
         /// </summary>
         /// <returns></returns>
         [OperationContract]
-        Box GetStockOutBox(Data.SqlClient.StockOutBox stock_out_box);
+        Box GetStockOutBox(PrinoRex.SqlClient.StockOutBox stock_out_box);
 
         /// <summary>
         /// 通过PDA出库扫描，将包裹内容发送至仓储

@@ -4,6 +4,7 @@ using Mellatec.Api;
 using Mellatec.Api.Domain;
 using Mellatec.Api.Enums;
 using PrinoRex.SqlClient;
+using CustomerOrder = PrinoRex.SqlClient.CustomerOrder;
 using PurchaseOrder = PrinoRex.SqlClient.PurchaseOrder;
 using StockInOrder = PrinoRex.SqlClient.StockInOrder;
 
