@@ -120,5 +120,11 @@ namespace Mellatec.Api.Domain
         /// </summary>
         [DataMember]
         public double? TimeZone { get; set; }
+
+        /// <summary>
+        /// 唯一标识
+        /// </summary>
+        [DataMember]
+        public Guid UniqueId { get; set; }
     }
 }

@@ -85,5 +85,19 @@ namespace Mellatec.Api.Domain
         [XmlElement("ware_storage")]
         [DataMember]
         public string WareStorage { get; set; }
+
+        /// <summary>
+        /// 唯一标识
+        /// </summary>
+        [XmlElement("unique_id")]
+        [DataMember]
+        public Guid UniqueId { get; set; }
+
+        /// <summary>
+        /// 排序
+        /// </summary>
+        [XmlElement("sort_order")]
+        [DataMember]
+        public long SortOrder { get; set; }
     }
 }
