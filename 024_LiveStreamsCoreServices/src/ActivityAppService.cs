@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Mellatec.Trace.ServerSide;
+using static Mellatec.Trace.ServerSide;
 
 namespace LiveStreams.Core.Services
 {

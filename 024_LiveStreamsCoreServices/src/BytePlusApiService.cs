@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Mellatec.Trace.ServerSide;
+using static Mellatec.Trace.ServerSide;
 
 namespace LiveStreams.Core.Services
 {

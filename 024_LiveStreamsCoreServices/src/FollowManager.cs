@@ -46,12 +46,12 @@ namespace LiveStreams.Core.Services
 
                 // 3. 用户有关注时：按关注的活动 ID 从 ES 查询列表
                 var (liveStreamItems, totalCount) = _activityAppService.GetListFromEs(
-                    searchKey: null,
-                    activityIdList: allFollowedIds.ToList(),
-                    baseId: 0,
-                    exceptActivityIdList: null,
-                    categoryLevelTwoIdList: null,
-                    loadOptions: null,
+                    activityName: null,
+                    activityIds: allFollowedIds.ToList(),
+                    activityId: 0,
+                    siteTagNews: null,
+                    moduleId: null,
+                    customerId: null,
                     pageNumber: pageNumber,
                     pageSize: pageSize
                 );

@@ -2,6 +2,7 @@ using LiveStreams.Core.Interfaces;
 using LiveStreams.Sdk;
 using LiveStreams.Sdk.Models;
 using PrinoRex.SqlClient;
+using SiteTag = PrinoRex.SqlClient.SiteTag;
 using Mellatec.Server.Services.Contracts;
 using System;
 using System.Collections.Generic;

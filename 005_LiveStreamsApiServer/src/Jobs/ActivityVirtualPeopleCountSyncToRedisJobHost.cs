@@ -46,12 +46,22 @@ namespace LiveStreams.Api.Server.Jobs
         }
 
         /// <summary>
-        /// Wakes every 20 seconds until Stop cancels the token.
+        /// Syncs the virtual people counts to Redis on Start, then every 20 seconds, until Stop
+        /// cancels the token.
         /// </summary>
         private async Task RunJobLoop()
         {
             while (!_cancellationTokenSource.IsCancellationRequested)
             {
+                try
+                {
+                    await _activityService.SyncVirtualPeopleCountToRedisAsync();
+                }
+                catch (Exception ex)
+                {
+                    ServerSide.Instance.Error("同步虚拟人气到Redis后台任务执行失败。", ex);
+                }
+
                 try
                 {
                     await Task.Delay(TimeSpan.FromSeconds(20), _cancellationTokenSource.Token);
