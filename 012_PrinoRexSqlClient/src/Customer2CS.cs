@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Maps the ErpModel entity Customer2CS. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// Maps the ErpModel entity Customer2CS. Only the key, the columns other code reads and the
+    /// navigations the other entities name are mapped.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "Customer2CS")]
     [Serializable()]

@@ -7,7 +7,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Maps the ErpModel entity CustomerOrderItem. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// One item of a customer order (the OrderGoods table of the older relationship names); ItemId
+    /// is the id that ReturnOrderItems, OrderItemDeclaredInfo and the other item rows point at.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "CustomerOrderItem")]
     [Serializable()]

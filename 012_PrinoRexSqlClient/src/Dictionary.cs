@@ -6,27 +6,56 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Maps the ErpModel entity Dictionary. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// A row of DIC.Dictionaries: DictionaryTranslator loads the ids of the dictionaries not marked
+    /// deleted and then reads each one's own table.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "Dictionary")]
     [Serializable()]
     [DataContractAttribute(IsReference = true)]
     public class Dictionary : EntityObject
     {
-        private Guid _ID;
+        private Int32 _DictionaryId;
         [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [DataMemberAttribute()]
-        public Guid ID
+        public Int32 DictionaryId
         {
-            get { return _ID; }
+            get { return _DictionaryId; }
             set
             {
-                if (_ID != value)
+                if (_DictionaryId != value)
                 {
-                    ReportPropertyChanging("ID");
-                    _ID = StructuralObject.SetValidValue(value, "ID");
-                    ReportPropertyChanged("ID");
+                    ReportPropertyChanging("DictionaryId");
+                    _DictionaryId = StructuralObject.SetValidValue(value, "DictionaryId");
+                    ReportPropertyChanged("DictionaryId");
                 }
+            }
+        }
+
+        private Byte _DeletionStateCode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Byte DeletionStateCode
+        {
+            get { return _DeletionStateCode; }
+            set
+            {
+                ReportPropertyChanging("DeletionStateCode");
+                _DeletionStateCode = StructuralObject.SetValidValue(value, "DeletionStateCode");
+                ReportPropertyChanged("DeletionStateCode");
+            }
+        }
+
+        private Guid _UniqueId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [DataMemberAttribute()]
+        public Guid UniqueId
+        {
+            get { return _UniqueId; }
+            set
+            {
+                ReportPropertyChanging("UniqueId");
+                _UniqueId = StructuralObject.SetValidValue(value, "UniqueId");
+                ReportPropertyChanged("UniqueId");
             }
         }
     }

@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Lookup entity ItemSorting of the ErpModel: referencing rows store its Byte ID. Only the key and the navigations the other entities name are mapped.
+    /// Lookup entity ItemSorting of the ErpModel: referencing rows store its Byte ID. Only the key
+    /// and the navigations the other entities name are mapped.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "ItemSorting")]
     [Serializable()]

@@ -7,7 +7,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Maps the ErpModel entity Lanvoza_Categories_Del. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// Maps the ErpModel entity Lanvoza_Categories_Del. Only the key, the columns other code reads
+    /// and the navigations the other entities name are mapped.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "Lanvoza_Categories_Del")]
     [Serializable()]

@@ -7,7 +7,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient
 {
     /// <summary>
-    /// Maps the ErpModel entity MemberLoginAccount. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// A customer's sign-in account. CacheService.GetSessionUser finds it by the AccountId of a
+    /// session and reads its Username and Customer.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "ErpModel", Name = "MemberLoginAccount")]
     [Serializable()]

@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient.VelviTor
 {
     /// <summary>
-    /// Maps the SuperTraceModel entity TroubleClass. Only the key, the columns other code reads and the navigations the other entities name are mapped.
+    /// Maps the SuperTraceModel entity TroubleClass. Only the key, the columns other code reads and
+    /// the navigations the other entities name are mapped.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "SuperTraceModel", Name = "TroubleClass")]
     [Serializable()]

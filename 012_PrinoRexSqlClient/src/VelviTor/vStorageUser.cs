@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient.VelviTor
 {
     /// <summary>
-    /// Maps the SuperTraceModel view vStorageUser, read only; the key is the column the view is read by.
+    /// Maps the SuperTraceModel view vStorageUser, read only; the key is the column the view is
+    /// read by.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "SuperTraceModel", Name = "vStorageUser")]
     [Serializable()]

@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace PrinoRex.SqlClient.VelviTor
 {
     /// <summary>
-    /// Maps the SuperTraceModel view vw_aspnet_WebPartState_Paths, read only; the key is the column the view is read by.
+    /// Maps the SuperTraceModel view vw_aspnet_WebPartState_Paths, read only; the key is the column
+    /// the view is read by.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName = "SuperTraceModel", Name = "vw_aspnet_WebPartState_Paths")]
     [Serializable()]
