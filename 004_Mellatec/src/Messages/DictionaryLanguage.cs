@@ -11,5 +11,10 @@ namespace Mellatec.Messages
         /// Culture tag such as "zh-CN"; the entries carry their own Culture too.
         /// </summary>
         public string Culture { get; set; }
+
+        /// <summary>
+        /// The dictionary row's UniqueId.
+        /// </summary>
+        public Guid UniqueId { get; set; }
     }
 }
