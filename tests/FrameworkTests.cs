@@ -1,0 +1,77 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.Text;
+using System.Threading;
+using Mellatec;
+using Mellatec.Server.Services.Contracts;
+using Mellatec.Trace;
+using Mellatec.Trace.Services;
+using RabbitMQ.Client;
+using Xunit;
+
+/// <summary>
+/// Framework core: the kernel, the trace logger through the broker (rabbitmq-server on
+/// 127.0.0.1:5672) and the center cache in Redis (redis-server on 127.0.0.1:6379).
+/// </summary>
+public class FrameworkTests
+{
+    public interface IFrameworkTestClock { }
+    public interface IFrameworkTestUnregistered { }
+    public class FrameworkTestClock : IFrameworkTestClock { }
+    public interface IFrameworkTestWatch { IFrameworkTestClock Clock { get; } }
+    public class FrameworkTestWatch : IFrameworkTestWatch
+    {
+        public FrameworkTestWatch(IFrameworkTestClock clock) { Clock = clock; }
+        public IFrameworkTestClock Clock { get; }
+    }
+
+    [Fact]
+    public void KernelInjectsOneInstanceOfEachServiceAndAnswersNullForUnregistered()
+    {
+        Kernel.AddService<IFrameworkTestWatch, FrameworkTestWatch>();
+        Kernel.AddService<IFrameworkTestClock, FrameworkTestClock>();
+
+        var watch = Kernel.GetService<IFrameworkTestWatch>();
+        Assert.Same(watch, Kernel.GetService<IFrameworkTestWatch>());
+        Assert.Same(Kernel.GetService<IFrameworkTestClock>(), watch.Clock);
+        Assert.Null(Kernel.GetService<IFrameworkTestUnregistered>());
+    }
+
+    [Fact]
+    public void LogLineWrittenThroughServerSideReachesTheBrokerQueue()
+    {
+        Mellatec.Trace.Services.Register.ServiceRegister.Do();
+        string marker = "framework test " + Guid.NewGuid();
+
+        ServerSide.Instance.Info(marker);
+
+        var factory = new ConnectionFactory { HostName = ConfigurationManager.AppSettings["RabbitHost"] };
+        using (var connection = factory.CreateConnection())
+        using (var channel = connection.CreateModel())
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.Elapsed < TimeSpan.FromSeconds(10))
+            {
+                BasicGetResult result = channel.BasicGet(LogQueueNames.ProgramLogQueue, true);
+                if (result == null) { Thread.Sleep(100); continue; }
+                if (Encoding.UTF8.GetString(result.Body.ToArray()).Contains(marker)) return;
+            }
+        }
+        Assert.Fail("The log line did not reach " + LogQueueNames.ProgramLogQueue);
+    }
+
+    [Fact]
+    public void ValueSetThroughCenterCacheComesBackFromRedis()
+    {
+        Mellatec.Cache.Service.Register.ServiceRegister.Do();
+        var cache = Kernel.GetService<ICenterCacheService>();
+        string key = "framework-test:" + Guid.NewGuid();
+
+        cache.SetObject(key, "value " + key, DateTime.Now.AddMinutes(1));
+
+        Assert.Equal("value " + key, cache.GetObject<string>(key));
+        Assert.InRange(RedisHelper.Ttl(key), 1, 60);
+        cache.Remove(key);
+    }
+}
