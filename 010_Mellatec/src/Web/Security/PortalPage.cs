@@ -1,5 +1,5 @@
 using System;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 
 namespace Mellatec.Web.Security
 {
@@ -26,7 +26,7 @@ namespace Mellatec.Web.Security
             base.OnPreInit(e);
             if (!Page.User.Identity.IsAuthenticated)
             {
-                Mellatec.Passport.Client.Utils.TicketHelper.RedirectToLoginPage();
+                Mellatec.Web.Security.TicketHelper.RedirectToLoginPage();
             }
         }
         #endregion Protected Methods 

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using Mellatec.Api;
 using Mellatec.Framework.Entities;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 using Mellatec.Messages;
 using Mellatec.MultiLanguage;
 using Mellatec.Passport;

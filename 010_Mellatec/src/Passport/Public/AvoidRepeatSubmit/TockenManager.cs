@@ -56,11 +56,11 @@ namespace Mellatec.Passport.Public.AvoidRepeatSubmit
 
         public long InitToken(Guid tempId)
         {
-            Cache c = new Cache();
+            System.Web.Caching.Cache c = new System.Web.Caching.Cache();
             long tocken = 0;
             // Sliding 30-minute expiry. Cache.Add leaves an existing entry in place, yet 0 is
             // still returned.
-            HttpContext.Current.Cache.Add(tempId.ToString(), tocken, null, Cache.NoAbsoluteExpiration, new TimeSpan(0, 30, 0), CacheItemPriority.Normal, null);
+            HttpContext.Current.Cache.Add(tempId.ToString(), tocken, null, System.Web.Caching.Cache.NoAbsoluteExpiration, new TimeSpan(0, 30, 0), CacheItemPriority.Normal, null);
             return tocken;
         }
     }

@@ -5,7 +5,6 @@ using System.Web.Security;
 using Mellatec.Api.Domain;
 using Mellatec.Framework.Entities;
 using Mellatec.Passport.Client;
-using Mellatec.Passport.Client.Utils;
 using Mellatec.Passport.Contracts;
 using Mellatec.Security;
 using Mellatec.Server.Services;

@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Security;
 using Mellatec.Api.Domain;
 using Mellatec.Framework.Entities;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 using Mellatec.Passport.Client;
 using Mellatec.Passport.Contracts;
 using Mellatec.Passport.Public.AvoidRepeatSubmit;

@@ -1,6 +1,6 @@
 using System.Web.UI;
 using Mellatec.Framework.Entities;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 using Mellatec.MultiLanguage;
 using Mellatec.Passport;
 using Mellatec.Passport.Client;

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using System.Web.Security;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 using Mellatec.Passport.Client;
 using Mellatec.Web.UI.Pages;
 

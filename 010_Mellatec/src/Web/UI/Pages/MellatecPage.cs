@@ -82,7 +82,7 @@ namespace Mellatec.Web.UI.Pages
         /// <param name="message"></param>
         protected void ShowMessageBox(string title, string message, PlaceHolder phMsg)
         {
-            WebControls.MessageBox messageBox = new WebControls.MessageBox();
+            Mellatec.Web.UI.WebControls.MessageBox messageBox = new Mellatec.Web.UI.WebControls.MessageBox();
             messageBox.Show(message);
             ShowMessageBox(messageBox, phMsg);
         }

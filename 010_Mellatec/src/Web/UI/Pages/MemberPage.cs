@@ -1,5 +1,5 @@
 using System;
-using Mellatec.Framework.Multilanguage;
+using Mellatec.MultiLanguage;
 
 namespace Mellatec.Web.UI.Pages
 {

@@ -14,7 +14,7 @@ using Mellatec.Passport.Public.Controls;
 using System.Linq;
 using Mellatec.Configuration;
 using Mellatec.Configuration.Passport;
-using Mellatec.Trace.ServerSide.Public;
+using Mellatec.Trace;
 
 namespace Mellatec.Web.UI.Pages.WebControls
 {
