@@ -4,6 +4,7 @@ using System.Linq;
 using Mellatec.Utilities.Helpers;
 using Mellatec.Api;
 using Mellatec.Api.Domain.Raw;
+using SaleStatus = Mellatec.Api.Domain.Raw.SaleStatus;
 using Mellatec.Api.Domain;
 using PrinoRex.Items.SqlClient;
 using Newtonsoft.Json;
@@ -695,7 +696,7 @@ namespace Mellatec.Mall.Services
         /// <summary>
         /// 添加属性表
         /// </summary>
-        Lanvoza_Attributes AddAttributes(ItemsEntities db, ProductSkuItem att, Mellatec.Api.Domain.Product item, int i, out Lanvoza_AttributeValues attrValue)
+        Lanvoza_Attributes AddAttributes(ItemsEntities db, Mellatec.Api.Domain.ProductSkuItem att, Mellatec.Api.Domain.Product item, int i, out Lanvoza_AttributeValues attrValue)
         {
             // Attributes are shared per category and matched by name only. The OutId is stored
             // only when the attribute is first created.

@@ -116,6 +116,132 @@ namespace PrinoRex.Items.SqlClient
         partial void OnSaleStatusChanging(global::System.Byte value);
         partial void OnSaleStatusChanged();
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 CreatedById
+        {
+            get
+            {
+                return _CreatedById;
+            }
+            set
+            {
+                OnCreatedByIdChanging(value);
+                ReportPropertyChanging("CreatedById");
+                _CreatedById = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CreatedById");
+                OnCreatedByIdChanged();
+            }
+        }
+        private global::System.Int64 _CreatedById;
+        partial void OnCreatedByIdChanging(global::System.Int64 value);
+        partial void OnCreatedByIdChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String CreatedByName
+        {
+            get
+            {
+                return _CreatedByName;
+            }
+            set
+            {
+                OnCreatedByNameChanging(value);
+                ReportPropertyChanging("CreatedByName");
+                _CreatedByName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("CreatedByName");
+                OnCreatedByNameChanged();
+            }
+        }
+        private global::System.String _CreatedByName;
+        partial void OnCreatedByNameChanging(global::System.String value);
+        partial void OnCreatedByNameChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.DateTime CreatedOn
+        {
+            get
+            {
+                return _CreatedOn;
+            }
+            set
+            {
+                OnCreatedOnChanging(value);
+                ReportPropertyChanging("CreatedOn");
+                _CreatedOn = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CreatedOn");
+                OnCreatedOnChanged();
+            }
+        }
+        private global::System.DateTime _CreatedOn;
+        partial void OnCreatedOnChanging(global::System.DateTime value);
+        partial void OnCreatedOnChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ModifiedById
+        {
+            get
+            {
+                return _ModifiedById;
+            }
+            set
+            {
+                OnModifiedByIdChanging(value);
+                ReportPropertyChanging("ModifiedById");
+                _ModifiedById = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ModifiedById");
+                OnModifiedByIdChanged();
+            }
+        }
+        private global::System.Int64 _ModifiedById;
+        partial void OnModifiedByIdChanging(global::System.Int64 value);
+        partial void OnModifiedByIdChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String ModifiedByName
+        {
+            get
+            {
+                return _ModifiedByName;
+            }
+            set
+            {
+                OnModifiedByNameChanging(value);
+                ReportPropertyChanging("ModifiedByName");
+                _ModifiedByName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ModifiedByName");
+                OnModifiedByNameChanged();
+            }
+        }
+        private global::System.String _ModifiedByName;
+        partial void OnModifiedByNameChanging(global::System.String value);
+        partial void OnModifiedByNameChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.DateTime ModifiedOn
+        {
+            get
+            {
+                return _ModifiedOn;
+            }
+            set
+            {
+                OnModifiedOnChanging(value);
+                ReportPropertyChanging("ModifiedOn");
+                _ModifiedOn = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ModifiedOn");
+                OnModifiedOnChanged();
+            }
+        }
+        private global::System.DateTime _ModifiedOn;
+        partial void OnModifiedOnChanging(global::System.DateTime value);
+        partial void OnModifiedOnChanged();
+
         #endregion
     }
 }

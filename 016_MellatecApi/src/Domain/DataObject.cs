@@ -669,7 +669,7 @@ namespace Mellatec.Api.Domain
         public int TypeId { get; set; }
     }
     [DataContract, Serializable]
-    public class Product : MellatecObject
+    public class Product : Mellatec.Api.MellatecObject
     {
         /// <summary>
         /// The constructor fills ItemImgs, Skus and Propertys. FreightType, Desc and
