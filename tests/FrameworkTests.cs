@@ -39,6 +39,14 @@ public class FrameworkTests
     }
 
     [Fact]
+    public void ConnectionStringIsReadByNameFromTheWebConfigInTheAppConfigFolder()
+    {
+        Assert.Equal("Data Source=127.0.0.1;Initial Catalog=Logs;Integrated Security=False",
+            PrinoRex.SqlClient.DB.GetConnectionString(PrinoRex.SqlClient.DB.DataBase.Logs.ToString()));
+        Assert.Throws<Exception>(() => PrinoRex.SqlClient.DB.GetConnectionString("logs"));
+    }
+
+    [Fact]
     public void LogLineWrittenThroughServerSideReachesTheBrokerQueue()
     {
         Mellatec.Trace.Services.Register.ServiceRegister.Do();
