@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="LiveStreams.Api.Server.WebApiApplication" Language="C#" %>
