@@ -1,4 +1,4 @@
-// Start: mono stubs/RewardStandIn/bin/Debug/RewardStandIn.exe 8093 C0001=1200 C0002=35   (port, then customerCode=points wallets to open)
+// Start: mono stubs/RewardStandIn/bin/Debug/RewardStandIn.exe 8093 C0001=1200 C0002=35   (port, then customerCode=points wallets to open; later: curl -d '' 'http://127.0.0.1:8093/admin/wallets?customerCode=C0003&points=10')
 // Stands in for the reward (wallet) service: console entry. Keys come from appSettings
 // RewardAppKey / RewardAppSecret of RewardStandIn.exe.config (the web app's pair).
 using System;
