@@ -417,18 +417,18 @@ namespace PrinoRex.SqlClient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ErpModel", "FK_Companies_LogisticsCompanyPaymentModes", "Company")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ErpModel", "FK_Companies_LogisticsCompanyPaymentModes1", "Company")]
         public global::System.Data.Objects.DataClasses.EntityCollection<Company> Companies
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Company>("ErpModel.FK_Companies_LogisticsCompanyPaymentModes", "Company");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Company>("ErpModel.FK_Companies_LogisticsCompanyPaymentModes1", "Company");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Company>("ErpModel.FK_Companies_LogisticsCompanyPaymentModes", "Company", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Company>("ErpModel.FK_Companies_LogisticsCompanyPaymentModes1", "Company", value);
                 }
             }
         }
