@@ -29,7 +29,7 @@ namespace Tests
     /// </summary>
     public class LiveRoomTests
     {
-        private static readonly Lazy<LivePlatformServer> Platform = new Lazy<LivePlatformServer>(() =>
+        internal static readonly Lazy<LivePlatformServer> Platform = new Lazy<LivePlatformServer>(() =>
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();

@@ -131,8 +131,9 @@ namespace LiveStreams.Core.Services
                 Timeout = TimeSpan.FromMinutes(30),
             };
 
-            // Enabled 支持异步连接继续使用事务
-            using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions, TransactionScopeAsyncFlowOption.Enabled);
+            // Mono's System.Transactions has no async-flow TransactionScope (those constructors throw); the
+            // awaited steps below finish without yielding, so the scope stays on this thread.
+            using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions);
 
             // 使用批量优化的数据库上下文进行整个同步过程
             using var db = CreateBatchOptimizedDbContext();
@@ -181,7 +182,7 @@ namespace LiveStreams.Core.Services
                 IsolationLevel = IsolationLevel.ReadCommitted
             };
 
-            using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions, TransactionScopeAsyncFlowOption.Enabled);
+            using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions);
             using var db = CreateOptimizedDbContext();
 
             var existingRoom = db.LiveRooms.FirstOrDefault(lr => lr.ActivityId == apiItem.ActivityId);
@@ -204,7 +205,7 @@ namespace LiveStreams.Core.Services
                     IsolationLevel = IsolationLevel.ReadCommitted
                 };
 
-                using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions, TransactionScopeAsyncFlowOption.Enabled);
+                using var scope = new TransactionScope(TransactionScopeOption.Required, transactionOptions);
                 using var db = CreateOptimizedDbContext();
 
                 var liveRoom = db.LiveRooms.FirstOrDefault(lr => lr.ActivityId == activityId);

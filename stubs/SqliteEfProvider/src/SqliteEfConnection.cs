@@ -42,6 +42,8 @@ namespace SqliteEfProvider
                     databaseFile = ExpandDataDirectory((string)source);
                     builder["Data Source"] = databaseFile;
                 }
+                // An ambient TransactionScope passes the stand-in by (see EnlistTransaction).
+                builder["Enlist"] = "N";
                 inner.ConnectionString = builder.ConnectionString;
             }
         }
@@ -262,7 +264,11 @@ namespace SqliteEfProvider
             set
             {
                 transaction = (SqliteEfTransaction)value;
-                inner.Transaction = transaction == null ? null : transaction.Inner;
+                // Mono.Data.Sqlite takes no null here; a command without a transaction has none already.
+                if (transaction != null)
+                {
+                    inner.Transaction = transaction.Inner;
+                }
             }
         }
 

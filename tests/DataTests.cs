@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using LiveStreams.Core.Services;
+using LiveStreams.Sdk;
+using LiveStreams.Sdk.Models;
+using Mellatec;
+using Mellatec.Server.Services.Contracts;
+using Newtonsoft.Json.Linq;
+using PrinoRex.SqlClient;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The jobs that query and save through ErpEntities (012's model) on the SQLite stand-in
+    /// (stubs/SqliteEfProvider), whose file tests/web.config names: follow/unfollow, the site tag
+    /// refresh of GET api/UpdateSiteTag, and LiveRoomRepository's callback writes and feed sync.
+    /// Redis (127.0.0.1:6379) holds the caches they also write.
+    /// </summary>
+    public class DataTests
+    {
+        private static readonly Random Ids = new Random();
+        private readonly ICenterCacheService _cache;
+
+        public DataTests()
+        {
+            Mellatec.Trace.Services.Register.ServiceRegister.Do();
+            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            _cache = Kernel.GetService<ICenterCacheService>();
+        }
+
+        private static long NewId()
+        {
+            lock (Ids) return Ids.Next(1, int.MaxValue) * 1000L + Ids.Next(1000);
+        }
+
+        [Fact]
+        public async Task FollowUnfollowAndTheFollowedListComeFromErpEntities()
+        {
+            var customerId = NewId();
+            var follows = new FollowManager();
+
+            Assert.True(follows.AddFollow(customerId, 11));
+            Assert.False(follows.AddFollow(customerId, 11));
+            Assert.True(follows.AddFollow(customerId, 12));
+            Assert.Equal(new[] { 11L, 12L }, new UserFollowCache(_cache).GetFollowedActivityIds(customerId).OrderBy(x => x));
+
+            Assert.True(follows.RemoveFollow(customerId, 11));
+            Assert.False(follows.RemoveFollow(customerId, 11));
+            Assert.False(await follows.IsFollowedAsync(customerId, 11));
+            Assert.True(await follows.IsFollowedAsync(customerId, 12));
+        }
+
+        [Fact]
+        public async Task UpdateSiteTagSeedsAnEmptyTableFromThePlatformAndCachesIt()
+        {
+            LiveRoomTests.Platform.Value.Platform.Do("UpdateSiteTagAPI", JObject.FromObject(new SiteTagApiUpdateInput
+            {
+                SiteTags = new List<Tag>
+                {
+                    new Tag { Name = "city", Index = 1, Value = new List<string> { "north", "south" } },
+                    new Tag { Name = "goods", Index = 2, Value = new List<string> { "shoes" } }
+                },
+                TextSiteTags = new List<TextTag>()
+            }));
+            using (var db = new ErpEntities())
+            {
+                foreach (var value in db.SiteTagValues.ToList()) db.SiteTagValues.DeleteObject(value);
+                foreach (var tag in db.SiteTags.ToList()) db.SiteTags.DeleteObject(tag);
+                db.SaveChanges();
+            }
+
+            Assert.True(await new SiteTagManager(_cache, new DefaultClient()).UpdateSiteTagCacheAsync());
+
+            using (var db = new ErpEntities())
+            {
+                var stored = db.SiteTags.Include("SiteTagValues").ToList().OrderBy(t => t.IndexOrder)
+                    .Select(t => t.TagKey + ":" + string.Join(",", t.SiteTagValues.Select(v => v.ValueKey).OrderBy(v => v)));
+                Assert.Equal(new[] { "city:north,south", "goods:shoes" }, stored);
+            }
+            var cached = _cache.GetObject<List<PrinoRex.SqlClient.SiteTag>>("BytePlus:SiteTags");
+            Assert.Equal(new[] { "city", "goods" }, cached.Select(t => t.TagKey).OrderBy(k => k));
+        }
+
+        [Fact]
+        public async Task CallbacksAndFeedSyncWriteLiveRoomsAndTheirTagRelations()
+        {
+            var textTag = "module-" + NewId();
+            using (var db = new ErpEntities())
+            {
+                db.TextSiteTags.AddObject(new TextSiteTag { Id = Guid.NewGuid(), TagKey = textTag, IndexOrder = 1, CNName = textTag, ENName = textTag, LocalName = textTag });
+                db.SaveChanges();
+            }
+            var repository = new LiveRoomRepository();
+            long first = NewId(), second = NewId();
+            ListActivityFeedInfoItem Room(long id, string name) => new ListActivityFeedInfoItem
+            {
+                ActivityId = id, ActivityName = name, Status = 11, HostName = "host", CreateTime = 1700000000,
+                SiteTags = new List<FeedInfoSiteTag> { new FeedInfoSiteTag { Name = textTag } }
+            };
+
+            await repository.AddOrUpdateFromApiAsync(Room(first, "Spring sale"));
+            Assert.True(await repository.UpdateStatusAsync(first, 15));
+            Assert.True(await repository.UpdateBasicInfoAsync(new ActivityBasicConfigModifyCallBackInput { ActivityId = first, Name = "Summer sale" }));
+            using (var db = new ErpEntities())
+            {
+                var room = db.LiveRooms.Include("LiveRoomTagRelations").Single(r => r.ActivityId == first);
+                Assert.Equal(("Summer sale", 15, 1700000000L), (room.ActivityName, room.Status, room.LiveTime));
+                Assert.Equal(3, room.LiveRoomTagRelations.Single().TagType);
+            }
+
+            await repository.SyncAllAsync(new List<ListActivityFeedInfoItem> { Room(second, "Autumn sale") });
+            Assert.False(await repository.DeleteAsync(first));
+            using (var db = new ErpEntities())
+            {
+                Assert.Equal(new[] { second }, db.LiveRooms.Select(r => r.ActivityId).ToList());
+                Assert.Equal(1, db.LiveRoomTagRelations.Count());
+            }
+
+            Assert.True(await repository.DeleteAsync(second));
+            using (var db = new ErpEntities())
+            {
+                Assert.False(db.LiveRooms.Any(r => r.ActivityId == second));
+                Assert.Equal(0, db.LiveRoomTagRelations.Count());
+            }
+        }
+    }
+}
