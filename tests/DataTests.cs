@@ -126,5 +126,30 @@ namespace Tests
                 Assert.Equal(0, db.LiveRoomTagRelations.Count());
             }
         }
+
+        [Fact]
+        public void SignInCheckFindsTheSessionsCustomerThroughErpEntities()
+        {
+            var session = Guid.NewGuid().ToString();
+            using (var db = new ErpEntities())
+            {
+                var code = "C" + NewId();
+                var customer = PrinoRex.SqlClient.Customer.CreateCustomer(0, code, "Lin", "KH", true, 0, 0, 1, DateTime.Now, DateTime.Now, 0, "tests",
+                    1, 1, false, 0, "en-US", 0, Guid.NewGuid(), true, false, 0, 0, false);
+                customer.Mobile = "0123";
+                var account = new MemberLoginAccount { Username = "lin-" + code, Customer = customer };
+                db.MemberLoginAccounts.AddObject(account);
+                db.SaveChanges();
+                db.AccountSessions.AddObject(AccountSession.CreateAccountSession(Guid.NewGuid(), account.AccountId, session,
+                    DateTime.Now.AddHours(1), "web", DateTime.Now, DateTime.Now));
+                db.SaveChanges();
+            }
+
+            var user = new Mellatec.Cache.Service.CacheService().GetSessionUser(session);
+
+            Assert.True(user.IsAuthenticated);
+            Assert.Equal(("Lin", "0123"), (user.NativeName, user.Mobile));
+            Assert.StartsWith("lin-C", user.LoginName);
+        }
     }
 }
