@@ -245,6 +245,21 @@ namespace Tests
         }
 
         [Fact]
+        public async Task Token_gets_a_viewer_token_from_the_platform_and_caches_it()
+        {
+            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            var id = await NewActivity();
+            var sid = PassportStandIn.PassportSessions.SignIn(new Mellatec.Api.Domain.Customer { CustomerId = 7002, CustomerCode = "C7002", CustomerName = "Viewer" }, "livetest", "en");
+            var request = new HttpRequestMessage(HttpMethod.Get, "http://localhost/api/Token?activityId=" + id);
+            request.Headers.Add("Cookie", "SID=" + sid);
+
+            var token = (string)JToken.Parse(await (await Api.Value.SendAsync(request)).Content.ReadAsStringAsync());
+            Assert.NotEmpty(token);
+            Assert.Equal(1, (await _client.GetRealTimeOnlineNumberAsync(new GetRealTimeOnlineNumberInput { ActivityId = id })).Result.RealPopularity);
+            Assert.Equal(token, Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<string>("token:C7002:Viewer:" + id));
+        }
+
+        [Fact]
         public async Task Hmac_filter_refuses_unsigned_stale_replayed_and_wrongly_signed_requests()
         {
             const string path = "/api/GetStreamsAPI?activityId=1";
