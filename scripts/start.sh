@@ -17,6 +17,9 @@ WEB_PORT=${WEB_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 PIDS="$RUN/pids"
 export MONO_IOMAP=all
+# The broker's node, its EPMD and distribution port on 127.0.0.1 only (as .ci/run starts it).
+export RABBITMQ_NODE_IP_ADDRESS=127.0.0.1 ERL_EPMD_ADDRESS=127.0.0.1 RABBITMQ_NODENAME=rabbit@localhost
+export RABBITMQ_SERVER_ADDITIONAL_ERL_ARGS="-kernel inet_dist_use_interface {127,0,0,1}"
 
 # Port each stand-in server listens on (its first argument); others start with their defaults.
 declare -A STANDIN_PORT=([LivePlatformStandIn]=8091 [SearchStandIn]=9200 [RewardStandIn]=8093)
@@ -37,7 +40,7 @@ stop_all() {
       pid) kill "$what" 2>/dev/null && echo "stopped pid $what" ;;
       nginx) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped nginx" ;;
       redis) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped redis" ;;
-      rabbit) rabbitmqctl -q stop >/dev/null 2>&1 && echo "stopped rabbitmq" ;;
+      rabbit) rabbitmqctl -q -n rabbit@localhost stop >/dev/null 2>&1 && echo "stopped rabbitmq" ;;
     esac
   done
   rm -f "$PIDS" "$RUN/start.pid"
@@ -98,7 +101,7 @@ fi
 if port_open 5672; then
   echo "rabbitmq: already running on 127.0.0.1:5672"
 else
-  RABBITMQ_NODE_IP_ADDRESS=127.0.0.1 rabbitmq-server -detached
+  rabbitmq-server -detached
   echo "rabbit -" >> "$PIDS"
   wait_port 5672 120 rabbitmq || exit 1
 fi
