@@ -82,6 +82,8 @@ for proj in "$ROOT"/stubs/*/*.csproj; do
   grep -q '<OutputType>Exe</OutputType>' "$proj" || continue
   name=$(basename "$proj" .csproj)
   dir=$(dirname "$proj")
+  # Servers only (they say where they listen); command stand-ins such as PassportStandIn are run by hand.
+  grep -rqi 'listening' "$dir/src" || continue
   if needs_build "$dir/bin/Debug/$name.exe" "$dir"; then
     echo "building $name..."
     dotnet build "$proj" -nologo -v q || { echo "start: build of $name failed" >&2; exit 1; }
