@@ -249,14 +249,36 @@ namespace Tests
         {
             Mellatec.Cache.Service.Register.ServiceRegister.Do();
             var id = await NewActivity();
-            var sid = PassportStandIn.PassportSessions.SignIn(new Mellatec.Api.Domain.Customer { CustomerId = 7002, CustomerCode = "C7002", CustomerName = "Viewer" }, "livetest", "en");
+            var code = "C" + Guid.NewGuid().ToString("N"); // the token cache outlives a test run
+            var sid = PassportStandIn.PassportSessions.SignIn(new Mellatec.Api.Domain.Customer { CustomerId = 7002, CustomerCode = code, CustomerName = "Viewer" }, "livetest", "en");
             var request = new HttpRequestMessage(HttpMethod.Get, "http://localhost/api/Token?activityId=" + id);
             request.Headers.Add("Cookie", "SID=" + sid);
 
             var token = (string)JToken.Parse(await (await Api.Value.SendAsync(request)).Content.ReadAsStringAsync());
             Assert.NotEmpty(token);
             Assert.Equal(1, (await _client.GetRealTimeOnlineNumberAsync(new GetRealTimeOnlineNumberInput { ActivityId = id })).Result.RealPopularity);
-            Assert.Equal(token, Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<string>("token:C7002:Viewer:" + id));
+            Assert.Equal(token, Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<string>("token:" + code + ":Viewer:" + id));
+        }
+
+        [Fact]
+        public async Task Virtual_people_count_job_writes_the_platform_counts_into_Redis()
+        {
+            // As Application_Start registers what the job host's ActivityAppService needs.
+            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            Kernel.AddService<IDefaultClient, DefaultClient>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.IVirtualPeopleCountCache, LiveStreams.Core.Services.VirtualPeopleCountCache>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.ILiveRoomRepository, LiveStreams.Core.Services.LiveRoomRepository>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.ILiveRoomSearchService, LiveStreams.Core.Services.LiveRoomSearchService>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.IUserFollowCache, LiveStreams.Core.Services.UserFollowCache>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.IBytePlusApiService, LiveStreams.Core.Services.BytePlusApiService>();
+            Kernel.AddService<LiveStreams.Core.Interfaces.IActivityAppService, LiveStreams.Core.Services.ActivityAppService>();
+            var id = await NewActivity();
+            await _client.GetTokenAsync(new GetTokenInput { ActivityId = id, UserIdStr = "C7003", Nickname = "Viewer" });
+
+            await Kernel.GetService<LiveStreams.Core.Interfaces.IActivityAppService>().SyncVirtualPeopleCountToRedisAsync();
+
+            var counts = Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<List<LiveStreams.Sdk.Models.Cache.VirtualPeopleCountCacheModel>>("BytePlus:VirtualPeopleCounts");
+            Assert.Equal(1, counts.Single(c => c.Id == id).Count);
         }
 
         [Fact]
