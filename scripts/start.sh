@@ -37,7 +37,8 @@ stop_all() {
   # Last started, first stopped.
   tac "$PIDS" | while read -r kind what; do
     case "$kind" in
-      pid) kill "$what" 2>/dev/null && echo "stopped pid $what" ;;
+      pid) kill "$what" 2>/dev/null && echo "stopped pid $what"
+           for _ in $(seq 1 10); do kill -0 "$what" 2>/dev/null || break; sleep 1; done ;;
       nginx) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped nginx" ;;
       redis) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped redis" ;;
       rabbit) rabbitmqctl -q -n rabbit@localhost stop >/dev/null 2>&1 && echo "stopped rabbitmq" ;;
