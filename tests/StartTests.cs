@@ -45,8 +45,8 @@ public class StartTests
         }
     }
 
-    [Fact]
-    public void ApplicationStartThroughTheHostSoHealthAnswers()
+    /// <summary>The web app hosted as described above; its first request runs Application_Start.</summary>
+    public static Host StartProgram()
     {
         var webApp = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../005_LiveStreamsApiServer"));
         var root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../web"));
@@ -58,8 +58,13 @@ public class StartTests
             System.Diagnostics.Process.Start("ln", $"-s \"{AppDomain.CurrentDomain.BaseDirectory}\" \"{Path.Combine(root, "bin")}\"").WaitForExit();
         }
 
-        var host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", root);
-        var answer = host.Get("health");
+        return (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", root);
+    }
+
+    [Fact]
+    public void ApplicationStartThroughTheHostSoHealthAnswers()
+    {
+        var answer = StartProgram().Get("health");
 
         // 503 only when this machine is busy beyond the system check's limits.
         Assert.Matches("^(200|503) ", answer);

@@ -113,7 +113,7 @@ namespace Swashbuckle.Swagger
             {
                 responseType = null;
             }
-            var parameters = apiDescription.ParameterDescriptions.Select(p => CreateParameter(path, method, p)).ToList();
+            var parameters = apiDescription.ParameterDescriptions.SelectMany(p => CreateParameters(path, method, p)).ToList();
 
             return new Operation
             {
@@ -134,6 +134,30 @@ namespace Swashbuckle.Swagger
             };
         }
 
+        // A complex type bound from the query string ([FromUri]) is listed as one query parameter per property.
+        private IEnumerable<Parameter> CreateParameters(string path, MethodInfo method, ApiParameterDescription description)
+        {
+            var parameter = CreateParameter(path, method, description);
+            if (parameter.@in == "body" || parameter.schema?.@ref == null)
+            {
+                return new[] { parameter };
+            }
+            var schema = _definitions[parameter.schema.@ref.Substring("#/definitions/".Length)];
+            return schema.properties
+                .Where(p => p.Value.@ref == null)
+                .Select(p => new Parameter
+                {
+                    name = p.Key,
+                    @in = "query",
+                    description = p.Value.description,
+                    required = false,
+                    type = p.Value.type,
+                    format = p.Value.format,
+                    items = p.Value.items,
+                    @enum = p.Value.@enum,
+                });
+        }
+
         private Parameter CreateParameter(string path, MethodInfo method, ApiParameterDescription description)
         {
             var inPath = path.Contains("{" + description.Name + "}");
@@ -152,13 +176,13 @@ namespace Swashbuckle.Swagger
             }
             parameter.required = inPath || !descriptor.IsOptional;
             var schema = SchemaFor(descriptor.ParameterType);
-            if (parameter.@in == "body")
+            if (parameter.@in == "body" || schema.@ref != null)
             {
                 parameter.schema = schema;
             }
             else
             {
-                parameter.type = schema.type ?? "string";
+                parameter.type = schema.type;
                 parameter.format = schema.format;
                 parameter.items = schema.items;
                 parameter.@enum = schema.@enum;
