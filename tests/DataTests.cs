@@ -128,6 +128,32 @@ namespace Tests
         }
 
         [Fact]
+        public async Task ListQueryFiltersRoomsByTextTagAndMultiSlideModule()
+        {
+            var tag = new PrinoRex.SqlClient.SiteTag { Id = Guid.NewGuid(), TagKey = "all-" + NewId(), IndexOrder = 1 };
+            long textTagged = NewId(), slide = NewId();
+            using (var db = new ErpEntities())
+            {
+                foreach (var (id, tagType) in new[] { (textTagged, 3), (slide, 1) })
+                {
+                    var room = LiveRoom.CreateLiveRoom(Guid.NewGuid(), 0, id, "room", 0, false, false, 0, 0, "host", 15, DateTime.Now, 1, 0);
+                    db.LiveRooms.AddObject(room);
+                    db.LiveRoomTagRelations.AddObject(new LiveRoomTagRelation { Id = Guid.NewGuid(), LiveRoomId = room.Id, TagId = tag.Id, SiteTag = tag, TagType = tagType });
+                }
+                db.SaveChanges();
+            }
+            var repository = new LiveRoomRepository();
+            var ids = new List<long> { textTagged, slide };
+
+            var byTextTag = await repository.GetListAsync(null, ids, new List<SiteTagNews> { new SiteTagNews { Name = tag.TagKey, Value = new List<string> { "x" } } }, null, 1, 10);
+            var bySlide = await repository.GetListAsync(null, ids, null, "MULTI_SLIDE", 1, 10);
+
+            Assert.Equal(new[] { textTagged }, byTextTag.Items.Select(i => i.ActivityId));
+            Assert.Equal(new[] { slide }, bySlide.Items.Select(i => i.ActivityId));
+            Assert.True(await repository.DeleteAsync(textTagged) && await repository.DeleteAsync(slide));
+        }
+
+        [Fact]
         public void SignInCheckFindsTheSessionsCustomerThroughErpEntities()
         {
             var session = Guid.NewGuid().ToString();

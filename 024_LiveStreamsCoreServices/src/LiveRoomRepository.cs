@@ -51,10 +51,11 @@ namespace LiveStreams.Core.Services
 
                 if (textTags.Any())
                 {
+                    var textTagNames = textTags.Select(stn => stn.Name).ToList();
                     dbSqlQuery = dbSqlQuery.Where(lr => lr.LiveRoomTagRelations
                         .Where(tr => tr.TagType == 3 && tr.SiteTag != null)
                         .Select(tr => tr.SiteTag.TagKey)
-                        .Any(tagKey => textTags.Select(stn => stn.Name).Contains(tagKey)));
+                        .Any(tagKey => textTagNames.Contains(tagKey)));
                 }
                 if (!string.IsNullOrWhiteSpace(moduleId))
                 {
