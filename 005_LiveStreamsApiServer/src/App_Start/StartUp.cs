@@ -12,7 +12,7 @@ namespace LiveStreams.Api.Server
     {
         public static void Initialize()
         {
-            GlobalConfiguration.Configure(WebApiConfig.Register);
+            WebApiConfig.Register(GlobalConfiguration.Configuration);
             SwaggerConfig.Register();
 
             new ActivitySyncToDbJobHost().Start();
