@@ -32,9 +32,7 @@ namespace LivePlatformStandIn
             public int LineId;
             public string StreamingCode = Guid.NewGuid().ToString("N");
             public long ForbiddenUntil;
-            public long LoopConfigId;
             public List<LoopVideoItem> LoopVideos = new List<LoopVideoItem>();
-            public bool LoopPlaying;
         }
 
         private class Activity
@@ -52,7 +50,6 @@ namespace LivePlatformStandIn
             public List<CreateActivityInputTextTag> TextSiteTags = new List<CreateActivityInputTextTag>();
             public List<Line> Lines = new List<Line>();
             public List<Media> Medias = new List<Media>();
-            public string LoginSecret;
             public Dictionary<string, (string Name, List<long> JoinAt)> Viewers = new Dictionary<string, (string, List<long>)>();
         }
 
@@ -257,8 +254,7 @@ namespace LivePlatformStandIn
 
         private GetTemporaryLoginTokenResponse LoginToken(Activity activity)
         {
-            activity.LoginSecret = Guid.NewGuid().ToString("N");
-            return new GetTemporaryLoginTokenResponse { ActivityId = activity.Id, SecretKey = activity.LoginSecret };
+            return new GetTemporaryLoginTokenResponse { ActivityId = activity.Id, SecretKey = Guid.NewGuid().ToString("N") };
         }
 
         private GetWebPushLiveClientResponse WebPush(Activity activity) => new GetWebPushLiveClientResponse
@@ -320,8 +316,7 @@ namespace LivePlatformStandIn
                 throw new PlatformException("InvalidParameter", "LoopVideo needs at least one video with a VideoVid");
             }
             line.LoopVideos = request.LoopVideo;
-            line.LoopConfigId = _nextId++;
-            return new UpdateLoopVideoResponse { Id = line.LoopConfigId };
+            return new UpdateLoopVideoResponse { Id = _nextId++ };
         }
 
         private UpdateLoopVideoStatusOutput LoopVideoStatus(UpdateLoopVideoStatusInput input)
@@ -331,7 +326,6 @@ namespace LivePlatformStandIn
             {
                 throw new PlatformException("LoopVideoNotSet", "line " + line.LineId + " has no loop video");
             }
-            line.LoopPlaying = input.IsStartLoopVideo == 1;
             return new UpdateLoopVideoStatusOutput { Status = true };
         }
 

@@ -1,6 +1,6 @@
-// Start: mono stubs/RewardStandIn/bin/Debug/RewardStandIn.exe 8093 C0001=1200 C0002=35   (port, then customerCode=points wallets to open; later: curl -d '' 'http://127.0.0.1:8093/admin/wallets?customerCode=C0003&points=10')
 // Stands in for the reward (wallet) service: console entry. Keys come from appSettings
 // RewardAppKey / RewardAppSecret of RewardStandIn.exe.config (the web app's pair).
+// Start: mono stubs/RewardStandIn/bin/Debug/RewardStandIn.exe 8093 C0001=1200 C0002=35   (port, then customerCode=points wallets to open; later: curl -d '' 'http://127.0.0.1:8093/admin/wallets?customerCode=C0003&points=10')
 using System;
 using System.Configuration;
 using System.Linq;

@@ -77,11 +77,8 @@ namespace SearchStandIn
             response.ContentType = "application/json; charset=UTF-8";
             response.Headers["X-Elastic-Product"] = "Elasticsearch";
             var bytes = Encoding.UTF8.GetBytes(body ?? "");
-            if (context.Request.HttpMethod != "HEAD")
-            {
-                response.ContentLength64 = bytes.Length;
-                response.OutputStream.Write(bytes, 0, bytes.Length);
-            }
+            response.ContentLength64 = bytes.Length;
+            response.OutputStream.Write(bytes, 0, bytes.Length);
             response.Close();
         }
 
@@ -97,14 +94,13 @@ namespace SearchStandIn
                 result = _store.Bulk(parts.Length > 1 ? parts[0] : null, body);
             else if (parts.Length == 2 && parts[1] == "_search")
                 result = _store.Search(parts[0], string.IsNullOrWhiteSpace(body) ? new JObject() : (JObject)Store.Parse(body));
-            else if (parts.Length == 3 && (parts[1] == "_doc" || parts[1] == "_create"))
+            else if (parts.Length == 3 && parts[1] == "_doc")
             {
                 switch (method)
                 {
                     case "PUT":
                     case "POST": result = _store.Put(parts[0], parts[2], (JObject)Store.Parse(body)); break;
-                    case "GET":
-                    case "HEAD": result = _store.Get(parts[0], parts[2]); break;
+                    case "GET": result = _store.Get(parts[0], parts[2]); break;
                     case "DELETE": result = _store.Delete(parts[0], parts[2]); break;
                     default: result = (405, Store.Error(405, "method_not_allowed", method + " " + path)); break;
                 }
@@ -115,25 +111,10 @@ namespace SearchStandIn
             return (result.status, result.json.ToString(Formatting.None));
         }
 
-        // The body NEST 7.17 checks (with the X-Elastic-Product header) before its first call.
+        // What NEST 7.17 checks (with the X-Elastic-Product header) before its first call: the server's version.
         private static JObject Info()
         {
-            return new JObject
-            {
-                ["name"] = "search-stand-in",
-                ["cluster_name"] = "stand-in",
-                ["cluster_uuid"] = "stand-in",
-                ["version"] = new JObject
-                {
-                    ["number"] = "7.17.5",
-                    ["build_flavor"] = "default",
-                    ["build_type"] = "tar",
-                    ["lucene_version"] = "8.11.1",
-                    ["minimum_wire_compatibility_version"] = "6.8.0",
-                    ["minimum_index_compatibility_version"] = "6.0.0-beta1"
-                },
-                ["tagline"] = "You Know, for Search"
-            };
+            return new JObject { ["version"] = new JObject { ["number"] = "7.17.5" } };
         }
     }
 }

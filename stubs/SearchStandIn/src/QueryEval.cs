@@ -1,5 +1,5 @@
 // Stand-in for an Elasticsearch 7.17 server (not to be had here): evaluates the query and sort clauses
-// NEST sends for the live-room index (bool, term, terms, match, match_all; field sorts and nested sorts).
+// NEST sends for the live-room index (bool, term, terms, match; field sorts and nested sorts).
 // Fields are read as ES reads them: dotted paths through objects, arrays flattened, ".keyword" = the
 // exact string; term/terms compare exact values (numbers by value), match compares analysed tokens.
 using System;
@@ -20,12 +20,11 @@ namespace SearchStandIn
             if (clause == null) return true;
             switch (clause.Name)
             {
-                case "match_all": return true;
                 case "bool": return Bool((JObject)clause.Value, doc);
                 case "term":
                 {
                     var (field, spec) = FieldSpec(clause.Value);
-                    var wanted = spec is JObject o ? o["value"] : spec;
+                    var wanted = spec["value"];
                     return Values(doc, field).Any(v => SameValue(v, wanted));
                 }
                 case "terms":
@@ -36,8 +35,8 @@ namespace SearchStandIn
                 case "match":
                 {
                     var (field, spec) = FieldSpec(clause.Value);
-                    var text = spec is JObject o ? (string)o["query"] : (string)spec;
-                    var and = spec is JObject s && string.Equals((string)s["operator"], "and", StringComparison.OrdinalIgnoreCase);
+                    var text = (string)spec["query"];
+                    var and = string.Equals((string)spec["operator"], "and", StringComparison.OrdinalIgnoreCase);
                     var wanted = Tokens(text);
                     if (wanted.Count == 0) return false;
                     var have = new HashSet<string>(Values(doc, field).SelectMany(v => Tokens(v.ToString(CultureInfo.InvariantCulture))));
@@ -51,23 +50,18 @@ namespace SearchStandIn
         private static bool Bool(JObject spec, JObject doc)
         {
             IEnumerable<JObject> Clauses(string name) =>
-                spec[name] is JArray a ? a.OfType<JObject>() : spec[name] is JObject o ? new[] { o } : Enumerable.Empty<JObject>();
+                spec[name] is JArray a ? a.OfType<JObject>() : Enumerable.Empty<JObject>();
 
             if (!Clauses("must").All(q => Matches(q, doc))) return false;
-            if (!Clauses("filter").All(q => Matches(q, doc))) return false;
-            if (Clauses("must_not").Any(q => Matches(q, doc))) return false;
-            var should = Clauses("should").ToList();
-            var minimum = spec["minimum_should_match"] != null
-                ? int.Parse(spec["minimum_should_match"].ToString(), CultureInfo.InvariantCulture)
-                : (should.Count > 0 && !Clauses("must").Any() && !Clauses("filter").Any() ? 1 : 0);
-            return should.Count(q => Matches(q, doc)) >= minimum;
+            var minimum = (int?)spec["minimum_should_match"] ?? 0;
+            return Clauses("should").Count(q => Matches(q, doc)) >= minimum;
         }
 
-        // {"field": spec} of a term/match clause, boost and the like aside.
-        private static (string, JToken) FieldSpec(JToken clause)
+        // {"field": {spec}} of a term/match clause.
+        private static (string, JObject) FieldSpec(JToken clause)
         {
             var p = ((JObject)clause).Properties().First();
-            return (p.Name, p.Value);
+            return (p.Name, (JObject)p.Value);
         }
 
         /// <summary>Leaf values at a dotted path, arrays flattened; "x.keyword" reads the string x.</summary>
@@ -134,11 +128,10 @@ namespace SearchStandIn
         {
             var list = new List<SortSpec>();
             if (sort == null) return list;
-            foreach (var s in sort is JArray a ? a : new JArray(sort))
+            foreach (JObject s in sort)
             {
-                if (s.Type == JTokenType.String) { list.Add(new SortSpec((string)s, new JObject())); continue; }
-                var p = ((JObject)s).Properties().First();
-                list.Add(new SortSpec(p.Name, p.Value is JObject o ? o : new JObject { ["order"] = p.Value }));
+                var p = s.Properties().First();
+                list.Add(new SortSpec(p.Name, (JObject)p.Value));
             }
             return list;
         }
@@ -148,7 +141,6 @@ namespace SearchStandIn
             private readonly string _field;
             private readonly bool _desc;
             private readonly string _mode;
-            private readonly JToken _missing;
             private readonly string _nestedPath;
             private readonly JObject _nestedFilter;
 
@@ -157,7 +149,6 @@ namespace SearchStandIn
                 _field = field;
                 _desc = string.Equals((string)spec["order"], "desc", StringComparison.OrdinalIgnoreCase);
                 _mode = (string)spec["mode"] ?? (_desc ? "max" : "min");
-                _missing = spec["missing"] ?? "_last";
                 _nestedPath = (string)spec["nested"]?["path"];
                 _nestedFilter = spec["nested"]?["filter"] as JObject;
             }
@@ -179,22 +170,12 @@ namespace SearchStandIn
                             values.AddRange(Values(alone, _field));
                     }
                 }
-                if (values.Count == 0)
-                {
-                    var missing = (string)_missing;
-                    return missing == "_last" || missing == "_first" ? null : Key((JValue)_missing);
-                }
+                if (values.Count == 0) return null;
                 var keys = values.Select(Key).ToList();
                 if (keys.All(k => k is decimal))
                 {
                     var numbers = keys.Cast<decimal>().ToList();
-                    switch (_mode)
-                    {
-                        case "max": return numbers.Max();
-                        case "sum": return numbers.Sum();
-                        case "avg": return numbers.Average();
-                        default: return numbers.Min();
-                    }
+                    return _mode == "max" ? numbers.Max() : numbers.Min();
                 }
                 var texts = keys.Select(k => k.ToString()).OrderBy(k => k, StringComparer.Ordinal).ToList();
                 return _mode == "max" ? texts.Last() : texts.First();
@@ -202,12 +183,8 @@ namespace SearchStandIn
 
             public int Compare(object a, object b)
             {
-                if (a == null || b == null)
-                {
-                    if (a == null && b == null) return 0;
-                    var first = (string)_missing == "_first";
-                    return (a == null) == first ? -1 : 1;
-                }
+                // Documents without a value come last ("missing": "_last", also ES's default).
+                if (a == null || b == null) return a == null ? (b == null ? 0 : 1) : -1;
                 int c = a is decimal x && b is decimal y ? x.CompareTo(y) : string.CompareOrdinal(a.ToString(), b.ToString());
                 return _desc ? -c : c;
             }

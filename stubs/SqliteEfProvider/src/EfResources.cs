@@ -2,8 +2,8 @@
 // without: the model schemas (CSDL/SSDL/MSL .xsd) and SQL Server's provider manifest, which EF4 reads
 // from its own assembly. The same resources ship, under the same names, in Entity Framework 6's
 // package (EntityFramework.dll, EntityFramework.SqlServer.dll); EF4's requests for them are answered
-// from there; SQL Server's provider manifest comes from this assembly, as EF6's less what EF4 does not
-// know (SqlServerProviderManifest.xml).
+// from there; SQL Server's provider manifest comes from this assembly: EF6's store types less what EF4
+// does not know (SqlServerProviderManifest.xml).
 using System;
 using System.Linq;
 using System.Reflection;

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server under Entity Framework 4: rewrites the text EF4's SQL Server generator
 // writes where SQLite reads it differently (the [dbo] schema, TOP, N'…' literals, INSERT/DELETE
-// without INTO/FROM, the identity read-back, (max) types and the functions the queries use).
+// without INTO/FROM, the identity read-back, (max) types and CHARINDEX, which the name search's
+// Contains becomes).
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -27,10 +28,6 @@ namespace SqliteEfProvider
             }
             sql = sql.Replace("@@ROWCOUNT", "changes()").Replace("scope_identity()", "last_insert_rowid()");
             sql = Regex.Replace(sql, @"\b(n?var(char|binary))\(max\)", "$1", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bCOUNT_BIG\(", "COUNT(", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\b(LEN|DATALENGTH)\(", "length(", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bSUBSTRING\(", "substr(", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\b(GETDATE|SYSDATETIME)\(\)", "strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime')", RegexOptions.IgnoreCase);
             sql = ReplaceFunction(sql, "CHARINDEX", args => "instr(" + args[1] + ", " + args[0] + ")");
             return MoveTopToLimit(sql);
         }

@@ -1,7 +1,7 @@
 // Stand-in for SQL Server under Entity Framework 4: the connection, command and transaction EF4
 // works with, over Mono.Data.Sqlite's. The connection string is Mono.Data.Sqlite's plus
-// "Schema Script" (res://Assembly/Resource, or a file path): when the database file does not exist
-// yet, it is created and that script is run on it.
+// "Schema Script" (res://Assembly/Resource): when the database file does not exist yet, it is
+// created and that script is run on it.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -150,10 +150,6 @@ namespace SqliteEfProvider
         private static string ReadSchemaScript(string script)
         {
             const string prefix = "res://";
-            if (!script.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
-            {
-                return File.ReadAllText(Path.IsPathRooted(script) ? script : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, script));
-            }
             var parts = script.Substring(prefix.Length).Split(new[] { '/' }, 2);
             using (var stream = Assembly.Load(parts[0]).GetManifestResourceStream(parts[1]))
             {

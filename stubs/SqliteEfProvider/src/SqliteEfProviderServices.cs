@@ -76,21 +76,10 @@ namespace SqliteEfProvider
             return command;
         }
 
-        // Mono.Data.Sqlite binds these SQL Server parameter types by their plain equivalents.
+        // Mono.Data.Sqlite binds SQL Server 2008's DateTime2 (EF4's type for DateTime parameters) as DateTime.
         private static DbType SqliteDbType(DbType type)
         {
-            switch (type)
-            {
-                case DbType.DateTime2:
-                case DbType.Date:
-                    return DbType.DateTime;
-                case DbType.AnsiString:
-                case DbType.AnsiStringFixedLength:
-                case DbType.StringFixedLength:
-                    return DbType.String;
-                default:
-                    return type;
-            }
+            return type == DbType.DateTime2 ? DbType.DateTime : type;
         }
     }
 }

@@ -1,8 +1,7 @@
 // Stands in for classic Swashbuckle's Swashbuckle.Application configuration (Swashbuckle.Core, not
 // served by NuGet here): only the members 005's SwaggerConfig calls. EnableSwagger maps
 // swagger/docs/{apiVersion} (the JSON document), EnableSwaggerUi maps swagger/ui/{*assetPath}
-// (swagger/ui/index is the page; injected scripts under swagger/ui/ext/...) and swagger, which
-// redirects to swagger/ui/index.
+// (swagger/ui/index is the page; injected scripts under swagger/ui/ext/...).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -103,12 +102,6 @@ namespace Swashbuckle.Application
                 defaults: null,
                 constraints: null,
                 handler: new SwaggerUiHandler(_docsConfig, config));
-            _httpConfig.Routes.MapHttpRoute(
-                name: "swagger_ui_shortcut",
-                routeTemplate: "swagger",
-                defaults: null,
-                constraints: null,
-                handler: new RedirectHandler("swagger/ui/index"));
         }
     }
 

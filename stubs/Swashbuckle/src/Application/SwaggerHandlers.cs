@@ -1,7 +1,6 @@
 // Stands in for classic Swashbuckle's message handlers (Swashbuckle.Core, not served by NuGet here):
 // the document as JSON, a plain page listing its operations (in place of the swagger-ui bundle)
-// with the injected scripts, those scripts streamed from their assemblies' embedded resources,
-// and the swagger -> swagger/ui/index redirect.
+// with the injected scripts, and those scripts streamed from their assemblies' embedded resources.
 using System;
 using System.Linq;
 using System.Net;
@@ -158,23 +157,6 @@ td, th { border: 1px solid #ddd; padding: 2px 8px; text-align: left; }
 </body>
 </html>
 ";
-        }
-    }
-
-    public class RedirectHandler : HttpMessageHandler
-    {
-        private readonly string _redirectPath;
-
-        public RedirectHandler(string redirectPath)
-        {
-            _redirectPath = redirectPath;
-        }
-
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-        {
-            var response = request.CreateResponse(HttpStatusCode.MovedPermanently);
-            response.Headers.Location = new Uri(RootUrl.Of(request) + "/" + _redirectPath);
-            return Task.FromResult(response);
         }
     }
 }

@@ -38,12 +38,7 @@ namespace Swashbuckle.Swagger
     public class PathItem
     {
         public Operation get;
-        public Operation put;
         public Operation post;
-        public Operation delete;
-        public Operation options;
-        public Operation head;
-        public Operation patch;
     }
 
     public class Operation

@@ -1,7 +1,8 @@
 // Stands in for classic Swashbuckle's default provider (Swashbuckle.Core, not served by NuGet here):
 // builds the Swagger 2.0 document of one API version from Web API's ApiExplorer: one path per
-// relative route, one operation per HTTP method (summary and parameter texts from the XML comments,
-// 200 response), tags per controller, and definitions of the complex types used.
+// relative route, one operation per HTTP method (GET or POST, the ones the controllers take; summary
+// and parameter texts from the XML comments, 200 response), tags per controller, and definitions of
+// the complex types used.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -92,12 +93,7 @@ namespace Swashbuckle.Swagger
                 switch (group.Key)
                 {
                     case "get": pathItem.get = operation; break;
-                    case "put": pathItem.put = operation; break;
                     case "post": pathItem.post = operation; break;
-                    case "delete": pathItem.delete = operation; break;
-                    case "options": pathItem.options = operation; break;
-                    case "head": pathItem.head = operation; break;
-                    case "patch": pathItem.patch = operation; break;
                 }
             }
             return pathItem;
