@@ -4,8 +4,8 @@
 //   GET /api/wallets/balance?customerCode=…        the customer's points (unsigned, as the web app asks)
 //   GET /api/byteplus/points/query?UserId=…&AppKey=…&Ts=…&Sign=…[&ActivityId&UserName]
 //       the user's points, once the Sign checks out (RewardClient.CreateSign with the app's secret)
-//   POST /admin/wallets?customerCode=…&points=…   opens or sets a wallet (for tests and the start script)
-// An unknown customer/user or a bad AppKey/Sign is refused with Status 2.
+// It starts with no wallets (every customer unknown, i.e. unpaid); only a test's own SetPoints call
+// opens one. An unknown customer/user or a bad AppKey/Sign is refused with Status 2.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -40,7 +40,7 @@ namespace RewardStandIn
         }
 
         /// <summary>
-        /// Opens or sets a customer's wallet (the customer code is the user id the live platform sends).
+        /// Opens or sets a customer's wallet, for a test's own call only (the customer code is the user id the live platform sends).
         /// </summary>
         public void SetPoints(string customerCode, int points)
         {
@@ -80,17 +80,6 @@ namespace RewardStandIn
                              || !string.Equals(RewardClient.CreateSign(parameters, _appSecret), query["Sign"], StringComparison.OrdinalIgnoreCase)
                         ? ResponseDto<int>.Failure(401, "签名错误")
                         : Points(query["UserId"]);
-                    break;
-                case "/admin/wallets":
-                    if (request.HttpMethod == "POST" && !string.IsNullOrEmpty(query["customerCode"]) && int.TryParse(query["points"], out var points))
-                    {
-                        SetPoints(query["customerCode"], points);
-                        result = ResponseDto<int>.Success(points, "success");
-                    }
-                    else
-                    {
-                        result = ResponseDto<int>.Failure("POST customerCode and points");
-                    }
                     break;
                 default:
                     result = ResponseDto<int>.Failure(404, "no such path: " + request.Url.AbsolutePath);
