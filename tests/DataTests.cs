@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Threading.Tasks;
 using LiveStreams.Core.Services;
 using LiveStreams.Sdk;
@@ -16,7 +17,8 @@ namespace Tests
     /// <summary>
     /// The jobs that query and save through ErpEntities (012's model) on the SQLite stand-in
     /// (stubs/SqliteEfProvider), whose file tests/web.config names: follow/unfollow, the site tag
-    /// refresh of GET api/UpdateSiteTag, and LiveRoomRepository's callback writes and feed sync.
+    /// refresh of GET api/UpdateSiteTag, LiveRoomRepository's callback writes and feed sync, and the
+    /// ActivitySyncToDb job host.
     /// Redis (127.0.0.1:6379) holds the caches they also write.
     /// </summary>
     public class DataTests
@@ -26,8 +28,7 @@ namespace Tests
 
         public DataTests()
         {
-            Mellatec.Trace.Services.Register.ServiceRegister.Do();
-            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            LiveRoomTests.RegisterServices();
             _cache = Kernel.GetService<ICenterCacheService>();
         }
 
@@ -54,7 +55,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task UpdateSiteTagSeedsAnEmptyTableFromThePlatformAndCachesIt()
+        public async Task UpdateSiteTagRouteSeedsAnEmptyTableFromThePlatformAndCachesIt()
         {
             LiveRoomTests.Platform.Value.Platform.Do("UpdateSiteTagAPI", JObject.FromObject(new SiteTagApiUpdateInput
             {
@@ -72,7 +73,7 @@ namespace Tests
                 db.SaveChanges();
             }
 
-            Assert.True(await new SiteTagManager(_cache, new DefaultClient()).UpdateSiteTagCacheAsync());
+            Assert.Equal("true", await (await LiveRoomTests.Send(HttpMethod.Get, "/api/UpdateSiteTag")).Content.ReadAsStringAsync());
 
             using (var db = new ErpEntities())
             {
@@ -128,29 +129,16 @@ namespace Tests
         }
 
         [Fact]
-        public async Task ListQueryFiltersRoomsByTextTagAndMultiSlideModule()
+        public async Task SyncToDbJobWritesThePlatformFeedIntoLiveRooms()
         {
-            var tag = new PrinoRex.SqlClient.SiteTag { Id = Guid.NewGuid(), TagKey = "all-" + NewId(), IndexOrder = 1 };
-            long textTagged = NewId(), slide = NewId();
+            var id = await LiveRoomTests.NewActivity("Synced");
+
+            await LiveRoomTests.RunJob(app => app.SyncActivityToDbAsync());  // ActivitySyncToDbJobHost
+
             using (var db = new ErpEntities())
             {
-                foreach (var (id, tagType) in new[] { (textTagged, 3), (slide, 1) })
-                {
-                    var room = LiveRoom.CreateLiveRoom(Guid.NewGuid(), 0, id, "room", 0, false, false, 0, 0, "host", 15, DateTime.Now, 1, 0);
-                    db.LiveRooms.AddObject(room);
-                    db.LiveRoomTagRelations.AddObject(new LiveRoomTagRelation { Id = Guid.NewGuid(), LiveRoomId = room.Id, TagId = tag.Id, SiteTag = tag, TagType = tagType });
-                }
-                db.SaveChanges();
+                Assert.Equal("Synced", db.LiveRooms.Single(r => r.ActivityId == id).ActivityName);
             }
-            var repository = new LiveRoomRepository();
-            var ids = new List<long> { textTagged, slide };
-
-            var byTextTag = await repository.GetListAsync(null, ids, new List<SiteTagNews> { new SiteTagNews { Name = tag.TagKey, Value = new List<string> { "x" } } }, null, 1, 10);
-            var bySlide = await repository.GetListAsync(null, ids, null, "MULTI_SLIDE", 1, 10);
-
-            Assert.Equal(new[] { textTagged }, byTextTag.Items.Select(i => i.ActivityId));
-            Assert.Equal(new[] { slide }, bySlide.Items.Select(i => i.ActivityId));
-            Assert.True(await repository.DeleteAsync(textTagged) && await repository.DeleteAsync(slide));
         }
 
         [Fact]

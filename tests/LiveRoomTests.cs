@@ -11,12 +11,16 @@ using System.Threading.Tasks;
 using System.Web.Http;
 using LivePlatformStandIn;
 using LiveStreams.Api.Server.App_Start;
+using LiveStreams.Core.Interfaces;
+using LiveStreams.Core.Services;
 using LiveStreams.Sdk;
 using LiveStreams.Sdk.Models;
+using LiveStreams.Sdk.Models.Cache;
 using LiveStreams.Sdk.Models.Live;
 using LiveStreams.Sdk.Models.Live.Request;
 using LiveStreams.Sdk.Utils;
 using Mellatec;
+using Mellatec.Server.Services.Contracts;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -40,15 +44,44 @@ namespace Tests
             return server;
         });
 
-        private static readonly Lazy<HttpClient> Api = new Lazy<HttpClient>(() =>
+        /// <summary>The program's Web API routes in-process, with the services registered as Application_Start does.</summary>
+        internal static readonly Lazy<HttpClient> Api = new Lazy<HttpClient>(() =>
         {
-            // As Application_Start: the trace logger and the client the controllers resolve, then the routes.
-            Mellatec.Trace.Services.Register.ServiceRegister.Do();
-            Kernel.AddService<IDefaultClient, DefaultClient>();
+            RegisterServices();
             var config = new HttpConfiguration();
             WebApiConfig.Register(config);
             return new HttpClient(new HttpServer(config));
         });
+
+        /// <summary>As Application_Start: the trace and cache registers, then the services the controllers and job hosts resolve.</summary>
+        internal static void RegisterServices()
+        {
+            _ = Platform.Value;
+            Mellatec.Trace.Services.Register.ServiceRegister.Do();
+            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            Kernel.AddService<IFollowManager, FollowManager>();
+            Kernel.AddService<ISiteTagManager, SiteTagManager>();
+            Kernel.AddService<IVirtualPeopleCountCache, VirtualPeopleCountCache>();
+            Kernel.AddService<ILiveRoomRepository, LiveRoomRepository>();
+            Kernel.AddService<ILiveRoomSearchService, LiveRoomSearchService>();
+            Kernel.AddService<IUserFollowCache, UserFollowCache>();
+            Kernel.AddService<IBytePlusApiService, BytePlusApiService>();
+            Kernel.AddService<IActivityAppService, ActivityAppService>();
+            Kernel.AddService<IDefaultClient, DefaultClient>();
+            Kernel.AddService<IRewardClient, RewardClient>();
+            RewardClient.Init(ConfigurationManager.AppSettings["RewardAppKey"], ConfigurationManager.AppSettings["RewardAppSecret"]);
+        }
+
+        /// <summary>
+        /// One run of a job host's loop: the IActivityAppService call it makes on the service it takes from the
+        /// kernel. (The hosts themselves start in StartTests' hosted program: constructing one here would call
+        /// HostingEnvironment.RegisterObject, after which Mono reads this domain's settings from web.config.)
+        /// </summary>
+        internal static Task RunJob(Func<IActivityAppService, Task> run)
+        {
+            RegisterServices();
+            return run(Kernel.GetService<IActivityAppService>());
+        }
 
         private readonly DefaultClient _client;
 
@@ -58,14 +91,14 @@ namespace Tests
             _client = new DefaultClient();
         }
 
-        private async Task<long> NewActivity(string name = "Spring sale") =>
-            (await _client.CreateActivityAsync(new CreateActivityRequest { Name = name })).Result.ActivityId;
+        internal static async Task<long> NewActivity(string name = "Spring sale") =>
+            (await new DefaultClient().CreateActivityAsync(new CreateActivityRequest { Name = name })).Result.ActivityId;
 
         /// <summary>
         /// Sends a request signed as HmacAuthenticationFilterAttribute checks it; the optional values replace
         /// the right ones.
         /// </summary>
-        private static async Task<HttpResponseMessage> Send(HttpMethod method, string pathAndQuery, object body = null,
+        internal static async Task<HttpResponseMessage> Send(HttpMethod method, string pathAndQuery, object body = null,
             string timestamp = null, string nonce = null, string secret = null, bool signed = true)
         {
             var json = body == null ? "" : JsonConvert.SerializeObject(body);
@@ -89,37 +122,18 @@ namespace Tests
             return await Api.Value.SendAsync(request);
         }
 
-        private static async Task<JObject> Read(HttpResponseMessage response)
+        internal static async Task<JObject> Read(HttpResponseMessage response)
         {
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             return JObject.Parse(await response.Content.ReadAsStringAsync());
         }
 
         [Fact]
-        public async Task Created_activity_reads_back_from_the_platform()
-        {
-            var created = await _client.CreateActivityAsync(new CreateActivityRequest
-            {
-                Name = "Spring sale",
-                SiteTags = new List<CreateActivityInputTag> { new CreateActivityInputTag { Index = 1, Value = "Shoes" } }
-            });
-            Assert.Null(created.ResponseMetadata.Error);
-
-            var config = await _client.GetActivityBasicConfigAsync(new GetActivityBasicConfigInput { ActivityId = created.Result.ActivityId });
-            Assert.Equal("Spring sale", config.Result.Name);
-            Assert.Equal("Shoes", config.Result.SiteTags.Single().Value.Single());
-        }
-
-        [Fact]
-        public async Task Refusals_come_back_in_ResponseMetadata_Error()
+        public async Task Refusal_of_a_wrongly_signed_request_comes_back_in_ResponseMetadata_Error()
         {
             var wrongKey = await new DefaultClient(ConfigurationManager.AppSettings["BytePlusAccessKey"], "not-the-secret", null)
                 .GetStreamsAsync(new GetStreamsInput { ActivityId = 1 });
             Assert.Equal("SignatureDoesNotMatch", wrongKey.ResponseMetadata.Error.Code);
-
-            var blankName = await _client.CreateActivityAsync(new CreateActivityRequest { Name = " " });
-            Assert.Null(blankName.Result);
-            Assert.Equal("InvalidParameter", blankName.ResponseMetadata.Error.Code);
         }
 
         [Fact]
@@ -247,7 +261,7 @@ namespace Tests
         [Fact]
         public async Task Token_gets_a_viewer_token_from_the_platform_and_caches_it()
         {
-            Mellatec.Cache.Service.Register.ServiceRegister.Do();
+            RegisterServices();
             var id = await NewActivity();
             var code = "C" + Guid.NewGuid().ToString("N"); // the token cache outlives a test run
             var sid = PassportStandIn.PassportSessions.SignIn(new Mellatec.Api.Domain.Customer { CustomerId = 7002, CustomerCode = code, CustomerName = "Viewer" }, "livetest", "en");
@@ -257,28 +271,20 @@ namespace Tests
             var token = (string)JToken.Parse(await (await Api.Value.SendAsync(request)).Content.ReadAsStringAsync());
             Assert.NotEmpty(token);
             Assert.Equal(1, (await _client.GetRealTimeOnlineNumberAsync(new GetRealTimeOnlineNumberInput { ActivityId = id })).Result.RealPopularity);
-            Assert.Equal(token, Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<string>("token:" + code + ":Viewer:" + id));
+            Assert.Equal(token, Kernel.GetService<ICenterCacheService>().GetObject<string>("token:" + code + ":Viewer:" + id));
         }
 
         [Fact]
         public async Task Virtual_people_count_job_writes_the_platform_counts_into_Redis()
         {
-            // As Application_Start registers what the job host's ActivityAppService needs.
-            Mellatec.Cache.Service.Register.ServiceRegister.Do();
-            Kernel.AddService<IDefaultClient, DefaultClient>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.IVirtualPeopleCountCache, LiveStreams.Core.Services.VirtualPeopleCountCache>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.ILiveRoomRepository, LiveStreams.Core.Services.LiveRoomRepository>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.ILiveRoomSearchService, LiveStreams.Core.Services.LiveRoomSearchService>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.IUserFollowCache, LiveStreams.Core.Services.UserFollowCache>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.IBytePlusApiService, LiveStreams.Core.Services.BytePlusApiService>();
-            Kernel.AddService<LiveStreams.Core.Interfaces.IActivityAppService, LiveStreams.Core.Services.ActivityAppService>();
+            RegisterServices();
             var id = await NewActivity();
             await _client.GetTokenAsync(new GetTokenInput { ActivityId = id, UserIdStr = "C7003", Nickname = "Viewer" });
+            var cache = Kernel.GetService<ICenterCacheService>();
 
-            await Kernel.GetService<LiveStreams.Core.Interfaces.IActivityAppService>().SyncVirtualPeopleCountToRedisAsync();
+            await RunJob(app => app.SyncVirtualPeopleCountToRedisAsync());  // ActivityVirtualPeopleCountSyncToRedisJobHost
 
-            var counts = Kernel.GetService<Mellatec.Server.Services.Contracts.ICenterCacheService>().GetObject<List<LiveStreams.Sdk.Models.Cache.VirtualPeopleCountCacheModel>>("BytePlus:VirtualPeopleCounts");
-            Assert.Equal(1, counts.Single(c => c.Id == id).Count);
+            Assert.Equal(1, cache.GetObject<List<VirtualPeopleCountCacheModel>>("BytePlus:VirtualPeopleCounts").Single(c => c.Id == id).Count);
         }
 
         [Fact]

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Net.Http;
-using System.Web.Http;
-using LiveStreams.Api.Server.App_Start;
 using LiveStreams.Sdk;
 using LiveStreams.Sdk.Models.Common;
-using Mellatec;
 using Mellatec.Api.Domain;
 using Newtonsoft.Json;
 using PassportStandIn;
@@ -16,10 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>
-    /// The reward stand-in at appSettings RewardBaseUrl, with RewardClient registered and keyed as
-    /// Application_Start does it.
-    /// </summary>
+    /// <summary>The reward stand-in at appSettings RewardBaseUrl.</summary>
     public class RewardStandInFixture : IDisposable
     {
         public RewardServer Server { get; }
@@ -28,9 +22,6 @@ namespace Tests
         {
             var appSettings = ConfigurationManager.AppSettings;
             Server = new RewardServer(new Uri(appSettings["RewardBaseUrl"]).Port, appSettings["RewardAppKey"], appSettings["RewardAppSecret"]);
-            Mellatec.Cache.Service.Register.ServiceRegister.Do();
-            Kernel.AddService<IRewardClient, RewardClient>();
-            RewardClient.Init(appSettings["RewardAppKey"], appSettings["RewardAppSecret"]);
         }
 
         public void Dispose() => Server.Dispose();
@@ -38,7 +29,8 @@ namespace Tests
 
     /// <summary>
     /// GET api/Balance (signed-in customer) and GET api/Wallet (signed by the caller) through the
-    /// program's Web API routes in an in-memory server, against the reward stand-in.
+    /// program's Web API routes in an in-memory server (LiveRoomTests.Api, services registered as
+    /// Application_Start does), against the reward stand-in.
     /// </summary>
     public class RewardTests : IClassFixture<RewardStandInFixture>
     {
@@ -46,22 +38,18 @@ namespace Tests
 
         public RewardTests(RewardStandInFixture fixture)
         {
+            LiveRoomTests.RegisterServices();
             _reward = fixture.Server;
         }
 
         private static ResponseDto<int> Get(string pathAndQuery, Guid? sid = null)
         {
-            var config = new HttpConfiguration();
-            WebApiConfig.Register(config);
-            using (var client = new HttpClient(new HttpServer(config)))
+            var request = new HttpRequestMessage(HttpMethod.Get, "http://localhost/" + pathAndQuery);
+            if (sid != null)
             {
-                var request = new HttpRequestMessage(HttpMethod.Get, "http://localhost/" + pathAndQuery);
-                if (sid != null)
-                {
-                    request.Headers.Add("Cookie", "SID=" + sid);
-                }
-                return JsonConvert.DeserializeObject<ResponseDto<int>>(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+                request.Headers.Add("Cookie", "SID=" + sid);
             }
+            return JsonConvert.DeserializeObject<ResponseDto<int>>(LiveRoomTests.Api.Value.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
         }
 
         private static Guid SignIn(string customerCode) =>

@@ -2,11 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using LiveStreams.Core.Interfaces;
-using LiveStreams.Core.Services;
 using LiveStreams.Sdk.Models;
 using Mellatec;
+using Mellatec.Api.Domain;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using PassportStandIn;
 using SearchStandIn;
 using Xunit;
 
@@ -27,9 +34,10 @@ namespace Tests
     }
 
     /// <summary>
-    /// The live-room index through LiveRoomSearchService as Global.asax joins it (trace services, then the
-    /// service from the kernel), on the Galrenex wrapper stand-in against the search stand-in. No pin
-    /// repository is registered (its database can't be had), so rooms get the default pins. All tests
+    /// The live-room index through LiveRoomSearchService as Global.asax joins it (services registered as
+    /// Application_Start does), and the callback and FollowLive routes and the ActivitySyncToEs job host that
+    /// write and read it, on the Galrenex wrapper stand-in against the search stand-in. Pins come from
+    /// the database (DataTests' SQLite stand-in), where these rooms have none. All tests
     /// share the one index: each uses its own activity ids and writes its rooms before it reads.
     /// </summary>
     public class SearchTests : IClassFixture<SearchStandInFixture>
@@ -38,8 +46,7 @@ namespace Tests
 
         public SearchTests()
         {
-            Mellatec.Trace.Services.Register.ServiceRegister.Do();
-            Kernel.AddService<ILiveRoomSearchService, LiveRoomSearchService>();
+            LiveRoomTests.RegisterServices();
             _search = Kernel.GetService<ILiveRoomSearchService>();
         }
 
@@ -60,59 +67,96 @@ namespace Tests
         private List<long> Ids(long[] among, List<SiteTagNews> tags = null, string name = null, int page = 1, int size = 10) =>
             _search.Search(name, among.ToList(), 0, tags, null, page, size).Items.Select(x => x.ActivityId).ToList();
 
-        // ActivityModifyCallBack, ES half: add indexes the room (with default pins), delete removes it.
-        [Fact]
-        public async Task Callback_add_indexes_rooms_and_delete_removes_them()
+        /// <summary>A callback as the platform sends it: Sign over the other non-empty fields by name, with the callback secret.</summary>
+        private static Dictionary<string, string> Signed(object input, string secret = null)
         {
-            await Add(Room(101, "Spring sale"), Room(102, "Autumn sale"));
-
-            var stored = Stored(101);
-            Assert.Equal("Spring sale", stored.ActivityName);
-            Assert.Equal(long.MaxValue, stored.GlobalPinSortOrder);
-            Assert.Equal(long.MaxValue, stored.CategoryPins.Single().PinSortOrder);
-
-            Assert.True(await _search.DeleteAsync(101));
-            Assert.Equal(new[] { 102L }, Ids(new[] { 101L, 102 }));
-            Assert.False(await _search.DeleteAsync(101)); // already gone: the index answers 404
+            var fields = JObject.FromObject(input).Properties().OrderBy(p => p.Name, StringComparer.Ordinal).ToDictionary(p => p.Name, p => (string)p.Value);
+            var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret ?? ConfigurationManager.AppSettings["BytePlusCallbackSecret"]));
+            fields["Sign"] = string.Concat(hmac.ComputeHash(Encoding.UTF8.GetBytes(string.Join("&", fields.Select(f => f.Key + "=" + f.Value)))).Select(b => b.ToString("x2")));
+            return fields;
         }
 
-        // ActivityStatusModifyCallBack and ActivityBasicConfigModifyCallBack, ES half.
+        private static Task<HttpResponseMessage> Callback(string route, object input, string secret = null) =>
+            LiveRoomTests.Api.Value.GetAsync("http://localhost/api/" + route + "?" + string.Join("&", Signed(input, secret).Select(f => f.Key + "=" + Uri.EscapeDataString(f.Value))));
+
+        private static Task<HttpResponseMessage> Added(long id) =>
+            Callback("ActivityModifyCallBack", new { ActivityId = id, EventType = "ActivityModifyCallBack", Timestamp = "1700000000", Type = 1 });
+
+        private static async Task<bool> Done(HttpResponseMessage response) => (bool)(await LiveRoomTests.Read(response))["Data"];
+
+        // GET api/ActivityModifyCallBack: Type 1 adds the platform's room to the database and the index (unpinned), Type 2 deletes it.
+        [Fact]
+        public async Task ActivityModifyCallBack_adds_rooms_and_deletes_them()
+        {
+            long first = await LiveRoomTests.NewActivity("Spring sale"), second = await LiveRoomTests.NewActivity("Autumn sale");
+            Assert.True(await Done(await Added(first)) && await Done(await Added(second)));
+
+            var stored = Stored(first);
+            Assert.Equal("Spring sale", stored.ActivityName);
+            Assert.Equal(long.MaxValue, stored.GlobalPinSortOrder);
+
+            var delete = new { ActivityId = first, EventType = "ActivityModifyCallBack", Timestamp = "1700000001", Type = 2 };
+            Assert.Equal(HttpStatusCode.BadRequest, (await Callback("ActivityModifyCallBack", delete, "not-the-secret")).StatusCode);
+            Assert.True(await Done(await Callback("ActivityModifyCallBack", delete)));
+            Assert.Equal(new[] { second }, Ids(new[] { first, second }));
+            Assert.False(await _search.DeleteAsync(first)); // already gone: the index answers 404
+        }
+
+        // GET api/ActivityStatusModifyCallBack and POST api/ActivityBasicConfigModifyCallBack rewrite the stored room only.
         [Fact]
         public async Task Status_and_basic_config_callbacks_rewrite_the_stored_room()
         {
-            await Add(Room(111, "old"), Room(112, "other"));
+            long id = await LiveRoomTests.NewActivity("old"), other = await LiveRoomTests.NewActivity("other");
+            Assert.True(await Done(await Added(id)) && await Done(await Added(other)));
+            var untouched = (Stored(other).Status, "other");
 
-            Assert.True(await _search.UpdateStatusAsync(111, 2));
-            Assert.True(await _search.UpdateBasicInfoAsync(new ActivityBasicConfigModifyCallBackInput { ActivityId = 111, Name = "new", CoverImage = "c.png" }));
-            var stored = Stored(111);
+            Assert.True(await Done(await Callback("ActivityStatusModifyCallBack", new { ActivityId = id, EventType = "ActivityStatusModifyCallBack", Status = 2, Timestamp = "1700000000" })));
+            var config = Signed(new { ActivityId = id, EventType = "ActivityBasicConfigModifyCallBack", Timestamp = "1700000000", Name = "new", CoverImage = "c.png" });
+            Assert.True(await Done(await LiveRoomTests.Api.Value.PostAsync("http://localhost/api/ActivityBasicConfigModifyCallBack",
+                new StringContent(JsonConvert.SerializeObject(config), Encoding.UTF8, "application/json"))));
+            var stored = Stored(id);
             Assert.Equal((2, "new", "c.png"), (stored.Status, stored.ActivityName, stored.CoverImageUrl));
-            Assert.Equal((0, "other"), (Stored(112).Status, Stored(112).ActivityName));
+            Assert.Equal(untouched, (Stored(other).Status, Stored(other).ActivityName));
 
             Assert.False(await _search.UpdateStatusAsync(119, 2));
             Assert.False(await _search.UpdateBasicInfoAsync(new ActivityBasicConfigModifyCallBackInput { ActivityId = 0, Name = "x" }));
         }
 
-        // ActivitySyncToEs: the feed is written with default pins, and rooms missing from the next feed are removed.
+        // ActivitySyncToEsJobHost: its run writes the platform's feed with default pins and removes rooms no longer in it.
         [Fact]
-        public async Task Sync_writes_the_feed_and_removes_rooms_it_no_longer_holds()
+        public async Task Sync_job_writes_the_platform_feed_and_removes_rooms_it_no_longer_holds()
         {
-            await _search.SyncAllAsync(new List<ListActivityFeedInfoItem> { Room(121, "a"), Room(122, "b"), Room(123, "c") });
-            await _search.SyncAllAsync(new List<ListActivityFeedInfoItem> { Room(121, "a2"), Room(122, "b") });
+            var id = await LiveRoomTests.NewActivity("Synced");
+            await Add(Room(123, "gone"));
 
-            Assert.Equal(new[] { 121L, 122L }, Ids(new[] { 121L, 122, 123 }).OrderBy(x => x));
-            Assert.Equal(("a2", long.MaxValue), (Stored(121).ActivityName, Stored(121).GlobalPinSortOrder));
+            await LiveRoomTests.RunJob(app => app.SyncActivityToEsAsync());
+
+            Assert.Null(Stored(123));
+            Assert.Equal(("Synced", long.MaxValue), (Stored(id).ActivityName, Stored(id).GlobalPinSortOrder));
         }
 
-        // FollowLive, list half: the followed rooms searched by id, most viewers first, paged, with the full count.
+        // FollowLive: POST follows rooms for the signed-in customer; GET pages the followed rooms, most viewers first, with the full count.
         [Fact]
-        public async Task Follow_list_pages_the_followed_rooms_with_their_total()
+        public async Task FollowLive_follows_rooms_and_pages_them_with_their_total()
         {
             await Add(Room(131, people: 1), Room(132, people: 3), Room(133, people: 2), Room(134, people: 9));
+            var sid = PassportSessions.SignIn(new Customer { CustomerId = new Random().Next(1, int.MaxValue), CustomerCode = "F1", CustomerName = "Follower" }, "follower", "en");
+            async Task<JObject> Send(HttpMethod method, string path, object body = null)
+            {
+                var request = new HttpRequestMessage(method, "http://localhost/api/FollowLive" + path);
+                request.Headers.Add("Cookie", "SID=" + sid);
+                if (body != null) request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+                return await LiveRoomTests.Read(await LiveRoomTests.Api.Value.SendAsync(request));
+            }
 
-            var (items, total) = _search.Search(null, new List<long> { 131, 132, 133 }, 0, null, null, 2, 2);
+            foreach (var id in new[] { 131L, 132, 133 })
+            {
+                Assert.True((bool)(await Send(HttpMethod.Post, "", new { ActivityId = id, IsFollow = true }))["Data"]);
+            }
+            var page = await Send(HttpMethod.Get, "?PageNumber=2&PageSize=2");
 
-            Assert.Equal(3, total);
-            Assert.Equal(new[] { 131L }, items.Select(x => x.ActivityId));
+            Assert.Equal(3, (int)page["TotalCount"]);
+            Assert.Equal(131L, (long)page["Activities"].Single()["ActivityId"]);
         }
 
         [Fact]

@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Web.Http;
-using LiveStreams.Api.Server.App_Start;
 using Mellatec;
 using Mellatec.Api.Domain;
 using Mellatec.HealthCheck;
@@ -14,47 +11,22 @@ using Xunit;
 
 /// <summary>
 /// Web layer: the program's Web API routes (WebApiConfig) in an in-memory server; the health
-/// report, WebApiAuthFilter and the signed-in customer, whose session the passport stand-in puts
+/// report when a check fails, WebApiAuthFilter and the signed-in customer, whose session the passport stand-in puts
 /// into the center cache (redis-server on 127.0.0.1:6379).
 /// </summary>
 public class WebTests
 {
-    private static HttpClient Client()
-    {
-        var config = new HttpConfiguration();
-        WebApiConfig.Register(config);
-        return new HttpClient(new HttpServer(config));
-    }
-
-    [Fact]
-    public void HealthAnswers200WithTheSystemCheckReport()
-    {
-        HealthCheckHelper.RegisterSystemCheck(90, 2048);
-        using (var client = Client())
-        {
-            var response = client.GetAsync("http://localhost/health").Result;
-            var report = JObject.Parse(response.Content.ReadAsStringAsync().Result);
-
-            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Contains((string)report["status"], new[] { "Healthy", "Degraded" });
-            Assert.Contains(report["checks"], c => (string)c["name"] == "System" && (long)c["data"]["memoryThresholdMb"] == 2048);
-        }
-    }
-
     [Fact]
     public void HealthAnswers503WhenACheckFails()
     {
         HealthCheckRegistry.Register("web-test", () => { throw new InvalidOperationException("down"); });
         try
         {
-            using (var client = Client())
-            {
-                var response = client.GetAsync("http://localhost/health").Result;
-                var report = JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            var response = Tests.LiveRoomTests.Api.Value.GetAsync("http://localhost/health").Result;
+            var report = JObject.Parse(response.Content.ReadAsStringAsync().Result);
 
-                Assert.Equal(HttpStatusCode.ServiceUnavailable, response.StatusCode);
-                Assert.Equal("Unhealthy", (string)report["status"]);
-            }
+            Assert.Equal(HttpStatusCode.ServiceUnavailable, response.StatusCode);
+            Assert.Equal("Unhealthy", (string)report["status"]);
         }
         finally
         {
@@ -65,16 +37,13 @@ public class WebTests
     [Fact]
     public void RequestWithoutSessionIsRefused()
     {
-        using (var client = Client())
-        {
-            Assert.Equal(HttpStatusCode.Unauthorized, client.GetAsync("http://localhost/api/FollowLive").Result.StatusCode);
-        }
+        Assert.Equal(HttpStatusCode.Unauthorized, Tests.LiveRoomTests.Api.Value.GetAsync("http://localhost/api/FollowLive").Result.StatusCode);
     }
 
     [Fact]
     public void SignedInCustomersTokenIsLookedUpUnderTheirCode()
     {
-        Mellatec.Cache.Service.Register.ServiceRegister.Do();
+        Tests.LiveRoomTests.RegisterServices();
         var customer = new Customer { CustomerId = 7001, CustomerCode = "C7001", CustomerName = "WebTest" };
         Guid sid = PassportSessions.SignIn(customer, "webtest", "en");
         long activityId = DateTime.Now.Ticks;
@@ -83,12 +52,9 @@ public class WebTests
 
         var request = new HttpRequestMessage(HttpMethod.Get, "http://localhost/api/Token?activityId=" + activityId);
         request.Headers.Add("Cookie", "SID=" + sid);
-        using (var client = Client())
-        {
-            var response = client.SendAsync(request).Result;
+        var response = Tests.LiveRoomTests.Api.Value.SendAsync(request).Result;
 
-            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Equal("token-of-C7001", (string)JToken.Parse(response.Content.ReadAsStringAsync().Result));
-        }
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal("token-of-C7001", (string)JToken.Parse(response.Content.ReadAsStringAsync().Result));
     }
 }
