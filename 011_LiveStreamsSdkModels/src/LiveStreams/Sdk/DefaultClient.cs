@@ -74,15 +74,7 @@ namespace LiveStreams.Sdk
                 .OrderBy(p => p.Name, StringComparer.Ordinal)
                 .Select(p => p.Name + "=" + ((JValue)p.Value).ToString(CultureInfo.InvariantCulture));
             var expected = SignatureUtils.HmacSha256Hex(Encoding.UTF8.GetBytes(_callbackSecret), string.Join("&", fields));
-
-            // 逐位比较，耗时不随匹配长度变化
-            var given = sign.ToLowerInvariant();
-            var diff = expected.Length ^ given.Length;
-            for (var i = 0; i < expected.Length && i < given.Length; i++)
-            {
-                diff |= expected[i] ^ given[i];
-            }
-            return diff == 0;
+            return string.Equals(expected, sign, StringComparison.OrdinalIgnoreCase);
         }
 
         #endregion
