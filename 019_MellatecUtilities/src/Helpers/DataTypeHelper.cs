@@ -21,8 +21,7 @@ namespace Mellatec.Utilities.Helpers
 		/// </summary>
 		public static Guid GetGuid(string value)
 		{
-			Guid result;
-			return Guid.TryParse(value, out result) ? result : Guid.Empty;
+			return MellatecConvert.ToGuid(value);
 		}
 	}
 }
