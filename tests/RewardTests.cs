@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Linq;
 using System.Net.Http;
 using LiveStreams.Sdk;
+using LiveStreams.Sdk.Utils;
 using LiveStreams.Sdk.Models.Common;
 using Mellatec.Api.Domain;
 using Newtonsoft.Json;
@@ -83,7 +84,7 @@ namespace Tests
                 ["UserName"] = "viewer",
                 ["AppKey"] = ConfigurationManager.AppSettings["RewardAppKey"]
             };
-            var sign = RewardClient.CreateSign(parameters, ConfigurationManager.AppSettings["RewardAppSecret"]);
+            var sign = SignatureUtils.CreateParameterSign(parameters, ConfigurationManager.AppSettings["RewardAppSecret"]);
             var query = "api/Wallet?" + string.Join("&", parameters.Where(p => p.Key != "AppKey").Select(p => p.Key + "=" + p.Value));
 
             var signed = Get(query + "&Sign=" + sign);

@@ -3,7 +3,7 @@
 // with a message):
 //   GET /api/wallets/balance?customerCode=…        the customer's points (unsigned, as the web app asks)
 //   GET /api/byteplus/points/query?UserId=…&AppKey=…&Ts=…&Sign=…[&ActivityId&UserName]
-//       the user's points, once the Sign checks out (RewardClient.CreateSign with the app's secret)
+//       the user's points, once the Sign checks out (SignatureUtils.CreateParameterSign with the app's secret)
 // It starts with no wallets (every customer unknown, i.e. unpaid); only a test's own SetPoints call
 // opens one. An unknown customer/user or a bad AppKey/Sign is refused with Status 2.
 using System;
@@ -15,6 +15,7 @@ using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using LiveStreams.Sdk;
+using LiveStreams.Sdk.Utils;
 using LiveStreams.Sdk.Models.Common;
 using Newtonsoft.Json;
 
@@ -77,7 +78,7 @@ namespace RewardStandIn
                 case "/api/byteplus/points/query":
                     var parameters = query.AllKeys.Where(k => k != null).Select(k => new KeyValuePair<string, string>(k, query[k])).ToList();
                     result = query["AppKey"] != _appKey || string.IsNullOrEmpty(query["Sign"])
-                             || !string.Equals(RewardClient.CreateSign(parameters, _appSecret), query["Sign"], StringComparison.OrdinalIgnoreCase)
+                             || !string.Equals(SignatureUtils.CreateParameterSign(parameters, _appSecret), query["Sign"], StringComparison.OrdinalIgnoreCase)
                         ? ResponseDto<int>.Failure(401, "签名错误")
                         : Points(query["UserId"]);
                     break;

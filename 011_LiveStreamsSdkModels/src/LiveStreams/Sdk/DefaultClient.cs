@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Globalization;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using LiveStreams.Sdk.Models;
 using LiveStreams.Sdk.Models.Live;
@@ -13,7 +11,6 @@ using LiveStreams.Sdk.Models.Live.Response;
 using LiveStreams.Sdk.Models.Product;
 using LiveStreams.Sdk.Utils;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace LiveStreams.Sdk
 {
@@ -59,8 +56,7 @@ namespace LiveStreams.Sdk
         public bool CheckActivityBasicConfigModifyCallbackSignature(ActivityBasicConfigModifyCallBackInput input) => CheckCallbackSignature(input, input?.Sign);
 
         /// <summary>
-        /// Sign 为回调密钥做 HMAC-SHA256 的小写十六进制，签的是回调其余字段按字段名排序的
-        /// "Name=value"，以 '&amp;' 连接（空字段不参与）。
+        /// Sign 按 SignatureUtils.CreateParameterSign 以回调密钥签回调的其余字段。
         /// </summary>
         private bool CheckCallbackSignature(object input, string sign)
         {
@@ -69,11 +65,7 @@ namespace LiveStreams.Sdk
                 return false;
             }
 
-            var fields = JObject.FromObject(input).Properties()
-                .Where(p => p.Name != "Sign" && p.Value is JValue v && v.Value != null && v.ToString(CultureInfo.InvariantCulture) != "")
-                .OrderBy(p => p.Name, StringComparer.Ordinal)
-                .Select(p => p.Name + "=" + ((JValue)p.Value).ToString(CultureInfo.InvariantCulture));
-            var expected = SignatureUtils.HmacSha256Hex(Encoding.UTF8.GetBytes(_callbackSecret), string.Join("&", fields));
+            var expected = SignatureUtils.CreateParameterSign(SignatureUtils.SimpleFields(input), _callbackSecret);
             return string.Equals(expected, sign, StringComparison.OrdinalIgnoreCase);
         }
 
@@ -151,17 +143,7 @@ namespace LiveStreams.Sdk
         /// </summary>
         private async Task<ApiResponse<T>> GetAsync<T>(string action, object input)
         {
-            var query = new Dictionary<string, string>();
-            if (input != null)
-            {
-                foreach (var p in JObject.FromObject(input).Properties())
-                {
-                    if (p.Value is JValue v && v.Value != null)
-                    {
-                        query[p.Name] = v.ToString(CultureInfo.InvariantCulture);
-                    }
-                }
-            }
+            var query = SignatureUtils.SimpleFields(input).ToDictionary(p => p.Key, p => p.Value);
 
             var text = await SignatureUtils.BytePlusGetAsync(_accessKey, _secretKey, Region, Service, SignatureUtils.OpenApiUrl.Authority, action, Version, query);
             return Read<T>(action, text, null);

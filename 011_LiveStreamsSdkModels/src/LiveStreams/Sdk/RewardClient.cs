@@ -39,19 +39,6 @@ namespace LiveStreams.Sdk
             _appSecret = appSecret;
         }
 
-        /// <summary>
-        /// Sign 为应用密钥做 HMAC-SHA256 的小写十六进制，签的是其余参数（Sign 之外、空值不参与）按参数名排序的
-        /// "Name=value"，以 '&amp;' 连接。
-        /// </summary>
-        public static string CreateSign(IEnumerable<KeyValuePair<string, string>> parameters, string appSecret)
-        {
-            var fields = parameters
-                .Where(p => p.Key != SignName && !string.IsNullOrEmpty(p.Value))
-                .OrderBy(p => p.Key, StringComparer.Ordinal)
-                .Select(p => p.Key + "=" + p.Value);
-            return SignatureUtils.HmacSha256Hex(Encoding.UTF8.GetBytes(appSecret), string.Join("&", fields));
-        }
-
         public Task<TResult> NeedSignPostJsonAsync<TResult>(string endpoint, object businessData)
         {
             return SendAsync<TResult>(HttpMethod.Post, endpoint, Sign(ToJson(businessData)));
@@ -95,19 +82,9 @@ namespace LiveStreams.Sdk
             }
             if (string.IsNullOrEmpty(Text(input[SignName])))
             {
-                input[SignName] = CreateSign(Parameters(input), string.IsNullOrEmpty(appSecret) ? _appSecret : appSecret);
+                input[SignName] = SignatureUtils.CreateParameterSign(SignatureUtils.SimpleFields(input), string.IsNullOrEmpty(appSecret) ? _appSecret : appSecret);
             }
             return input;
-        }
-
-        /// <summary>
-        /// 简单字段的文本值（null 字段不算）
-        /// </summary>
-        private static IEnumerable<KeyValuePair<string, string>> Parameters(JObject input)
-        {
-            return input.Properties()
-                .Where(p => p.Value is JValue v && v.Value != null)
-                .Select(p => new KeyValuePair<string, string>(p.Name, Text(p.Value)));
         }
 
         private static string Text(JToken token)
@@ -120,7 +97,7 @@ namespace LiveStreams.Sdk
             var request = new HttpRequestMessage(method, endpoint);
             if (method == HttpMethod.Get)
             {
-                var query = string.Join("&", Parameters(input).Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value)));
+                var query = string.Join("&", SignatureUtils.SimpleFields(input).Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value)));
                 if (query.Length > 0)
                 {
                     request.RequestUri = new Uri(endpoint + (endpoint.Contains("?") ? "&" : "?") + query);

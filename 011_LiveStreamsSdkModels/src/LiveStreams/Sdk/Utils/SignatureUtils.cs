@@ -6,6 +6,8 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Globalization;
 
 namespace LiveStreams.Sdk.Utils
 {
@@ -397,6 +399,35 @@ namespace LiveStreams.Sdk.Utils
             return kSigning;
         }
 
+
+        /// <summary>
+        /// The Sign of the platform's callbacks and of the reward service's requests: lowercase hex
+        /// HMAC-SHA256 keyed with the secret, over the parameters other than Sign and the empty ones,
+        /// as "Name=value" sorted by name and joined with '&amp;'.
+        /// </summary>
+        public static string CreateParameterSign(IEnumerable<KeyValuePair<string, string>> parameters, string secret)
+        {
+            var fields = parameters
+                .Where(p => p.Key != "Sign" && !string.IsNullOrEmpty(p.Value))
+                .OrderBy(p => p.Key, StringComparer.Ordinal)
+                .Select(p => p.Key + "=" + p.Value);
+            return HmacSha256Hex(Encoding.UTF8.GetBytes(secret), string.Join("&", fields));
+        }
+
+        /// <summary>
+        /// An object's simple fields (null ones left out) as name and invariant text, the form in
+        /// which they are sent as query parameters and signed.
+        /// </summary>
+        public static IEnumerable<KeyValuePair<string, string>> SimpleFields(object input)
+        {
+            if (input == null)
+            {
+                return Enumerable.Empty<KeyValuePair<string, string>>();
+            }
+            return (input as JObject ?? JObject.FromObject(input)).Properties()
+                .Where(p => p.Value is JValue v && v.Value != null)
+                .Select(p => new KeyValuePair<string, string>(p.Name, ((JValue)p.Value).ToString(CultureInfo.InvariantCulture)));
+        }
 
         /// <summary>
         /// Computes the SHA-256 hash of a string and returns it in hexadecimal format.
