@@ -4,9 +4,7 @@ using System.Resources;
 namespace PrinoRex.Properties
 {
     /// <summary>
-    /// The assembly's resources (PrinoRex.Properties.Resources.resources). The SheetName picture
-    /// shown by InputSheetName is not among the shipped files, so that resource is absent from
-    /// this build.
+    /// The assembly's resources (PrinoRex.Properties.Resources.resources).
     /// </summary>
     internal class Resources
     {
