@@ -17,34 +17,14 @@ WEB_PORT=${WEB_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 PIDS="$RUN/pids"
 export MONO_IOMAP=all
-# The broker's node, its EPMD and distribution port on 127.0.0.1 only (as .ci/run starts it).
-export RABBITMQ_NODE_IP_ADDRESS=127.0.0.1 ERL_EPMD_ADDRESS=127.0.0.1 RABBITMQ_NODENAME=rabbit@localhost
-export RABBITMQ_SERVER_ADDITIONAL_ERL_ARGS="-kernel inet_dist_use_interface {127,0,0,1}"
+. "$ROOT/scripts/services.sh"
 
 # Port each stand-in server listens on (its first argument); others start with their defaults.
 declare -A STANDIN_PORT=([LivePlatformStandIn]=8091 [SearchStandIn]=9200 [RewardStandIn]=8093)
 
-port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
-
-wait_port() { # port seconds name
-  for _ in $(seq 1 "$2"); do port_open "$1" && return 0; sleep 1; done
-  echo "start: $3 did not open 127.0.0.1:$1 (see $RUN/*.log)" >&2
-  return 1
-}
-
 stop_all() {
-  [ -f "$PIDS" ] || return 0
-  # Last started, first stopped.
-  tac "$PIDS" | while read -r kind what; do
-    case "$kind" in
-      pid) kill "$what" 2>/dev/null && echo "stopped pid $what"
-           for _ in $(seq 1 10); do kill -0 "$what" 2>/dev/null || break; sleep 1; done ;;
-      nginx) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped nginx" ;;
-      redis) [ -f "$what" ] && kill "$(cat "$what")" 2>/dev/null && echo "stopped redis" ;;
-      rabbit) rabbitmqctl -q -n rabbit@localhost stop >/dev/null 2>&1 && echo "stopped rabbitmq" ;;
-    esac
-  done
-  rm -f "$PIDS" "$RUN/start.pid"
+  stop_started
+  rm -f "$RUN/start.pid"
 }
 
 if [ "${1:-}" = "stop" ]; then
@@ -93,21 +73,7 @@ for proj in "$ROOT"/stubs/*/*.csproj; do
 done
 
 # --- Redis and the broker ----------------------------------------------------------------------
-if port_open 6379; then
-  echo "redis: already running on 127.0.0.1:6379"
-else
-  redis-server --bind 127.0.0.1 --port 6379 --daemonize yes --save "" --appendonly no \
-    --pidfile "$RUN/redis.pid" --logfile "$RUN/redis.log" --dir "$RUN"
-  echo "redis $RUN/redis.pid" >> "$PIDS"
-  wait_port 6379 20 redis || exit 1
-fi
-if port_open 5672; then
-  echo "rabbitmq: already running on 127.0.0.1:5672"
-else
-  rabbitmq-server -detached
-  echo "rabbit -" >> "$PIDS"
-  wait_port 5672 120 rabbitmq || exit 1
-fi
+start_services || exit 1
 
 # --- stand-ins ---------------------------------------------------------------------------------
 for name in "${standins[@]}"; do
