@@ -28,6 +28,7 @@ namespace Mellatec.Cache.Service
     public class CacheService : ICacheService
     {
         private ICenterCacheService primitivesCache;
+        private static readonly object uniqueIdLock = new object();
         public CacheService() {
             // Resolved once per instance, so every method on this instance shares the same cache
             // service.
@@ -493,6 +494,8 @@ namespace Mellatec.Cache.Service
             }
 
             string key = string.Format("VerificationUniqueId:{0}", uniqueid);
+            lock (uniqueIdLock)
+            {
             if (primitivesCache.Contains(key))
             {
                 Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("客户端有重复提交，UniqueID:{0}", uniqueid));
@@ -503,6 +506,7 @@ namespace Mellatec.Cache.Service
             // rejected for at least 15 days.
             primitivesCache.SetObject(key, uniqueid, DateTime.Today.AddDays(15).AddHours(5));
             return true;
+            }
         }
 
         /// <summary>
