@@ -259,6 +259,13 @@ namespace Tests
         }
 
         [Fact]
+        public async Task LiveScreen_of_an_unknown_activity_has_no_trend_points()
+        {
+            var screen = await Read(await Api.Value.GetAsync("http://localhost/api/LiveScreen/GetLiveScreenData?activityId=1"));
+            Assert.Empty(screen["TrendData"]);
+        }
+
+        [Fact]
         public async Task Token_gets_a_viewer_token_from_the_platform_and_caches_it()
         {
             RegisterServices();

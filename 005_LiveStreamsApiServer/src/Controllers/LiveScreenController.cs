@@ -72,7 +72,7 @@ namespace LiveStreams.Api.Server.Controllers
                 try { await adTask; } catch (Exception ex) { ServerSide.Instance.Error($"GetAdvertisementDataAsync failed: {ex.Message}", ex); }
                 try { await activityProductTask; } catch (Exception ex) { ServerSide.Instance.Error($"GetActivityProductAPI failed: {ex.Message}", ex); }
 
-                var adResult = await adTask;
+                var adResult = adTask.Status == TaskStatus.RanToCompletion ? adTask.Result : null;
                 if (adResult?.ResponseMetadata?.Error != null)
                 {
                     ServerSide.Instance.Error($"[LiveScreen] GetAdvertisementDataAPI Error: Code={adResult.ResponseMetadata.Error.Code}, Message={adResult.ResponseMetadata.Error.Message}");
@@ -80,7 +80,7 @@ namespace LiveStreams.Api.Server.Controllers
                 ServerSide.Instance.Info($"[LiveScreen] adResult.Result is null: {adResult?.Result == null}, AdInfo count: {adResult?.Result?.AdInfo?.Count ?? 0}");
 
                 // Process Activity Detail
-                var activityDetail = activityDetailTask.Result;
+                var activityDetail = activityDetailTask.Status == TaskStatus.RanToCompletion ? activityDetailTask.Result : null;
                 if (activityDetail?.Result != null)
                 {
                     var detail = activityDetail.Result;
@@ -98,7 +98,7 @@ namespace LiveStreams.Api.Server.Controllers
                 }
 
                 // Process Start and End Time
-                var timeData = startAndEndTimeTask.Result;
+                var timeData = startAndEndTimeTask.Status == TaskStatus.RanToCompletion ? startAndEndTimeTask.Result : null;
                 if (timeData?.Result?.StartAndEndTime != null && timeData.Result.StartAndEndTime.Count > 0)
                 {
                     var timeList = timeData.Result.StartAndEndTime;
@@ -136,7 +136,7 @@ namespace LiveStreams.Api.Server.Controllers
                 }
 
                 // Process Watch Data
-                var watchData = pageWatchTask.Result;
+                var watchData = pageWatchTask.Status == TaskStatus.RanToCompletion ? pageWatchTask.Result : null;
                 if (watchData?.Result?.PageClicks != null)
                 {
                     var pc = watchData.Result.PageClicks;
@@ -148,7 +148,7 @@ namespace LiveStreams.Api.Server.Controllers
                 }
 
                 // Process Real Time Online
-                var onlineData = realTimeOnlineTask.Result;
+                var onlineData = realTimeOnlineTask.Status == TaskStatus.RanToCompletion ? realTimeOnlineTask.Result : null;
                 if (onlineData?.Result != null)
                 {
                     output.RealOnline = onlineData.Result.RealPopularity;
@@ -181,7 +181,7 @@ namespace LiveStreams.Api.Server.Controllers
                 }
 
                 // Process Product Info
-                var productData = activityProductTask.Result;
+                var productData = activityProductTask.Status == TaskStatus.RanToCompletion ? activityProductTask.Result : null;
                 if (productData?.Result != null)
                 {
                     // 建立多重匹配索引 (Title, Link/DirectUrl, Content/IntroduceImage)
@@ -419,6 +419,7 @@ namespace LiveStreams.Api.Server.Controllers
             // The step here is fixed at 10 minutes, whatever the duration. Past data with real
             // values uses the adaptive step instead.
             var interval = 600; // 10 min points
+            if (startTime <= 0) return points;
 
             for (long t = startTime; t <= endTime; t += interval)
             {
