@@ -143,7 +143,7 @@ namespace Mellatec.Basic.Contracts
         /// <param name="dictrict_id">地区ID</param>
         /// <param name="language">语言</param>
         /// <returns>所在地</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetDistrictByLanguage")]
         District GetDistrict(long dictrict_id, string language);
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Mellatec.Basic.Contracts
         /// <param name="country_code">国家编码</param>
         /// <param name="language">语言代码</param>
         /// <returns>海外仓库</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetAbroadWarehousesByCountry")]
         List<Warehouse> GetAbroadWarehouses(string country_code, string language);
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Mellatec.Basic.Contracts
         /// <param name="company_ids">公司ID集合</param>
         /// <param name="language">语言 <see cref="Mellatec.Api.Languages"/></param>
         /// <returns>物流公司信息</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetCompaniesByIds")]
         List<Company> GetCompanies(List<long> company_ids, string language);
 
 
@@ -369,7 +369,7 @@ namespace Mellatec.Basic.Contracts
         /// </summary>
         /// <param name="customerId">用户ID</param>
         /// <param name="websiteId">用户所属的前台网站</param>
-        [OperationContract]
+        [OperationContract(Name = "GetExchangeRateByCustomer")]
         ExchangeRate GetExchangeRate(long? customerId, int websiteId);
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace Mellatec.Wms.Contracts
         /// Overload that picks a location by customer order creation time instead of website and
         /// capacity.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetAvailableLocationByOrderCreatedOn")]
         StorageLocation GetAvailableLocation(string customer_code, int warehouse_id, DateTime customer_order_created_on);
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Mellatec.Wms.Contracts
         /// <param name="aisle_id"></param>
         /// <param name="location_id"></param>
         /// <returns></returns>
-        [OperationContract]
+        [OperationContract(Name = "GetStockInOrdersListByFilter")]
         List<StockInOrder> GetStockInOrdersList(
             int ware_house_id,
             DateTime? stock_in_from,
@@ -218,7 +218,7 @@ namespace Mellatec.Wms.Contracts
         /// <param name="print_status_id"></param>
         /// <param name="stock_out_mode_id"></param>
         /// <returns></returns>
-        [OperationContract]
+        [OperationContract(Name = "GetStockOutOrdersListByFilter")]
         List<StockOutOrder> GetStockOutOrdersList(
             int warehouse_id,
             DateTime? stock_out_from,
@@ -560,7 +560,7 @@ namespace Mellatec.Wms.Contracts
         /// <param name="db"></param>
         /// <param name="customer_id"></param>
         /// <returns></returns>
-        [OperationContract]
+        [OperationContract(Name = "GetTransportBoxesByCustomer")]
         List<TransportBox> GetTransportBoxes(ErpEntities db, long customer_id, DateTime? date_from, DateTime? date_to, string language);
 
         /// <summary>
