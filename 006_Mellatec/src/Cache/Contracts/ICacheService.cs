@@ -35,7 +35,7 @@ namespace Mellatec.Cache.Contracts
         /// </summary>
         /// <param name="dictionaryName">字典类型名</param>
         /// <returns>数据字典</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetDictionaryByName")]
         List<DictionaryEntry> GetDictionary(Dictionaries dictionaryName);
 
         /// <summary>
@@ -44,13 +44,13 @@ namespace Mellatec.Cache.Contracts
         /// <param name="dictionaryName">字典类型名</param>
         /// <param name="language">语言</param>
         /// <returns>数据字典</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetDictionaryByNameAndLanguage")]
         List<DictionaryEntry> GetDictionary(Dictionaries dictionaryName, string language);
 
         /// <summary>
         /// 用户获取某一地区的数据
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetDictionaryByUniqueId")]
         List<DictionaryEntry> GetDictionary(Guid uniqueId, string language);
 
         /// <summary>
