@@ -19,13 +19,13 @@ namespace Mellatec.Server.Services.Contracts
         /// <summary>
         /// Arrays are matched by index, so sku_id and urls must have the same length.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetTaoBaoAndTmallPriceInfoByUrls")]
         List<TaoBaoAndTmallPrice> GetTaoBaoAndTmallPriceInfoByUrl(string[] sku_id, string[] urls);
 
         /// <summary>
         /// All prices at the URL, with no sku given.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetTaoBaoAndTmallAllPriceInfoByUrl")]
         List<TaoBaoAndTmallPrice> GetTaoBaoAndTmallPriceInfoByUrl(string url);
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <summary>
         /// Goods detail markup for each URL.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetTaoBaoAndTmallGoodsDetailHtmlByUrls")]
         List<TaoBaoAndTmallDetail> GetTaoBaoAndTmallGoodsDetailHtmlByUrl(string[] urls);
 
         /// <summary>
