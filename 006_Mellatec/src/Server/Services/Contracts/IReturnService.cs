@@ -117,7 +117,7 @@ namespace Mellatec.Server.Services.Contracts
         /// <param name="customer_order_no"></param>
         /// <param name="purchase_order_no"></param>
         /// <param name="remark"></param>
-        [OperationContract]
+        [OperationContract(Name = "CreateRefundAuditWithRemark")]
         String CreateRefundAudit(
             ErpEntities db,
             Int32 warehouse_id,
