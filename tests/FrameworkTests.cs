@@ -1,8 +1,10 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.IO;
 using System.Text;
 using System.Threading;
+using System.Web;
 using Mellatec;
 using Mellatec.Server.Services.Contracts;
 using Mellatec.Trace;
@@ -67,6 +69,33 @@ public class FrameworkTests
             }
         }
         Assert.Fail("The log line did not reach " + LogQueueNames.ProgramLogQueue);
+    }
+
+    /// <summary>Builds an exception report in its own domain: a new HttpContext turns Mono's settings to web.config.</summary>
+    public class MarkupRequest : MarshalByRefObject
+    {
+        public string Report()
+        {
+            var request = new HttpRequest("", "http://127.0.0.1/api/rooms", "q=<b>live</b>");
+            HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+            request.ValidateInput();
+            return LogUtility.BuildMessage(new Exception("failed"));
+        }
+    }
+
+    [Fact]
+    public void ExceptionReportListsAQueryValueWithMarkup()
+    {
+        var domain = AppDomain.CreateDomain("markup", null, AppDomain.CurrentDomain.SetupInformation);
+        try
+        {
+            var request = (MarkupRequest)domain.CreateInstanceAndUnwrap(typeof(MarkupRequest).Assembly.FullName, typeof(MarkupRequest).FullName);
+            Assert.Contains("&lt;b&gt;live&lt;/b&gt;", request.Report());
+        }
+        finally
+        {
+            AppDomain.Unload(domain);
+        }
     }
 
     [Fact]

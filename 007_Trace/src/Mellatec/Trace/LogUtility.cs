@@ -221,19 +221,19 @@ namespace Mellatec.Trace
 
                         //QueryString
                         builder.Append("<tr><th colspan=2>QueryString</th></tr>");
-                        foreach (string param in HttpContext.Current.Request.QueryString.AllKeys)
+                        foreach (string param in HttpContext.Current.Request.Unvalidated.QueryString.AllKeys)
                         {
-                            builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", HttpUtility.HtmlEncode(param), HttpUtility.HtmlEncode(HttpContext.Current.Request.QueryString[param]));
+                            builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", HttpUtility.HtmlEncode(param), HttpUtility.HtmlEncode(HttpContext.Current.Request.Unvalidated.QueryString[param]));
                         }
 
                         //Form
                         builder.Append("<tr><th colspan=2>Form</th></tr>");
-                        foreach (string param in HttpContext.Current.Request.Form.AllKeys)
+                        foreach (string param in HttpContext.Current.Request.Unvalidated.Form.AllKeys)
                         {
                             // Any form key containing "password" in any case is masked, for
                             // example "NewPassword" or "pwd_password".
                             bool isSecret = param != null && param.IndexOf("password", StringComparison.OrdinalIgnoreCase) >= 0;
-                            builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", HttpUtility.HtmlEncode(param), isSecret ? MaskedValue : HttpUtility.HtmlEncode(HttpContext.Current.Request.Form[param]));
+                            builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", HttpUtility.HtmlEncode(param), isSecret ? MaskedValue : HttpUtility.HtmlEncode(HttpContext.Current.Request.Unvalidated.Form[param]));
                         }
 
                         //ServerVariables
@@ -247,7 +247,7 @@ namespace Mellatec.Trace
 
                         //Url
                         builder.Append("<tr><th colspan=2>Url</th></tr>");
-                        builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", "Raw", HttpUtility.HtmlEncode(HttpContext.Current.Request.RawUrl));
+                        builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", "Raw", HttpUtility.HtmlEncode(HttpContext.Current.Request.Unvalidated.RawUrl));
                         if (HttpContext.Current.Request.UrlReferrer != null)
                         {
                             builder.AppendFormat("<tr><td>{0}</td><td>{1}&nbsp;</td></tr>", "Referrer", HttpUtility.HtmlEncode(HttpContext.Current.Request.UrlReferrer.AbsolutePath));
