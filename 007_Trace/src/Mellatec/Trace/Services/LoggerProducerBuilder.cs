@@ -54,10 +54,12 @@ namespace Mellatec.Trace.Services
         public static RabbitProducer GetProducerBuilder(string queueName)
         {
             //发送队列创建
+            lock (producerDict)
+            {
             if (!producerDict.TryGetValue(queueName, out RabbitProducer prod))
             {
-                // The dictionary is not locked; concurrent first calls for the same name can make
-                // Add throw on a duplicate key.
+                // The dictionary is locked, so concurrent first calls for the same name build
+                // and add only one producer.
                 prod = new RabbitProducerBuilder()
                 .SetExchange("Mellatec.Trace.Log", "direct")
                 .SetRoutingKey(queueName)
@@ -65,6 +67,7 @@ namespace Mellatec.Trace.Services
                 producerDict.Add(queueName, prod);
             }
             return prod;
+            }
         }
 
         public class ExchangeName
