@@ -92,11 +92,11 @@ namespace Mellatec.Trace
         }
 
         /// <summary>
-        /// Without an exception, Fatal is written at Debug level through Info, not at Critical.
+        /// Without an exception, Fatal is written at Critical level with no event data.
         /// </summary>
         public void Fatal(string message)
         {
-            Info(message);
+            StoreToSqlServerByProcedure(ApplicationId, Guid.Empty, Guid.Empty, message, null, Mellatec.Framework.Trace.Level.Critical, CRUD.None, Mellatec.Framework.Trace.Class.Applicaton, 0, GetUserName(), LogUtility.GetIpAddress(), DateTime.Now, LogUtility.ServerLocalIp, LogUtility.ServerHostName);
         }
 
         public void Warn(string message, Exception ex)

@@ -29,11 +29,11 @@ namespace Mellatec.Trace.Services.Logger
         }
 
         /// <summary>
-        /// Without an exception, Fatal is written at Debug level through Info, not at Critical.
+        /// Without an exception, Fatal is written at Critical level with no event data.
         /// </summary>
         public void Fatal(string message)
         {
-            Info(message);
+            Publish(Guid.Empty, Guid.Empty, message, null, Level.Critical, CRUD.None, Class.Applicaton);
         }
 
         public void Debug(string message, Exception ex)
