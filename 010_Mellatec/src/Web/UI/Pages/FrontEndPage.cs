@@ -43,7 +43,7 @@ namespace Mellatec.Web.UI.Pages
         {
             if (!User.HasRight(rightCode))
             {
-                this.Response.Redirect(PassportConfiguration.Current.PassportAccessForbiddenUrl, false);
+                this.Response.Redirect(PassportConfiguration.Current.PassportAccessForbiddenUrl, true);
             }
         }
         /// <summary>
