@@ -101,6 +101,10 @@ namespace Mellatec.Web.UI.Pages
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (Response.RedirectLocation != null)
+            {
+                return;
+            }
             if (string.IsNullOrEmpty(Request.QueryString["ReturnUrl"]) || !IsLocalReturnUrl(ReturnURL))
             {
                 Response.Redirect("~/");
