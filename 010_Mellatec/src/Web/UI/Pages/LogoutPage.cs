@@ -22,9 +22,9 @@ namespace Mellatec.Web.UI.Pages
         protected void SignOut()
         {
             HttpCookieCollection cc = HttpContext.Current.Request.Cookies;
-            for (int i = 0; i < cc.Count; i++)
+            foreach (string name in cc.AllKeys)
             {
-                var cookie = new HttpCookie(cc[i].Name);
+                var cookie = new HttpCookie(name);
                 cookie.Expires = DateTime.Now.AddMonths(-1);
                 Response.Cookies.Add(cookie);
                 Request.Cookies.Remove(cookie.Name);
