@@ -72,7 +72,7 @@ namespace Mellatec.Web.UI.Pages
             this.Page.ClientScript.RegisterClientScriptBlock(
                 this.GetType(),
                 "ShowMsg",
-                string.Format("show.alert(\"{0}\")", msg),
+                string.Format("show.alert(\"{0}\")", System.Web.HttpUtility.JavaScriptStringEncode(msg)),
                 true);
         }
         /// <summary>
