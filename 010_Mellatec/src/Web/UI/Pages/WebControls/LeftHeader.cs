@@ -415,7 +415,7 @@ namespace Mellatec.Web.UI.Pages.WebControls
             string globalStaticRoot = PassportConfig.GetConfig().GlobalStaticFilesRootUrl;
             myLink.Attributes.Add("href", globalStaticRoot + "App_Themes/Default/global.css?v=0721");
             Page.Header.Controls.Add(myLink);
-            HtmlLink jquery = new HtmlLink();
+            HtmlGenericControl jquery = new HtmlGenericControl("script");
             jquery.Attributes.Add("type", "text/javascript");
             jquery.Attributes.Add("charset", "UTF-8");
             jquery.Attributes.Add("src", "/static/Scripts/jquery-1.8.3.min.js");
