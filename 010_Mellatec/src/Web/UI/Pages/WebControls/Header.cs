@@ -78,7 +78,7 @@ namespace Mellatec.Web.UI.Pages.WebControls
                 // A menu item is shown when it has no right code, when its right code is 0, or
                 // when the current user holds that right. For example, codes null, 0 and 15 with
                 // the user holding only 15 keep all three.
-                menu.AllMenuItems = app.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
+                menu.AllMenuItems = app.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User != null && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
                 menu.HomeDirectory = PassportApplication.Current.HomePageAbsoluteUrl;
                 output.Write(menu.GetOutputHtml());
                 output.Write("</div>");

@@ -207,7 +207,7 @@ namespace Mellatec.Web.UI.Pages.WebControls
                 DropDownMenu menu = new DropDownMenu();
                 // Same rights filter as Header: items with no right code or code 0 always show,
                 // and any other code needs HasRight.
-                menu.AllMenuItems = app.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
+                menu.AllMenuItems = app.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User != null && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
                 menu.HomeDirectory = PassportApplication.Current.HomePageAbsoluteUrl;
                 // The filtered list goes to RenderLeftMenu, so the DropDownMenu's own HTML and
                 // HomeDirectory are not used in this layout.

@@ -26,7 +26,7 @@ namespace Mellatec.Web.UI.Pages.WebControls
             StringBuilder sb = new StringBuilder();
             // The rights-filtered list is computed but never used; only the empty builder is
             // written, so this control renders nothing.
-            var s = PassportApplication.Current.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
+            var s = PassportApplication.Current.AllMenuItems.Where(o => (o.RightCode.HasValue && o.RightCode.Value == 0) || !o.RightCode.HasValue || (o.RightCode.HasValue && PassportContext.Current.User != null && PassportContext.Current.User.HasRight(o.RightCode.Value))).ToList();
             output.Write(sb.ToString());
         }
     }
