@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using LiveStreams.Sdk.Models;
 using LiveStreams.Sdk.Utils;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests
@@ -25,6 +28,13 @@ namespace Tests
             var toSign = "HMAC-SHA256\n" + stamp + "\n" + scope + "\n" + Hex(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(canonical)));
             var key = new[] { day, "ap-singapore-1", "livesaas", "request" }.Aggregate(Encoding.UTF8.GetBytes("SK"), Hmac);
             Assert.Equal("HMAC-SHA256 Credential=AK/" + scope + ", SignedHeaders=content-type;host;x-content-sha256;x-date, Signature=" + Hex(Hmac(key, toSign)), auth);
+        }
+
+        [Fact]
+        public void Live_stream_item_with_a_nameless_site_tag_serializes()
+        {
+            var item = new LiveStreamItem { SiteTags = new List<LiveStreamItemSiteTag> { new LiveStreamItemSiteTag { Value = "x" } } };
+            Assert.Contains("\"IsShortVideo\":false", JsonConvert.SerializeObject(item));
         }
     }
 }

@@ -445,11 +445,11 @@ namespace LiveStreams.Sdk.Models
 
         /// <summary>
         /// [Nested] maps each pin as its own nested object, so Category and PinSortOrder stay
-        /// paired in queries. A new item starts with one "_default_" pin at long.MaxValue. With
-        /// default settings, Newtonsoft.Json appends read items to this pre-filled list instead of
-        /// replacing it.
+        /// paired in queries. A new item starts with one "_default_" pin at long.MaxValue. When
+        /// reading, Newtonsoft.Json replaces this pre-filled list with the read items.
         /// </summary>
         [Nested]
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<CategoryPin> CategoryPins { get; set; } = new List<CategoryPin>
         {
             new CategoryPin()
@@ -685,9 +685,9 @@ namespace LiveStreams.Sdk.Models
 
         /// <summary>
         /// Null when SiteTags is null; otherwise true if any tag's Name equals "短剧", ignoring case.
-        /// Equals is called on each Name, so a tag with a null Name throws NullReferenceException.
+        /// A tag with a null Name does not match.
         /// </summary>
-        public bool? IsShortVideo { get => SiteTags?.Exists(x => x.Name.Equals("短剧", StringComparison.InvariantCultureIgnoreCase)); }
+        public bool? IsShortVideo { get => SiteTags?.Exists(x => string.Equals(x.Name, "短剧", StringComparison.InvariantCultureIgnoreCase)); }
 
         public int VirtualPeopleCount { get; set; }
 
@@ -697,9 +697,10 @@ namespace LiveStreams.Sdk.Models
         public long GlobalPinSortOrder { get; set; }
 
         /// <summary>
-        /// Same default "_default_" pin and list-reuse behaviour as in ListActivityFeedInfoItem.
+        /// Same default "_default_" pin and list-replacement behaviour as in ListActivityFeedInfoItem.
         /// </summary>
         [Nested]
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<CategoryPin> CategoryPins { get; set; } = new List<CategoryPin>
         {
             new CategoryPin()
