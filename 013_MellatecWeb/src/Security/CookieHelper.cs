@@ -35,7 +35,7 @@ public class CookieHelper
         var cookie = new HttpCookie(FormsAuthentication.FormsCookieName);
         cookie.Value = (FormsAuthentication.Encrypt(ticket));
         cookie.Expires = (DateTime.Now.AddDays(1));
-        cookie.HttpOnly = false;
+        cookie.HttpOnly = true;
         cookie.Path = ("/");
         HttpContext.Current.Response.Cookies.Add(cookie);
     }

@@ -68,6 +68,7 @@ public class TicketHelper
         var cookie = new HttpCookie(FormsAuthentication.FormsCookieName);
         cookie.Value = (FormsAuthentication.Encrypt(ticket));
         cookie.Expires = (DateTime.Now.AddDays(1));
+        cookie.HttpOnly = true;
         HttpContext.Current.Response.Cookies.Add(cookie);
     }
 }
