@@ -73,11 +73,10 @@ namespace PrinoRex
 	    /// </summary>
 	    public DataSet GetDataSet(string sql)
 	    {
-	        // Any failure, including starting the transaction, returns an empty DataSet instead of
-	        // throwing.
+	        // Any failure, including starting the transaction, reaches the caller.
 	        try
 	        {
-	            using (OleDbConnection cnn = GetConnection())
+	            OleDbConnection cnn = GetConnection();
 	            {
 	                using (OleDbTransaction tran = cnn.BeginTransaction(m_isoLevel))
 	                {
@@ -102,7 +101,7 @@ namespace PrinoRex
                         }
                         catch
                         {
-                            return new DataSet();
+                            throw;
                         }
                         finally
                         {
@@ -113,7 +112,7 @@ namespace PrinoRex
 	        }
 	        catch
 	        {
-	            return new DataSet();
+	            throw;
 	        }	
 	    }
 	}
