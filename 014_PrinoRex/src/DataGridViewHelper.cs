@@ -117,15 +117,15 @@ namespace PrinoRex
 								dgv.Columns[i].DefaultCellStyle.BackColor,
 								dgv.Columns[i].DefaultCellStyle.ForeColor,
 							
-								dgv.Columns[i].ToolTipText,
+								System.Security.SecurityElement.Escape(dgv.Columns[i].ToolTipText),
 							
-								dgv.Columns[i].HeaderText);
+								System.Security.SecurityElement.Escape(dgv.Columns[i].HeaderText));
 						}
 						else
 						{						
 							sb.AppendFormat("<td style=\"font-weight:bold;\"" + " title=\"{0}\">" + "{1}</td>",
-								dgv.Columns[i].ToolTipText,
-								dgv.Columns[i].HeaderText
+								System.Security.SecurityElement.Escape(dgv.Columns[i].ToolTipText),
+								System.Security.SecurityElement.Escape(dgv.Columns[i].HeaderText)
 								);
 						}
 					}
@@ -151,15 +151,15 @@ namespace PrinoRex
 									sb.AppendFormat("<td style=\"background-color:{0};color: {1};\" title=\"{2}\">{3} </td>",
 										dgv.Rows[i].Cells[j].InheritedStyle.BackColor,
 										dgv.Rows[i].Cells[j].InheritedStyle.ForeColor, 
-										dgv.Rows[i].Cells[j].ToolTipText,
-										dgv.Rows[i].Cells[j].Value		
+										System.Security.SecurityElement.Escape(Convert.ToString(dgv.Rows[i].Cells[j].ToolTipText)),
+										System.Security.SecurityElement.Escape(Convert.ToString(dgv.Rows[i].Cells[j].Value))
 										);
 								}
 								else
 								{
 									sb.AppendFormat("<td title=\"{0}\">{1} </td>",						
-										dgv.Rows[i].Cells[j].ToolTipText,
-										dgv.Rows[i].Cells[j].Value
+										System.Security.SecurityElement.Escape(Convert.ToString(dgv.Rows[i].Cells[j].ToolTipText)),
+										System.Security.SecurityElement.Escape(Convert.ToString(dgv.Rows[i].Cells[j].Value))
 										);
 								}
 							}
