@@ -211,7 +211,7 @@ namespace PrinoRex
 	    {
 	        try
 	        {
-	            using (OleDbConnection cnn = GetConnection())
+	            OleDbConnection cnn = GetConnection();
 	            {
 	                using (OleDbTransaction tran = cnn.BeginTransaction(m_isoLevel))
 	                {
@@ -236,7 +236,7 @@ namespace PrinoRex
                         }
                         catch
                         {
-                            return new DataSet();
+                            throw;
                         }
                         finally
                         {
@@ -247,7 +247,7 @@ namespace PrinoRex
 	        }
 	        catch
 	        {
-	            return new DataSet();
+	            throw;
 	        }	
 	    }
 	    /// <summary>
@@ -280,7 +280,7 @@ namespace PrinoRex
 	        // swallowed.
 	        try
 	        {
-	            using (OleDbConnection cnn = GetConnection())
+	            OleDbConnection cnn = GetConnection();
 	            {
 	                using (OleDbTransaction tran = cnn.BeginTransaction(m_isoLevel))
 	                {
