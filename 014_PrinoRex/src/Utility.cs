@@ -44,9 +44,8 @@ namespace PrinoRex
 
         public static string DateTimeString
         {
-            // "hh" is the 12-hour clock with no AM/PM marker, so 01:00 and 13:00 give the same
-            // text.
-            get { return "yyyy-MM-dd hh:mm:ss"; }
+            // "HH" is the 24-hour clock, so 01:00 and 13:00 give different text.
+            get { return "yyyy-MM-dd HH:mm:ss"; }
         }
 
         #region DataView 相关
