@@ -71,7 +71,11 @@ namespace Mellatec.Api.Domain
         /// 叠加类型 红包
         /// </summary>
         [DataMember]
-        public List<string> StackingTypes => string.IsNullOrEmpty(this.StackingType) ? null : this.StackingType?.Split(new char[]{ ','}, StringSplitOptions.RemoveEmptyEntries).ToList();
+        public List<string> StackingTypes
+        {
+            get { return string.IsNullOrEmpty(this.StackingType) ? null : this.StackingType?.Split(new char[]{ ','}, StringSplitOptions.RemoveEmptyEntries).ToList(); }
+            private set { this.StackingType = value == null ? null : string.Join(",", value); }
+        }
 
         /// <summary>
         /// 叠加类型名称 

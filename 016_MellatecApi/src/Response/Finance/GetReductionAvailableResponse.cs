@@ -38,6 +38,7 @@ namespace Mellatec.Api.Response.Finance
                 if (String.IsNullOrEmpty(StackingType)) return null;
                 return StackingType.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             }
+            private set { StackingType = value == null ? null : string.Join(",", value); }
         }
 
 
