@@ -171,7 +171,7 @@ namespace Mellatec.Api.Domain
     }
 
     /// <summary>
-    /// Customer payment overview. The scalar fields are data members, but the two lists are not.
+    /// Customer payment overview. The scalar fields and the two lists are data members.
     /// </summary>
     [DataContract]
     public class CustomerPaymentInfo : MellatecObject
@@ -218,10 +218,12 @@ namespace Mellatec.Api.Domain
         [DataMember]
         public string FollowerMobile { get; set; }
         /// <summary>
-        /// Without [DataMember], this list and the next are skipped by DataContractSerializer and
-        /// are lost across a data contract boundary.
+        /// With [DataMember], this list and the next are carried by DataContractSerializer across
+        /// a data contract boundary.
         /// </summary>
+        [DataMember]
         public List<OrderInfoList> PaymentReceivedList { get; set; }
+        [DataMember]
         public List<OrderInfoList> NoDeliveryOrderList { get; set; }
     }
     /// <summary>
