@@ -10,19 +10,30 @@ namespace Mellatec.Api.Domain
     public class CustomerDetail :MellatecObject
     {
         /// <summary>
-        /// The class is a DataContract, but none of these properties carries DataMember.
-        /// DataContractSerializer therefore emits none of them.
+        /// The class is a DataContract, and each of these properties carries DataMember.
+        /// DataContractSerializer therefore emits all of them.
         /// </summary>
+        [DataMember]
         public Guid CustomerCouponsId { get; set; }
+        [DataMember]
         public Guid TemplateId { get; set; }
+        [DataMember]
         public int OwnerCustomerId { get; set; }    
+        [DataMember]
         public int ShopId { get; set; }
+        [DataMember]
         public int DiscountType { get; set; }
+        [DataMember]
         public DateTime ExpiredOn { get; set; }
+        [DataMember]
         public string CouponsName { get; set; }
+        [DataMember]
         public decimal OrderAmount { get; set; }
+        [DataMember]
         public int CouponsTypeId { get; set; }
+        [DataMember]
         public decimal FavPrice { get; set; }
+        [DataMember]
         public bool IsShow { get; set; }
     }
 }
