@@ -427,7 +427,7 @@ namespace Mellatec.Api.Domain
         [XmlElement("tel")]
         public string Tel
         {
-            // Built from the receiver each time it is read and has no setter. It is not a
+            // Built from the receiver each time it is read; a value assigned to it is ignored. It is not a
             // DataMember, so data contracts never carry it.
             get
             {
@@ -444,6 +444,9 @@ namespace Mellatec.Api.Domain
                 }
                 // An empty string keeps callers free of null checks when no receiver is set.
                 return string.Empty;
+            }
+            set
+            {
             }
         }
 
