@@ -51,7 +51,7 @@ namespace Mellatec.Api.Domain
         /// <summary>
         /// 截止时间
         /// </summary>
-
+        [DataMember]
         public DateTime EndDate { get; set; }
         /// <summary>
         /// 创建时间
