@@ -107,8 +107,9 @@ namespace Mellatec.Api.Domain
         {
             // Returns the latest ModifiedOn among the SKU lines. An empty Items makes
             // Enumerable.Max throw InvalidOperationException. For example, lines modified at 09:00
-            // and 10:30 yield 10:30. The property is read-only, so deserialization cannot set it.
+            // and 10:30 yield 10:30. The value is computed, so deserialization discards any incoming value.
             get { return this.Items.Max(o => o.ModifiedOn); }
+            private set { }
         }
     }
 
