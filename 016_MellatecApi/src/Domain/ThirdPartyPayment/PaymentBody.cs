@@ -15,6 +15,7 @@ namespace Mellatec.Api.Domain.ThirdPartyPayment
         /// <summary>
         /// 外部订单号
         /// </summary>
+        [DataMember]
         public string outOrderNo { get; set; }
         /// <summary>
         /// 内部订单号
