@@ -10,13 +10,14 @@ public class LogisticCompaniesRequest : MellatecRequest
 {
     public LogisticCompaniesRequest()
     {
-        // CountryCode has no DataMember mark, unlike the fields of the other requests.
+        // CountryCode carries a DataMember mark, like the fields of the other requests.
         ApiName = "api/Companies/";
     }
 
     /// <summary>
     /// 国家编码
     /// </summary>
+    [System.Runtime.Serialization.DataMember]
     public string  CountryCode { get; set; }
 }
 #endregion
