@@ -5,8 +5,8 @@ using Mellatec.Api.Domain;
 namespace Mellatec.Api.Request
 {
     /// <summary>
-    /// None of the properties below carry DataMember while the class is a DataContract, so
-    /// DataContractSerializer sends none of them; Json.NET also skips them for a type marked
+    /// The properties below carry DataMember because the class is a DataContract, and
+    /// DataContractSerializer sends only such members; Json.NET also only sends them for a type marked
     /// DataContract.
     /// </summary>
     [Serializable]
@@ -27,22 +27,27 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// Paging values are strings, so any number format check is left to the server.
         /// </summary>
+        [DataMember]
         public string page_size { get; set; }
+        [DataMember]
         public string page_index { get; set; }
 
         /// <summary>
         /// 配送单创建开始日期
         /// </summary>
+        [DataMember]
         public string start_date { get; set; }
 
         /// <summary>
         /// 配送单创建结束日期
         /// </summary>
+        [DataMember]
         public string end_date { get; set; }
 
         /// <summary>
         /// 状态类型
         /// </summary>
+        [DataMember]
         public string statu_id { get; set; }
     }
 }
