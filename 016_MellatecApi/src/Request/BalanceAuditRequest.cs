@@ -33,10 +33,12 @@ namespace Mellatec.Api.Request
 
 
         /// <summary>
-        /// Not marked DataMember, so the date range is never sent.
+        /// Marked DataMember, so the date range is sent.
         /// </summary>
+        [DataMember()]
         public string start_date { get; set; }
 
+        [DataMember()]
         public string end_date { get; set; }
     }
 }

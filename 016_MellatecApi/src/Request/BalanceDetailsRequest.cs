@@ -31,10 +31,12 @@ namespace Mellatec.Api.Request
 
 
         /// <summary>
-        /// Not marked DataMember, so neither date is serialized.
+        /// Marked DataMember, so both dates are serialized.
         /// </summary>
+        [DataMember()]
         public string start_date { get; set; }
 
+        [DataMember()]
         public string end_date { get; set; }
 
         [DataMember()]

@@ -5,8 +5,7 @@ using Mellatec.Api.Domain;
 namespace Mellatec.Api.Request
 {
     /// <summary>
-    /// Like the newer list request, these properties lack DataMember and are left out by
-    /// contract-based serializers.
+    /// These properties carry DataMember and are included by contract-based serializers.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -24,12 +23,15 @@ namespace Mellatec.Api.Request
         /// status_id here is a nullable bool, while the newer list uses a string statu_id, so the
         /// two cannot share a filter value.
         /// </summary>
+        [DataMember]
         public string page_size { get; set; }
+        [DataMember]
         public string page_index { get; set; }
 
         /// <summary>
         /// 状态类型
         /// </summary>
+        [DataMember]
         public bool? status_id { get; set; }
     }
 }

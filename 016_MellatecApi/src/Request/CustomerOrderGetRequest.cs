@@ -18,6 +18,7 @@ namespace Mellatec.Api.Request
         /// 订单编号
         /// 如果Method=delete,使用逗号分隔
         /// </summary>
+        [DataMember]
         public string order_no { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace Mellatec.Api.Request
 
 
         /// <summary>
-        /// Newer listing route. Unlike CustomerTransportBoxListRequest, every field here is a data
+        /// Newer listing route. Like CustomerTransportBoxListRequest, every field here is a data
         /// member.
         /// </summary>
         public CustomerTransportBoxListByNewRequest()

@@ -27,8 +27,8 @@ namespace Mellatec.Api.Request
 
         /// <summary>
         /// Parent_id is kept as a separate member next to ParentId, and both are serialized.
-        /// CategoryId, FrontCategroyTypeId and IsGetTwo carry no DataMember, so DataContract
-        /// serialization leaves them out.
+        /// CategoryId, FrontCategroyTypeId and IsGetTwo carry DataMember, so DataContract
+        /// serialization includes them.
         /// </summary>
         [DataMember]
         public string Parent_id { get; set; }
@@ -42,16 +42,19 @@ namespace Mellatec.Api.Request
         /// 分类ID
         ///为0或空查询全部
         /// </summary>
+        [DataMember]
         public long CategoryId { get; set; }
 
         /// <summary>
         /// 前台分类分组类型ID
         /// </summary>
+        [DataMember]
         public string FrontCategroyTypeId { get; set; }
 
         /// <summary>
         /// 是否查询之类
         /// </summary>
+        [DataMember]
         public bool IsGetTwo { get; set; }
     }
 }

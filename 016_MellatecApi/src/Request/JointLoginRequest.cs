@@ -6,7 +6,7 @@ namespace Mellatec.Api.Request
 {
     /// <summary>
     /// Social or third-party login request. Only members marked DataMember go on the wire, so
-    /// UnionId below is never sent.
+    /// UnionId below is marked too.
     /// </summary>
     [Serializable]
     [DataContract()]
@@ -80,6 +80,7 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// 微信返回的UnionId
         /// </summary>
+        [DataMember()]
         public string UnionId { get; set; }
     }
 }

@@ -21,6 +21,7 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// 商品Id
         /// </summary>
+        [DataMember]
         public long? ProductId { get; set; }
 
         /// <summary>
@@ -143,6 +144,7 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// Key
         /// </summary>
+        [DataMember]
         public string SellerQueryKey { get; set; }
 
         /// <summary>
@@ -156,6 +158,7 @@ namespace Mellatec.Api.Request
         ///12-加盟
         ///13-专营
         /// </summary>
+        [DataMember]
         public byte? ShowShopType { get; set; }
     }
 }

@@ -5,8 +5,8 @@ namespace Mellatec.Api.Request
 {
 
     /// <summary>
-    /// Shop product category request. None of its properties carry DataMember, so DataContract
-    /// serialization sends none of them.
+    /// Shop product category request. Its properties carry DataMember, so DataContract
+    /// serialization sends them.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -21,6 +21,7 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// Id is a non-nullable long, so it always has a value and 0 is the default.
         /// </summary>
+        [DataMember]
         public long Id { get; set; }
 
 
@@ -28,10 +29,12 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// 是否启用
         /// </summary>
+        [DataMember]
         public bool? IsSelect { get; set; }
         /// <summary>
         /// 名称
         /// </summary>
+        [DataMember]
         public string CName { get; set; }
     }
 }

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Mellatec.Api.Request
 {
     /// <summary>
-    /// Shop order statistics request. Date is a string with no DataMember.
+    /// Shop order statistics request. Date is a string with DataMember.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -18,6 +18,7 @@ namespace Mellatec.Api.Request
         /// <summary>
         /// 统计截止日期
         /// </summary>
+        [DataMember]
         public string Date { get; set; }
     }
 }

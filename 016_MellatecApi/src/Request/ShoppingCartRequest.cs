@@ -19,6 +19,7 @@ namespace Mellatec.Api.Request
 
         }
 
+        [DataMember]
         public string AddressId { get; set; }
         [DataMember]
         public int Quantity { get; set; }

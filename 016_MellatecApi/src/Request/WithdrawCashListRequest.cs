@@ -32,10 +32,12 @@ namespace Mellatec.Api.Request
 
 
         /// <summary>
-        /// Not marked DataMember, so neither date is sent.
+        /// Marked DataMember, so both dates are sent.
         /// </summary>
+        [DataMember()]
         public string start_date { get; set; }
 
+        [DataMember()]
         public string end_date { get; set; }
     }
 }

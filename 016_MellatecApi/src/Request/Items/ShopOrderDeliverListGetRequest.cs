@@ -14,19 +14,23 @@ namespace Mellatec.Api.Request.Items
         /// <summary>
         /// 订单ID
         /// </summary>
+        [DataMember]
         public long? PurchaseOrderId { get; set; }
         /// <summary>
         /// 页数大小
         /// </summary>
+        [DataMember]
         public int? PageSize { get; set; }
         /// <summary>
         /// 页码
         /// </summary>
+        [DataMember]
         public int? PageIndex { get; set; }
 
         /// <summary>
         /// 物流单号
         /// </summary>
+        [DataMember]
         public string ExperssNo { get; set; }
     }
 }

@@ -15,11 +15,13 @@ namespace Mellatec.Api.Request.Items
         /// <summary>
         /// 订单ID
         /// </summary>
+        [DataMember]
         public long? OrderId { get; set; }
 
         /// <summary>
         /// 订单编号
         /// </summary>       
+        [DataMember]
         public string PurchaseId { get; set; }
     }
 }

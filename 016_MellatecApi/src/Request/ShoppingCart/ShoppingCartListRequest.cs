@@ -16,8 +16,10 @@ namespace Mellatec.Api.Request.ShoppingCart
             this.ApiName = "api/NewShoppingCart/";
         }
 
+        [DataMember]
         public int PageIndex { get; set; }
 
+        [DataMember]
         public int PageSize { get; set; }
     }
 }

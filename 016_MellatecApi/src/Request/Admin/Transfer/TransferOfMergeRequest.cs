@@ -14,6 +14,7 @@ public class TransferOfMergeRequest : MellatecRequest
     /// <summary>
     /// 物流单号
     /// </summary>
+    [DataMember]
     public string BusinessNo { get; set; }
 
     /// <summary>
