@@ -21,8 +21,9 @@ namespace Mellatec.Api.Request.Finance
         public long PurchaseItemId { get; set; }
 
         /// <summary>
-        /// FeetItem has no DataMember attribute, so the data contract serializer leaves it out.
+        /// FeetItem has a DataMember attribute, so the data contract serializer includes it.
         /// </summary>
+        [DataMember]
         public byte FeetItem { get; set; }
 
         [DataMember]
@@ -41,9 +42,10 @@ namespace Mellatec.Api.Request.Finance
         public string CurrencyCode { get; set; }
 
         /// <summary>
-        /// FinanceAccountId has no DataMember attribute, so the data contract serializer leaves it
-        /// out.
+        /// FinanceAccountId has a DataMember attribute, so the data contract serializer includes
+        /// it.
         /// </summary>
+        [DataMember]
         public Guid FinanceAccountId { get; set; }
     }
 }
