@@ -23,8 +23,9 @@ namespace Mellatec.Api.Request.Orders
         public long ItemId { get; set; }
 
         /// <summary>
-        /// OutID has no DataMember attribute, so the data contract serializer leaves it out.
+        /// OutID carries a DataMember attribute, so the data contract serializer includes it.
         /// </summary>
+        [DataMember]
         public string OutID { get; set; }
 
         [DataMember]
