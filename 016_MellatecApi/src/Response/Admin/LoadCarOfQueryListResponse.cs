@@ -20,11 +20,13 @@ namespace Mellatec.Api.Response.Admin
         /// <summary>
         /// 仓库
         /// </summary>
+        [System.Runtime.Serialization.DataMember]
         public List<CommonKeyValueWithSelected<int>> WebsiteList { get; set; }
 
         /// <summary>
         /// 线路类型
         /// </summary>
+        [System.Runtime.Serialization.DataMember]
         public List<CommonKeyValueWithSelected<int>> RouteList { get; set; }
 
         /// <summary>
