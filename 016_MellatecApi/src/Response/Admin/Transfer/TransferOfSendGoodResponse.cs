@@ -23,11 +23,13 @@ namespace Mellatec.Api.Response.Admin.Transfer
         /// <summary>
         /// 箱仓库列表
         /// </summary>
+        [DataMember]
         public List<CommonKeyValueWithSelected<int>> WarehouseList { get; set; }
 
         /// <summary>
         /// 库区列表
         /// </summary>
+        [DataMember]
         public List<CommonKeyValueWithSelected<int>> StorageList { get; set; }
 
         /// <summary>
