@@ -8,7 +8,7 @@ using Mellatec.Api.Request;
 namespace Mellatec.Api.Response
 {
     /// <summary>
-    /// Both lists share the XML names "cataLogues"/"cataLogue", which clash under XmlSerializer.
+    /// Each list is serialized under its own XML array name.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -21,7 +21,7 @@ namespace Mellatec.Api.Response
 
 
         [DataMember]
-        [XmlArray("cataLogues")]
+        [XmlArray("list")]
         [XmlArrayItem("cataLogue")]
         public List<ArticleCatalogueRequest> list { get; set; }
     }
