@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 
 namespace Mellatec.Api.Response.Basic
@@ -7,13 +8,14 @@ namespace Mellatec.Api.Response.Basic
     public class NeedTranslateResponse
     { 
         /// <summary>
-        /// Public properties without attributes, so Newtonsoft serializes both classes.
+        /// Public properties, so Newtonsoft serializes both classes.
         /// </summary>
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<NeedTranslateModule> Modules { get; set; }
 
         /// <summary>
-        /// Defaults to five modules, all flagged true. When deserializing, Newtonsoft by default
-        /// appends to this existing list, so incoming items add to the five.
+        /// Defaults to five modules, all flagged true. When deserializing, Newtonsoft
+        /// replaces this existing list with the incoming items.
         /// </summary>
         public NeedTranslateResponse()
         {
