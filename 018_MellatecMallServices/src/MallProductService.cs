@@ -518,7 +518,6 @@ namespace Mellatec.Mall.Services
                     sale.CreatedById = sale.ModifiedById = 0;
                     sale.CreatedByName = sale.ModifiedByName = "系统抓取时上架";
                     sale.CreatedOn = sale.ModifiedOn = DateTime.Now;
-                    db.LanvoZa_ProductSale.AddObject(sale);
                     product.VistiCounts = 0;
                     product.SaleCounts = 0;
                     product.DisplaySequence = 0;
@@ -538,13 +537,16 @@ namespace Mellatec.Mall.Services
                     product.ModifiedById = product.CreatedById = 0;
                     product.ModifiedByName = product.CreatedByName = "系统抓取";
                     db.Lanvoza_Products.AddObject(product);
-                    // Variants and images are queued on the same context and are all written by
-                    // the single SaveChanges below.
+                    // The product is saved first so that its generated ProductId exists before
+                    // the sale record, variants and images refer to it.
+                    db.SaveChanges();
+                    sale.ProductId = product.ProductId;
+                    db.LanvoZa_ProductSale.AddObject(sale);
                     SetProductSku(db, product, item, true);
                     AddImages(db, product, item);
                 }
-                // Saving once at the end means a failure rolls back the whole product. Exceptions
-                // are not caught here and reach AddProduct's caller.
+                // The remaining queued changes are saved here. Exceptions are not caught here and
+                // reach AddProduct's caller.
                 db.SaveChanges();
                 return product;
             }
@@ -597,7 +599,7 @@ namespace Mellatec.Mall.Services
                         Lanvoza_AttributeValues attrValue;
                         // This explicit id is built by joining the digits of i+1 and j. For
                         // example, i=0 and j=3 give "13", which is 13, and i=11 and j=2 give
-                        // "122". It is used only when a new attribute or value is created.
+                        // "122". New attributes and values take their ids from the database.
                         var attribute = AddAttributes(db, att, item, MellatecConvert.ToInt((i + 1).ToString() + j.ToString()), out attrValue);
 
                         // An existing item is matched by variant and attribute, not by value. A
@@ -704,11 +706,9 @@ namespace Mellatec.Mall.Services
             if (attribute == null)
             {
                 Guid attUId = Guid.NewGuid();
-                // ID is set explicitly from the caller's derived number rather than left to the
-                // database.
+                // ID is left to the database and is read back by the save below.
                 attribute = new Lanvoza_Attributes
                 {
-                    ID = i,
                     AttributeName = att.AttributeName,
                     DeletionStateCode = (byte)DeleteStatus.NotDelete,
                     CategoryId = item.CategoryId,
@@ -731,11 +731,9 @@ namespace Mellatec.Mall.Services
                 };
                 db.Lanvoza_Attributes.AddObject(attribute);
 
-                // The first value of a new attribute is created with it and uses the same derived
-                // id.
+                // The first value of a new attribute is created with it.
                 Lanvoza_AttributeValues value = new Lanvoza_AttributeValues
                 {
-                    ID = i,
                     ValueStr = att.ValueName,
                     AttributeId = attribute.ID,
                     DisplaySequence = 1,
@@ -746,6 +744,7 @@ namespace Mellatec.Mall.Services
                 // Adding the value through the navigation collection links it to the new attribute
                 // when saved.
                 attribute.Lanvoza_AttributeValues.Add(value);
+                db.SaveChanges();
                 attrValue = value;
             }
             else
@@ -757,7 +756,6 @@ namespace Mellatec.Mall.Services
                 {
                     attr = new Lanvoza_AttributeValues
                     {
-                        ID = i,
                         ValueStr = att.ValueName,
                         AttributeId = attribute.ID,
                         DisplaySequence = 1,
@@ -766,6 +764,7 @@ namespace Mellatec.Mall.Services
                         ValueLastSyncedOn = DateTime.Now
                     };
                     db.Lanvoza_AttributeValues.AddObject(attr);
+                    db.SaveChanges();
                 }
                 attrValue = attr;
             }
@@ -909,10 +908,9 @@ namespace Mellatec.Mall.Services
                                         }
                                     }
 
-                                    // Existing items are looked up by the incoming sku.SkuId and
-                                    // the stored AutoId, not by attribute. Old items are not
-                                    // deleted on this path.
-                                    var detail = db.Lanvoza_SKUItems.FirstOrDefault(s => s.SkuId == sku.SkuId && s.SkuAutoId == oldsku.AutoId && s.DeletionStateCode == 0);
+                                    // Existing items are looked up by the stored SkuId, AutoId
+                                    // and attribute. Old items are not deleted on this path.
+                                    var detail = db.Lanvoza_SKUItems.FirstOrDefault(s => s.SkuId == oldsku.SkuId && s.SkuAutoId == oldsku.AutoId && s.AttributeId == attribute.ID && s.DeletionStateCode == 0);
                                     if (detail == null)
                                     {
                                         detail = new Lanvoza_SKUItems();
@@ -935,8 +933,8 @@ namespace Mellatec.Mall.Services
                                     db.SaveChanges();
                                 }
                                 // A matched variant skips the insert branch, so its final
-                                // SaveChanges is also skipped. Its own changes were already saved
-                                // by the per-attribute saves above.
+                                // SaveChanges is also skipped. Its changes are saved by the
+                                // per-attribute saves above or by the save after the loop.
                                 continue;
                             }
                             else
@@ -1049,6 +1047,7 @@ namespace Mellatec.Mall.Services
                             // This save writes the queued items of a newly inserted variant.
                             db.SaveChanges();
                         }
+                        db.SaveChanges();
                     }
                     catch (Exception ex)
                     {
