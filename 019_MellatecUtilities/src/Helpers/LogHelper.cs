@@ -20,7 +20,7 @@ namespace Mellatec.Utilities.Helpers
             string pathBase = null;
             if (System.Windows.Forms.Application.ProductName == "Internet Information Services" || System.Windows.Forms.Application.ExecutablePath.Contains("WebDev.WebServer"))
             {
-                pathBase = HttpContext.Current.Server.MapPath("~/App_Data/");
+                pathBase = System.Web.Hosting.HostingEnvironment.MapPath("~/App_Data/");
                 appender.File = String.Format(@"{0}\{1}\", pathBase, DateTime.Now.ToString("yyyy-MM-dd"));
             }
             else
