@@ -217,7 +217,8 @@ namespace Mellatec.Utilities.Helpers
 
 						// 判断是否获得 169.254 之类的 IP 地址
 						_localIpAddress = ipAddress.Address.ToString();
-						if (_localIpAddress.StartsWith("169.254.") || _localIpAddress == "127.0.0.1")
+						if (_localIpAddress.StartsWith("169.254.") || _localIpAddress == "127.0.0.1"
+							|| (!string.IsNullOrEmpty(searchPattern) && !Regex.IsMatch(_localIpAddress, "^" + Regex.Escape(searchPattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$")))
 						{
 							_localIpAddress = string.Empty;
 							continue;
