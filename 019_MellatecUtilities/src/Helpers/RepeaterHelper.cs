@@ -17,7 +17,7 @@ namespace Mellatec.Utilities.Helpers
             //信息项按键处理
             if ((e.Item.ItemType == ListItemType.Item) || (e.Item.ItemType == ListItemType.AlternatingItem))
             {
-                LinkButton lbnDel = ((LinkButton)e.Item.FindControl("lbnDelete"));
+                LinkButton lbnDel = ((LinkButton)e.Item.FindControl(ctrId));
                 string desText = "确定";
                 if (deletionStateCode == "2" || deletionStateCode == "1")
                 {
