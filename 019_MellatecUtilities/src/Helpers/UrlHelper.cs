@@ -86,9 +86,9 @@ namespace Mellatec.Utilities.Helpers
                     {
                         result[key] = value;
                     }
-                    if (i == count - 1 && queryString[i] == '&')
+                    if (i == count - 1 && queryString[i] == '&' && value == null)
                     {
-                        result[key] = String.Empty;
+                        result[isEncoded ? MyUrlDeCode(key, encoding) : key] = String.Empty;
                     }
                 }
             }
@@ -106,7 +106,7 @@ namespace Mellatec.Utilities.Helpers
                 string code = HttpUtility.UrlDecode(str.ToUpper(), utf8);
                 //将已经解码的字符再进行编码
                 string encode = HttpUtility.UrlEncode(code, utf8).ToUpper();
-                if (str == encode)
+                if (str.ToUpper() == encode)
                     encoding = Encoding.UTF8;
                 else
                     encoding = Encoding.GetEncoding("gb2312");
@@ -234,7 +234,7 @@ namespace Mellatec.Utilities.Helpers
 
         public static string BuildUrl(string url, string ParamText, string ParamValue)
         {
-            Regex reNoParam = new Regex(String.Format(@"{0}=[^&]*", ParamText), RegexOptions.IgnoreCase);
+            Regex reNoParam = new Regex(String.Format(@"(?<=^|[?&]){0}=[^&]*", ParamText), RegexOptions.IgnoreCase);
             Regex reslash = new Regex(@"[&]{2,}", RegexOptions.IgnoreCase);
             string tempUrl = reNoParam.Replace(url, "");
             if (tempUrl.IndexOf(@"?") == -1)
