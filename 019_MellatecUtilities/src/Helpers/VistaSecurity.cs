@@ -27,8 +27,14 @@ namespace Mellatec.Utilities.Helpers
 					Verb = "runas"
 				};
 
-				Process.Start(psi);
-				Application.Exit();
+				try
+				{
+					Process.Start(psi);
+					Application.Exit();
+				}
+				catch (System.ComponentModel.Win32Exception)
+				{
+				}
 			}
 		}
 
