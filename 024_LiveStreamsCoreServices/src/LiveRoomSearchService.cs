@@ -737,14 +737,30 @@ namespace LiveStreams.Core.Services
             {
                 var allIds = new List<long>();
                 int pageNumber = 0;
+                long? lastId = null;
 
                 // 使用分页循环加载数据
                 while (true)
                 {
-                    // The page index is zero-based with 1000 documents per page. The loop ends on
-                    // an empty page or a page shorter than 1000.
-                    var search = _esClient.CreateSearchDescriptor<LiveStreamItem>(pageNumber, 1000);
+                    // Pages of 1000 documents are ordered by ActivityId, and each page starts after
+                    // the last id of the previous one. The loop ends on an empty page or a page
+                    // shorter than 1000.
+                    var search = _esClient.CreateSearchDescriptor<LiveStreamItem>(0, 1000);
+                    search.Sort(x => x.ActivityId);
+                    if (lastId.HasValue)
+                    {
+                        search.AddQuery(new TermRangeQuery
+                        {
+                            Field = Infer.Field<LiveStreamItem>(p => p.ActivityId),
+                            GreaterThan = lastId.Value.ToString()
+                        });
+                    }
                     var response = _esClient.Search<LiveStreamItem>(search);
+
+                    if (!response.IsValid)
+                    {
+                        throw new InvalidOperationException($"ES查询失败: {response.ServerError?.Error?.Reason}", response.OriginalException);
+                    }
 
                     if (response.Documents == null || !response.Documents.Any())
                     {
@@ -752,6 +768,7 @@ namespace LiveStreams.Core.Services
                     }
 
                     allIds.AddRange(response.Documents.Select(doc => doc.ActivityId));
+                    lastId = response.Documents.Last().ActivityId;
                     pageNumber++;
 
                     Mellatec.Trace.ServerSide.Instance.Info($"获取ES文档ID第{pageNumber}页: {response.Documents.Count()} 条");

@@ -1,5 +1,5 @@
 // Stand-in for an Elasticsearch 7.17 server (not to be had here): evaluates the query and sort clauses
-// NEST sends for the live-room index (bool, term, terms, match; field sorts and nested sorts).
+// NEST sends for the live-room index (bool, term, terms, match, range; field sorts and nested sorts).
 // Fields are read as ES reads them: dotted paths through objects, arrays flattened, ".keyword" = the
 // exact string; term/terms compare exact values (numbers by value), match compares analysed tokens.
 using System;
@@ -41,6 +41,12 @@ namespace SearchStandIn
                     if (wanted.Count == 0) return false;
                     var have = new HashSet<string>(Values(doc, field).SelectMany(v => Tokens(v.ToString(CultureInfo.InvariantCulture))));
                     return and ? wanted.All(have.Contains) : wanted.Any(have.Contains);
+                }
+                case "range":
+                {
+                    var (field, spec) = FieldSpec(clause.Value);
+                    var gt = decimal.Parse((string)spec["gt"], CultureInfo.InvariantCulture);
+                    return Values(doc, field).Any(v => Number(v) > gt);
                 }
                 default:
                     throw new NotSupportedException("query [" + clause.Name + "] is not supported by the stand-in");
