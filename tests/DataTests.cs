@@ -83,6 +83,7 @@ namespace Tests
             }
             var cached = _cache.GetObject<List<PrinoRex.SqlClient.SiteTag>>("BytePlus:SiteTags");
             Assert.Equal(new[] { "city", "goods" }, cached.Select(t => t.TagKey).OrderBy(k => k));
+            Assert.All(cached, t => Assert.True(t.ShowFlag));
         }
 
         [Fact]

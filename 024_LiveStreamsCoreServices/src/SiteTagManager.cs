@@ -48,22 +48,24 @@ namespace LiveStreams.Core.Services
             var textSiteTags = _cacheService.GetObject<List<TextSiteTag>>(RedisTextSiteTagKey);
 
             // 2. Si no existen en caché, obtener de la base de datos o API remota
-            if (siteTags == null || siteTags.Count == 0)
+            if (siteTags == null || siteTags.Count == 0 || textSiteTags == null)
             {
                 using (ErpEntities db = new ErpEntities())
                 {
                     siteTags = db.SiteTags.Include(t => t.SiteTagValues).ToList();
                     textSiteTags = db.TextSiteTags.ToList();
 
-                    // If either list is empty, both lists are rebuilt from the remote service and
-                    // inserted as new rows with fresh Ids.
-                    if (siteTags is null || siteTags.Count == 0 || textSiteTags is null || textSiteTags.Count == 0)
+                    // If the site tag list is empty, it is rebuilt from the remote service and
+                    // inserted as new rows with fresh Ids. Text tags are rebuilt the same way only
+                    // when their list is empty too.
+                    if (siteTags is null || siteTags.Count == 0)
                     {
                         var response = await _defaultClient.ListSiteTagAsync();
                         var remote = response.Result;
+                        var seedTextTags = textSiteTags is null || textSiteTags.Count == 0;
 
                         //textSiteTags
-                        textSiteTags = remote.TextSiteTags.Select(x => new TextSiteTag()
+                        textSiteTags = !seedTextTags ? textSiteTags : remote.TextSiteTags.Select(x => new TextSiteTag()
                         {
                             IndexOrder = x.Index,
                             TagKey = x.Name,
@@ -82,6 +84,7 @@ namespace LiveStreams.Core.Services
                                          IndexOrder = x.Index,
                                          TagKey = x.Name,
                                          Id = id,
+                                         ShowFlag = true,
                                          SiteTagValues =
                                                  new System.Data.Objects.DataClasses.EntityCollection<SiteTagValue>()
                                      };
@@ -113,9 +116,12 @@ namespace LiveStreams.Core.Services
                             db.SiteTags.AddObject(item);
                         }
 
-                        foreach (var item in textSiteTags)
+                        if (seedTextTags)
                         {
-                            db.TextSiteTags.AddObject(item);
+                            foreach (var item in textSiteTags)
+                            {
+                                db.TextSiteTags.AddObject(item);
+                            }
                         }
 
                         db.SaveChanges();
@@ -174,6 +180,7 @@ namespace LiveStreams.Core.Services
                             IndexOrder = x.Index,
                             TagKey = x.Name,
                             Id = id,
+                            ShowFlag = true,
                             SiteTagValues =
                                     new System.Data.Objects.DataClasses.EntityCollection<SiteTagValue>()
                         };
@@ -216,7 +223,7 @@ namespace LiveStreams.Core.Services
         /// <summary>
         /// The remote service is updated before the database. Its result is returned whatever the
         /// local changes do, so if SaveChanges throws, the remote side has already been changed.
-        /// Tags are matched by their name in the requested language, not by TagKey.
+        /// Tags are matched by their name in the requested language, or by TagKey when that name is missing.
         /// </summary>
         public async Task<ApiResponse<SiteTagApiUpdateOutput>> UpdateAllAsync(SiteTagApiUpdateInput input, string language = Cn)
         {
@@ -231,14 +238,14 @@ namespace LiveStreams.Core.Services
                 var dbSiteTags = db.SiteTags.ToList();
                 // The language switch runs once per row. An unknown language throws only when at
                 // least one tag exists. ToDictionary throws if two tags share a name in that
-                // language, or if that name is null.
-                var existingTags = dbSiteTags.ToDictionary(x => language switch
+                // language; a tag with no name in that language is keyed by its TagKey.
+                var existingTags = dbSiteTags.ToDictionary(x => (language switch
                 {
                     Cn => x.CNName,
                     En => x.ENName,
                     Km => x.LocalName,
                     _ => throw new InvalidOperationException()
-                }, x => x);
+                }) ?? x.TagKey, x => x);
 
                 // 2.3 Process SiteTags
                 var incomingNames = new HashSet<string>();
@@ -261,6 +268,7 @@ namespace LiveStreams.Core.Services
                             Id = Guid.NewGuid(),
                             IndexOrder = remoteTag.Index,
                             TagKey = remoteTag.Name,
+                            ShowFlag = true,
                         };
 
                         // Only the requested language column is filled. The other names stay unset
@@ -288,13 +296,13 @@ namespace LiveStreams.Core.Services
                 UpdateTextSiteTags(input.TextSiteTags, db, language);
 
                 // 2.5 Hide missing tags
-                foreach (var tag in existingTags.Values.Where(x => !incomingNames.Contains(language switch
+                foreach (var tag in existingTags.Values.Where(x => !incomingNames.Contains((language switch
                 {
                     Cn => x.CNName,
                     En => x.ENName,
                     Km => x.LocalName,
                     _ => throw new InvalidOperationException()
-                })))
+                }) ?? x.TagKey)))
                 {
                     tag.ShowFlag = false;
                 }
@@ -310,7 +318,8 @@ namespace LiveStreams.Core.Services
         }
 
         /// <summary>
-        /// Builds the tag from the input and adds it as a new object to this context. Values keep
+        /// Builds the tag from the input and adds it to this context, or applies it to the stored
+        /// tag with the same Id. Values keep
         /// their given Id, and Guid.Empty is replaced with a new one.
         /// </summary>
         public async Task<bool> UpdateAsync(SiteTagUpdateInput input)
@@ -345,7 +354,30 @@ namespace LiveStreams.Core.Services
 
             using (ErpEntities db = new ErpEntities())
             {
-                db.SiteTags.AddObject(siteTag);
+                var existing = db.SiteTags.Include(t => t.SiteTagValues).FirstOrDefault(t => t.Id == siteTag.Id);
+                if (existing is null)
+                {
+                    db.SiteTags.AddObject(siteTag);
+                }
+                else
+                {
+                    db.SiteTags.ApplyCurrentValues(siteTag);
+                    foreach (var old in existing.SiteTagValues.Where(v => !siteTag.SiteTagValues.Any(n => n.Id == v.Id)).ToList())
+                    {
+                        db.SiteTagValues.DeleteObject(old);
+                    }
+                    foreach (var value in siteTag.SiteTagValues)
+                    {
+                        if (existing.SiteTagValues.Any(v => v.Id == value.Id))
+                        {
+                            db.SiteTagValues.ApplyCurrentValues(value);
+                        }
+                        else
+                        {
+                            existing.SiteTagValues.Add(new SiteTagValue { Id = value.Id, SiteTagId = existing.Id, ValueKey = value.ValueKey, CNValue = value.CNValue, ENValue = value.ENValue, LocalValue = value.LocalValue });
+                        }
+                    }
+                }
 
                 var apiResult = (await _defaultClient.ListSiteTagAsync())?.Result;
 
@@ -363,7 +395,7 @@ namespace LiveStreams.Core.Services
                     TextSiteTags = apiResult.TextSiteTags,
                 };
 
-                _defaultClient.UpdateSiteTagAsync(siteTagApiModel);
+                await _defaultClient.UpdateSiteTagAsync(siteTagApiModel);
 
                 db.SaveChanges();
 
@@ -429,7 +461,7 @@ namespace LiveStreams.Core.Services
                     TextSiteTags = apiResult.TextSiteTags,
                 };
 
-                _defaultClient.UpdateSiteTagAsync(siteTagApiModel);
+                await _defaultClient.UpdateSiteTagAsync(siteTagApiModel);
 
                 db.SaveChanges();
 
@@ -647,7 +679,8 @@ namespace LiveStreams.Core.Services
 
 
         /// <summary>
-        /// Values are matched by their text in the given language, not by ValueKey. A remote value
+        /// Values are matched by their text in the given language, or by ValueKey when that text is
+        /// missing. A remote value
         /// that differs only in another language therefore counts as new. Duplicate texts in one
         /// tag make ToDictionary throw.
         /// </summary>
@@ -657,13 +690,13 @@ namespace LiveStreams.Core.Services
             var localValues = db.SiteTagValues
                 .Where(v => v.SiteTagId == siteTag.Id)
                 .ToDictionary(v => {
-                    return language switch
+                    return (language switch
                     {
                         Cn => v.CNValue,
                         En => v.ENValue,
                         Km => v.LocalValue,
                         _ => throw new InvalidOperationException(),
-                    };
+                    }) ?? v.ValueKey;
                 }); // Use dictionary to improve query efficiency
 
             foreach (var value in remote.Value)
@@ -719,7 +752,8 @@ namespace LiveStreams.Core.Services
         }
 
         /// <summary>
-        /// Text tags are keyed by their name in the given language, and duplicates throw. Unlike
+        /// Text tags are keyed by their name in the given language, or by TagKey when that name is
+        /// missing, and duplicates throw. Unlike
         /// site tags, names missing from the input are deleted rather than hidden. New rows get
         /// only the requested language name.
         /// </summary>
@@ -728,13 +762,13 @@ namespace LiveStreams.Core.Services
             // 1. 获取本地数据并转换为字典
             var localDict = db.TextSiteTags
                 .ToList()
-                .ToDictionary(x => language switch
+                .ToDictionary(x => (language switch
                 {
                     Cn => x.CNName,
                     En => x.ENName,
                     Km => x.LocalName,
                     _ => throw new InvalidOperationException()
-                });
+                }) ?? x.TagKey);
 
             var remoteNames = new HashSet<string>();
 
@@ -752,7 +786,8 @@ namespace LiveStreams.Core.Services
                     var temp = new TextSiteTag()
                     {
                         Id = Guid.NewGuid(),
-                        IndexOrder = remoteTag.Index
+                        IndexOrder = remoteTag.Index,
+                        TagKey = remoteTag.Name
                     };
 
                     switch (language)
