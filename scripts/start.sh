@@ -2,7 +2,7 @@
 # Starts the program with all it needs, on 127.0.0.1 only:
 #   Redis, the RabbitMQ broker (when not already running), every stand-in under stubs/ that is a
 #   server, then nginx (own config, pid and temp paths under run/) in front of fastcgi-mono-server4
-#   serving the web app in 005_LiveStreamsApiServer/.
+#   serving the web app in LiveStreams.Api.Server/.
 # Builds first when the web app or a stand-in has no build yet (or its sources are newer).
 # Ctrl-C, or `scripts/start.sh stop` from another shell, ends what this script started.
 #
@@ -12,7 +12,7 @@ set -uo pipefail
 cd "$(dirname "$0")/.."
 ROOT=$(pwd)
 RUN="$ROOT/run"
-WEB="$ROOT/005_LiveStreamsApiServer"
+WEB="$ROOT/LiveStreams.Api.Server"
 WEB_PORT=${WEB_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 PIDS="$RUN/pids"
@@ -56,7 +56,7 @@ needs_build() { # output-file project-dir...
 parts=$(ls -d "$ROOT"/[0-9][0-9][0-9]_*/ "$ROOT"/stubs/*/ 2>/dev/null)
 if needs_build "$WEB/bin/LiveStreams.Api.Server.dll" $parts; then
   echo "building the web app..."
-  dotnet build "$WEB/005_LiveStreamsApiServer.csproj" -nologo -v q || { echo "start: build failed" >&2; exit 1; }
+  dotnet build "$WEB/LiveStreams.Api.Server.csproj" -nologo -v q || { echo "start: build failed" >&2; exit 1; }
 fi
 standins=()
 for proj in "$ROOT"/stubs/*/*.csproj; do

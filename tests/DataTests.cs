@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The jobs that query and save through ErpEntities (012's model) on the SQLite stand-in
+    /// The jobs that query and save through ErpEntities (PrinoRex.SqlClient's model) on the SQLite stand-in
     /// (stubs/SqliteEfProvider), whose file tests/web.config names: follow/unfollow, the site tag
     /// refresh of GET api/UpdateSiteTag, LiveRoomRepository's callback writes and feed sync, and the
     /// ActivitySyncToDb job host.

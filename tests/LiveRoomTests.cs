@@ -29,7 +29,7 @@ namespace Tests
 {
     /// <summary>
     /// The live-room jobs: DefaultClient against the live platform stand-in (one, started in-process on a
-    /// free loopback port), and 005's controllers as the program routes them, in-process through Web API.
+    /// free loopback port), and LiveStreams.Api.Server's controllers as the program routes them, in-process through Web API.
     /// </summary>
     public class LiveRoomTests
     {

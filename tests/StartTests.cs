@@ -48,7 +48,7 @@ public class StartTests
     /// <summary>The web app hosted as described above; its first request runs Application_Start.</summary>
     public static Host StartProgram()
     {
-        var webApp = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../005_LiveStreamsApiServer"));
+        var webApp = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../LiveStreams.Api.Server"));
         var root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../web"));
         Directory.CreateDirectory(root);
         File.Copy(Path.Combine(webApp, "Web.config"), Path.Combine(root, "Web.config"), true);

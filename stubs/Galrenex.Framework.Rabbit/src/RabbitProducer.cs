@@ -1,5 +1,5 @@
 // Stand-in for Galrenex.Framework.Rabbit.RabbitProducer (outside library, not to be had): only
-// the members 007_Trace calls. Hands on to RabbitMQ.Client.
+// the members Trace calls. Hands on to RabbitMQ.Client.
 using System.Text;
 using RabbitMQ.Client;
 

@@ -1,5 +1,5 @@
 // Stand-in for Galrenex.Framework.Rabbit.RabbitProducerBuilder (outside library, not to be had):
-// only the members 007_Trace calls. Hands on to RabbitMQ.Client.
+// only the members Trace calls. Hands on to RabbitMQ.Client.
 using System;
 using System.Configuration;
 using RabbitMQ.Client;

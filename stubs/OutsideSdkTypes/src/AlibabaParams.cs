@@ -1,5 +1,5 @@
 // Stands in for the 1688 (Alibaba) open platform SDK's com.alibaba.*.param result types, which can't be
-// had here. Only the type names the service contracts (006 IAlibabaService, IAlibabaDistributionService)
+// had here. Only the type names the service contracts (Mellatec.Contracts' IAlibabaService, IAlibabaDistributionService)
 // use in their signatures; nothing is called on them.
 
 namespace com.alibaba.product.param

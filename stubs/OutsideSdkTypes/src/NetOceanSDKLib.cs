@@ -1,5 +1,5 @@
 // Stands in for NetOceanSDKLib (the Alibaba "ocean" open platform client library), which can't be had
-// here. Only the type names 006's IAlibabaSyncLogisticsService uses in its signatures; nothing is
+// here. Only the type names Mellatec.Contracts' IAlibabaSyncLogisticsService uses in its signatures; nothing is
 // called on them.
 
 namespace NetOceanSDKLib

@@ -1,5 +1,5 @@
 // Stands in for Mellatec.Translation.Services.TranslationService, the machine-translation client that
-// 018's MallProductService calls (ts.Fetch(text, "EN"/"KM"/"ID"/"CN")). The translation engine it talks
+// Mellatec.MallServices' MallProductService calls (ts.Fetch(text, "EN"/"KM"/"ID"/"CN")). The translation engine it talks
 // to can't be reached here, so no text is translated: Fetch hands the text back as it came, which the
 // caller reads as "no translation" (it adds no row and tries again on the next run).
 

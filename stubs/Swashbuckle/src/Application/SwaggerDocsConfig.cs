@@ -1,5 +1,5 @@
 // Stands in for classic Swashbuckle's Swashbuckle.Application configuration (Swashbuckle.Core, not
-// served by NuGet here): only the members 005's SwaggerConfig calls. EnableSwagger maps
+// served by NuGet here): only the members LiveStreams.Api.Server's SwaggerConfig calls. EnableSwagger maps
 // swagger/docs/{apiVersion} (the JSON document), EnableSwaggerUi maps swagger/ui/{*assetPath}
 // (swagger/ui/index is the page; injected scripts under swagger/ui/ext/...).
 using System;
