@@ -53,7 +53,7 @@ needs_build() { # output-file project-dir...
   [ -f "$out" ] || return 0
   [ -n "$(find "$@" -name '*.cs' -newer "$out" -not -path '*/obj/*' -print -quit 2>/dev/null)" ]
 }
-parts=$(ls -d "$ROOT"/[0-9][0-9][0-9]_*/ "$ROOT"/stubs/*/ 2>/dev/null)
+parts=$(ls -d "$ROOT"/[A-Z]*/*.csproj "$ROOT"/stubs/*/*.csproj 2>/dev/null | xargs -n1 dirname)
 if needs_build "$WEB/bin/LiveStreams.Api.Server.dll" $parts; then
   echo "building the web app..."
   dotnet build "$WEB/LiveStreams.Api.Server.csproj" -nologo -v q || { echo "start: build failed" >&2; exit 1; }
