@@ -1,5 +1,5 @@
 // Generates, from the entity classes' attributes in the built PrinoRex.SqlClient.dll, the files that
-// ship with 012: Model/ErpModel.csdl, .ssdl, .msl (the ErpEntities model in its plainest form, for
+// ship with PrinoRex.SqlClient: Model/ErpModel.csdl, .ssdl, .msl (the ErpEntities model in its plainest form, for
 // the entity sets named below and every type their navigation properties reach),
 // Model/ErpModel.sqlite.sql (the tables of those sets) and src/ErpModel.Relationships.cs (one
 // [assembly: EdmRelationship] per relationship any navigation property of the assembly names).
