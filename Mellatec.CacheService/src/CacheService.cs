@@ -496,16 +496,16 @@ namespace Mellatec.Cache.Service
             string key = string.Format("VerificationUniqueId:{0}", uniqueid);
             lock (uniqueIdLock)
             {
-            if (primitivesCache.Contains(key))
-            {
-                Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("客户端有重复提交，UniqueID:{0}", uniqueid));
-                return false;
-            }
+                if (primitivesCache.Contains(key))
+                {
+                    Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("客户端有重复提交，UniqueID:{0}", uniqueid));
+                    return false;
+                }
 
-            // The marker lives until 05:00 fifteen days after today's midnight, so a repeat is
-            // rejected for at least 15 days.
-            primitivesCache.SetObject(key, uniqueid, DateTime.Today.AddDays(15).AddHours(5));
-            return true;
+                // The marker lives until 05:00 fifteen days after today's midnight, so a repeat is
+                // rejected for at least 15 days.
+                primitivesCache.SetObject(key, uniqueid, DateTime.Today.AddDays(15).AddHours(5));
+                return true;
             }
         }
 

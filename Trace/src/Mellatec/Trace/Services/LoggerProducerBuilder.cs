@@ -56,17 +56,17 @@ namespace Mellatec.Trace.Services
             //发送队列创建
             lock (producerDict)
             {
-            if (!producerDict.TryGetValue(queueName, out RabbitProducer prod))
-            {
-                // The dictionary is locked, so concurrent first calls for the same name build
-                // and add only one producer.
-                prod = new RabbitProducerBuilder()
-                .SetExchange("Mellatec.Trace.Log", "direct")
-                .SetRoutingKey(queueName)
-                .Build();
-                producerDict.Add(queueName, prod);
-            }
-            return prod;
+                if (!producerDict.TryGetValue(queueName, out RabbitProducer prod))
+                {
+                    // The dictionary is locked, so concurrent first calls for the same name build
+                    // and add only one producer.
+                    prod = new RabbitProducerBuilder()
+                    .SetExchange("Mellatec.Trace.Log", "direct")
+                    .SetRoutingKey(queueName)
+                    .Build();
+                    producerDict.Add(queueName, prod);
+                }
+                return prod;
             }
         }
 
