@@ -67,7 +67,7 @@ namespace LiveStreams.Api.Server.Filters
             }
 
             // 2. 检查请求频率限制
-            if (!IsRateLimited(apiKey))
+            if (!IsWithinRateLimit(apiKey))
             {
                 context.ErrorResult = new AuthenticationFailureResult("Rate limit exceeded", request)
                 {
@@ -186,7 +186,7 @@ namespace LiveStreams.Api.Server.Filters
         /// <summary>
         /// 检查请求频率限制
         /// </summary>
-        private bool IsRateLimited(string apiKey)
+        private bool IsWithinRateLimit(string apiKey)
         {
             var now = DateTime.UtcNow;
             // Minute of the day, from 0 to 1439. For example, 13:05 UTC gives 785. Counts reset
