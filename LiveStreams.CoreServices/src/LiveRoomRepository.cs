@@ -452,7 +452,7 @@ namespace LiveStreams.Core.Services
             // missing value keeps the stored time.
             if (apiItem.CreateTime > 0)
             {
-                liveRoom.LiveTime = (long)apiItem.CreateTime;
+                liveRoom.LiveTime = apiItem.CreateTime;
             }
         }
 
