@@ -379,8 +379,7 @@ namespace LiveStreams.Core.Services
         {
             try
             {
-                var db = new ErpEntities();
-                return db;
+                return new ErpEntities();
             }
             catch (Exception ex)
             {

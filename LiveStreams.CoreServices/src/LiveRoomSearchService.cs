@@ -265,10 +265,9 @@ namespace LiveStreams.Core.Services
                     };
                 }
 
-                var pinUpdate = pinItem;
-                Mellatec.Trace.ServerSide.Instance.Info($"准备更新置顶信息: ActivityId={pinUpdate.ActivityId}, GlobalPinSortOrder={pinUpdate.GlobalPinSortOrder}, CategoryPins.Count={pinUpdate.CategoryPins?.Count ?? 0}");
+                Mellatec.Trace.ServerSide.Instance.Info($"准备更新置顶信息: ActivityId={pinItem.ActivityId}, GlobalPinSortOrder={pinItem.GlobalPinSortOrder}, CategoryPins.Count={pinItem.CategoryPins?.Count ?? 0}");
 
-                UpdatePinningInfo(new List<LiveStreamPinItem> { pinUpdate });
+                UpdatePinningInfo(new List<LiveStreamPinItem> { pinItem });
                 Mellatec.Trace.ServerSide.Instance.Info($"置顶信息更新完成: ActivityId={apiItem.ActivityId}");
             }
             catch (Exception ex)

@@ -306,7 +306,7 @@ namespace LiveStreams.Api.Server.Controllers
                         }
                     }
 
-                    var userBehaviorTask = _defaultClient.ListUserBehaviorDataAsync(new ListUserBehaviorDataInput
+                    var userBehaviorData = await _defaultClient.ListUserBehaviorDataAsync(new ListUserBehaviorDataInput
                     {
                         ActivityId = activityId,
                         StartTime = startTimeForTrend,
@@ -315,8 +315,6 @@ namespace LiveStreams.Api.Server.Controllers
                         PageItemCount = 500,
                         IsMerge = 1
                     });
-                    
-                    var userBehaviorData = await userBehaviorTask;
 
                     if (userBehaviorData?.Result?.Data != null && userBehaviorData.Result.Data.Count > 0)
                     {
