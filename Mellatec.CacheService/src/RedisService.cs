@@ -29,7 +29,7 @@ namespace Mellatec.Cache.Service
             RedisHelper.SAdd(key, data);
             if (expired != null)
             {
-                TimeSpan expiredSpan = (TimeSpan)(expired.Value - System.DateTime.Now);
+                TimeSpan expiredSpan = expired.Value - System.DateTime.Now;
                 RedisHelper.Expire(key, expiredSpan);
             }
         }
@@ -123,7 +123,7 @@ namespace Mellatec.Cache.Service
                 RedisHelper.LPush(key, obj.GetJsonData());
                 if (expired != null)
                 {
-                    TimeSpan expiredSpan = (TimeSpan)(expired.Value - System.DateTime.Now);
+                    TimeSpan expiredSpan = expired.Value - System.DateTime.Now;
                     RedisHelper.Expire(key, expiredSpan);
                 }
             }
@@ -172,7 +172,7 @@ namespace Mellatec.Cache.Service
                 RedisHelper.Set(key, o.GetJsonData());
                 if (expired != null)
                 {
-                    TimeSpan expiredSpan = (TimeSpan)(expired.Value - System.DateTime.Now);
+                    TimeSpan expiredSpan = expired.Value - System.DateTime.Now;
                     RedisHelper.Expire(key, expiredSpan);
                 }
 
