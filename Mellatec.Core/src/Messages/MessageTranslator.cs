@@ -9,7 +9,7 @@ namespace Mellatec.Messages
     /// </summary>
     public class MessageTranslator
     {
-        private static MessageTranslator _exceptionHandler;
+        private static MessageTranslator _messageTranslator;
         private bool _initialized = false;
 
         /// <summary>
@@ -19,11 +19,11 @@ namespace Mellatec.Messages
         {
             get
             {
-                if (_exceptionHandler == null)
+                if (_messageTranslator == null)
                 {
-                    _exceptionHandler = new MessageTranslator();
+                    _messageTranslator = new MessageTranslator();
                 }
-                return _exceptionHandler;
+                return _messageTranslator;
             }
         }
 
