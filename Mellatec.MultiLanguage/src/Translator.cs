@@ -5,18 +5,18 @@ namespace Mellatec
 {
     public class Translator
     {
-        private static Translator _reader;
+        private static Translator _engine;
 
         public static Translator Engine
         {
             get
             {
-                if (_reader == null)
+                if (_engine == null)
                 {
-                    _reader = new Translator();
+                    _engine = new Translator();
                 }
 
-                return _reader;
+                return _engine;
             }
         }
 
