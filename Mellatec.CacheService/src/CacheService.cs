@@ -27,12 +27,12 @@ namespace Mellatec.Cache.Service
     /// </summary>
     public class CacheService : ICacheService
     {
-        private ICenterCacheService primitivesCache;
+        private ICenterCacheService centerCache;
         private static readonly object uniqueIdLock = new object();
         public CacheService() {
             // Resolved once per instance, so every method on this instance shares the same cache
             // service.
-            primitivesCache = Kernel.GetService<ICenterCacheService>();
+            centerCache = Kernel.GetService<ICenterCacheService>();
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Mellatec.Cache.Service
             // The key holds no language because the raw table is cached and names are resolved per
             // call, so one entry serves every language.
             string key = string.Format("Dictionary:{0}", dictionary_id);
-            if (!primitivesCache.Contains(key))
+            if (!centerCache.Contains(key))
             {
                 // The Dictionaries row gives the name of the table that holds this dictionary's
                 // items.
@@ -60,10 +60,10 @@ namespace Mellatec.Cache.Service
                 // so callers get live items in display order.
                 DataTable source = DB.GetData(string.Format(@"select * from {0} where DeletionStateCode is null or DeletionStateCode=0 order by DataIndex", tablename), DB.DataBase.ErpLocalDB);
                 // The whole DataTable is cached for 7 days from now.
-                primitivesCache.SetObject(key, source, DateTime.Now.AddDays(7));
+                centerCache.SetObject(key, source, DateTime.Now.AddDays(7));
             }
             var data = new List<DictionaryEntry>();
-            foreach (DataRow row in primitivesCache.GetObject<DataTable>(key).Rows)
+            foreach (DataRow row in centerCache.GetObject<DataTable>(key).Rows)
             {
                 DictionaryEntry item = new DictionaryEntry();
                 // Every dictionary table must have an Id column whose text parses as an int;
@@ -90,7 +90,7 @@ namespace Mellatec.Cache.Service
             // As with the id key, there is no language here; the raw table is shared across
             // languages.
             string key = "Dictionary:" + uniqueId.ToString();
-            if (!primitivesCache.Contains(key))
+            if (!centerCache.Contains(key))
             {
                 var tablename = DB.ExecuteScalar(String.Format(@"select [TableName] from [DIC].[Dictionaries] where UniqueId='{0}'", uniqueId), DB.DataBase.ErpLocalDB);
                 if (tablename == null)
@@ -98,10 +98,10 @@ namespace Mellatec.Cache.Service
                     throw new Exception("不存在这个字典，unique id：" + uniqueId);
                 }
                 DataTable source = DB.GetData("select * from " + tablename + " where DeletionStateCode is null or DeletionStateCode=0 order by DataIndex", DB.DataBase.ErpLocalDB);
-                primitivesCache.SetObject(key, source, DateTime.Now.AddDays(7));
+                centerCache.SetObject(key, source, DateTime.Now.AddDays(7));
             }
             var data = new List<DictionaryEntry>();
-            foreach (DataRow row in primitivesCache.GetObject<DataTable>(key).Rows)
+            foreach (DataRow row in centerCache.GetObject<DataTable>(key).Rows)
             {
                 DictionaryEntry item = new DictionaryEntry();
                 item.Id = int.Parse(row["Id"].ToString());
@@ -125,7 +125,7 @@ namespace Mellatec.Cache.Service
             // For example, a dictionary code X with language "EN" is cached under "X_EN", separate
             // from "X_CN".
             string key = dictionaryName.ToString() + '_' + language;
-            if (!primitivesCache.Contains(key))
+            if (!centerCache.Contains(key))
             {
                 // The dictionary is looked up by the enum member's name, which must equal the Code
                 // stored in Dictionaries.
@@ -148,9 +148,9 @@ namespace Mellatec.Cache.Service
                 }
                 // The entry list for this language is cached for 7 days; later calls skip the
                 // per-row language lookup.
-                primitivesCache.SetObject(key, items, DateTime.Now.AddDays(7));
+                centerCache.SetObject(key, items, DateTime.Now.AddDays(7));
             }
-            return primitivesCache.GetObject<List<DictionaryEntry>>(key);
+            return centerCache.GetObject<List<DictionaryEntry>>(key);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Mellatec.Cache.Service
         {
             language = XmlResourceReader.GetAvailableLanguage(language);
             string key = "2CDictionary:" + dictionary_id;
-            if (!primitivesCache.Contains(key))
+            if (!centerCache.Contains(key))
             {
                 DataTable source = DB.GetData("select *  from [basic].[Dictionary] where Type=" + dictionary_id, DB.DataBase.Ds);
                 // An unknown Type is detected by an empty result, because no table name is looked
@@ -170,10 +170,10 @@ namespace Mellatec.Cache.Service
                 {
                     throw new Exception("不存在这个字典，dictionary id：" + dictionary_id);
                 }
-                primitivesCache.SetObject(key, source, DateTime.Now.AddDays(7));
+                centerCache.SetObject(key, source, DateTime.Now.AddDays(7));
             }
             var data = new List<DictionaryEntry>();
-            foreach (DataRow row in primitivesCache.GetObject<DataTable>(key).Rows)
+            foreach (DataRow row in centerCache.GetObject<DataTable>(key).Rows)
             {
                 DictionaryEntry item = new DictionaryEntry();
                 item.Id = int.Parse(row["Id"].ToString());
@@ -290,7 +290,7 @@ namespace Mellatec.Cache.Service
         {
             // The full ladder price list with its classes is loaded once and cached for 7 days
             // under a single fixed key.
-            if (!primitivesCache.Contains("FreightLadderPriceDetails"))
+            if (!centerCache.Contains("FreightLadderPriceDetails"))
             {
                 // Include loads FreightLadderPriceClass eagerly so the cached objects carry their
                 // class without the context that loaded them.
@@ -298,10 +298,10 @@ namespace Mellatec.Cache.Service
                     List<FreightLadderPriceDetail> list = db.FreightLadderPriceDetails
                                                            .Include("FreightLadderPriceClass")
                                                            .ToList();
-                    primitivesCache.SetObject<List<FreightLadderPriceDetail>>("FreightLadderPriceDetails", list,DateTime.Now.AddDays(7));
+                    centerCache.SetObject<List<FreightLadderPriceDetail>>("FreightLadderPriceDetails", list,DateTime.Now.AddDays(7));
                 };
             }
-            return primitivesCache.GetObject<List<FreightLadderPriceDetail>>("FreightLadderPriceDetails");
+            return centerCache.GetObject<List<FreightLadderPriceDetail>>("FreightLadderPriceDetails");
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Mellatec.Cache.Service
         {
             string whereKey = MellatecContext.Current.User.UserId + "WarehousesNew";
             
-            if (!primitivesCache.Contains(whereKey))
+            if (!centerCache.Contains(whereKey))
             {
                 List<Warehouse> list = new List<Warehouse>();
                 System.Data.SqlClient.SqlParameter[] parameters = new System.Data.SqlClient.SqlParameter[1]{
@@ -350,10 +350,10 @@ namespace Mellatec.Cache.Service
                     }
                     // Today.AddDays(1) is the coming midnight, so the list refreshes daily
                     // whatever time it was loaded.
-                    primitivesCache.SetObject<List<Warehouse>>(whereKey, list, DateTime.Today.AddDays(1));
+                    centerCache.SetObject<List<Warehouse>>(whereKey, list, DateTime.Today.AddDays(1));
                 }
             }
-            return primitivesCache.GetObject<List<Warehouse>>(whereKey);
+            return centerCache.GetObject<List<Warehouse>>(whereKey);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace Mellatec.Cache.Service
             string lang=MellatecContext.Current.User.Language;
             string whereKey = userId+lang+ "WarehouseStorages";
 
-            if (!primitivesCache.Contains(whereKey))
+            if (!centerCache.Contains(whereKey))
             {
                 var list = new List<Storage>();
                 System.Data.SqlClient.SqlParameter[] parameters = new System.Data.SqlClient.SqlParameter[2]{
@@ -407,11 +407,11 @@ namespace Mellatec.Cache.Service
                         }
                         list.Add(storage);
                     }
-                    primitivesCache.SetObject<List<Storage>>(whereKey, list, DateTime.Today.AddDays(1));
+                    centerCache.SetObject<List<Storage>>(whereKey, list, DateTime.Today.AddDays(1));
                 }
 
             }
-            return primitivesCache.GetObject<List<Storage>>(whereKey);
+            return centerCache.GetObject<List<Storage>>(whereKey);
         }
 
         /// <summary>
@@ -441,15 +441,15 @@ namespace Mellatec.Cache.Service
         /// </summary>
         public void AddData(String key, object data)
         {
-            if (primitivesCache.Contains(key))
+            if (centerCache.Contains(key))
             {
-                primitivesCache.Remove(key);
+                centerCache.Remove(key);
             }
-            primitivesCache.SetObject(key, data, DateTime.Now.AddDays(7));
+            centerCache.SetObject(key, data, DateTime.Now.AddDays(7));
         }
 
         /// <summary>
-        /// Reads go straight to RedisHelper, not through primitivesCache.
+        /// Reads go straight to RedisHelper, not through centerCache.
         /// </summary>
         public T GetData<T>(string key)
         {
@@ -496,7 +496,7 @@ namespace Mellatec.Cache.Service
             string key = string.Format("VerificationUniqueId:{0}", uniqueid);
             lock (uniqueIdLock)
             {
-                if (primitivesCache.Contains(key))
+                if (centerCache.Contains(key))
                 {
                     Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("客户端有重复提交，UniqueID:{0}", uniqueid));
                     return false;
@@ -504,7 +504,7 @@ namespace Mellatec.Cache.Service
 
                 // The marker lives until 05:00 fifteen days after today's midnight, so a repeat is
                 // rejected for at least 15 days.
-                primitivesCache.SetObject(key, uniqueid, DateTime.Today.AddDays(15).AddHours(5));
+                centerCache.SetObject(key, uniqueid, DateTime.Today.AddDays(15).AddHours(5));
                 return true;
             }
         }
@@ -517,9 +517,9 @@ namespace Mellatec.Cache.Service
         {
             string cacheKey = string.Format("App_Key:{0}", app_key);
             FrontWebsite secret = null;
-            if (primitivesCache.Contains(cacheKey))
+            if (centerCache.Contains(cacheKey))
             {
-                secret = primitivesCache.GetObject<FrontWebsite>(cacheKey);
+                secret = centerCache.GetObject<FrontWebsite>(cacheKey);
                 // A key that exists but yields null falls through to the database lookup instead
                 // of returning null.
                 if (secret != null) {
@@ -544,7 +544,7 @@ namespace Mellatec.Cache.Service
 
                 if (secret != null)
                 {
-                    primitivesCache.SetObject(cacheKey, secret, DateTime.Today.AddDays(15).AddHours(5));
+                    centerCache.SetObject(cacheKey, secret, DateTime.Today.AddDays(15).AddHours(5));
                     return secret;
                 }
                 Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("找不到app_key：{0}。", app_key));
@@ -560,9 +560,9 @@ namespace Mellatec.Cache.Service
         {
             string cacheKey = string.Format("Warehouses:{0}",warehouse_id);
             Warehouse w = null;
-            if (primitivesCache.Contains(cacheKey))
+            if (centerCache.Contains(cacheKey))
             {
-                w = primitivesCache.GetObject<Warehouse>(cacheKey);
+                w = centerCache.GetObject<Warehouse>(cacheKey);
                 if (w != null)
                 {
                     return w;
@@ -595,7 +595,7 @@ namespace Mellatec.Cache.Service
                 w.WarehouseId = warehouse.WarehouseId;
                 w.WarehouseName = warehouse.WareHouseName;
                 w.Tel = warehouse.Tel;
-                primitivesCache.SetObject(cacheKey, w, DateTime.Today.AddDays(15).AddHours(5));
+                centerCache.SetObject(cacheKey, w, DateTime.Today.AddDays(15).AddHours(5));
                 return w;
             }
         }
@@ -608,9 +608,9 @@ namespace Mellatec.Cache.Service
         {
             string cacheKey = string.Format("FrontWebsiteId:{0}", website_id);
             Warehouse w = null;
-            if (primitivesCache.Contains(cacheKey))
+            if (centerCache.Contains(cacheKey))
             {
-                w = primitivesCache.GetObject<Warehouse>(cacheKey);
+                w = centerCache.GetObject<Warehouse>(cacheKey);
                 if (w != null)
                 {
                     return w;
@@ -626,7 +626,7 @@ namespace Mellatec.Cache.Service
                     w.ReceiverName = warehouse.ReceiverName;                    
                     w.Tel = warehouse.Tel;
                     w.Mobile = warehouse.Mobile;
-                    primitivesCache.SetObject(cacheKey, w, DateTime.Today.AddDays(15).AddHours(5));
+                    centerCache.SetObject(cacheKey, w, DateTime.Today.AddDays(15).AddHours(5));
                     return w;
                 }
                 Mellatec.Trace.ServerSide.Instance.Fatal(string.Format("找不到前台网站id：{0} 的缓存。", website_id));
@@ -640,7 +640,7 @@ namespace Mellatec.Cache.Service
         /// </summary>
         public User GetSessionUser(string session)
         {
-            User user = primitivesCache.GetObject<User>(session);
+            User user = centerCache.GetObject<User>(session);
             if (user == null)
             {
                 using (var db = new ErpEntities())
@@ -676,7 +676,7 @@ namespace Mellatec.Cache.Service
                             Currency= account.Customer.DefaultCurrencyCode
                         };
                         // The cached user expires together with the session row.
-                        primitivesCache.SetObject(session.ToLower(), user, sessionEntity.ExpiredOn);
+                        centerCache.SetObject(session.ToLower(), user, sessionEntity.ExpiredOn);
                         return user;
                     }
                 }
@@ -691,9 +691,9 @@ namespace Mellatec.Cache.Service
         {
             string cacheKey = string.Format("BaseRate:{0}", rate_id);
             BaseRate rate = null;
-            if (primitivesCache.Contains(cacheKey))
+            if (centerCache.Contains(cacheKey))
             {
-                rate = primitivesCache.GetObject<BaseRate>(cacheKey);
+                rate = centerCache.GetObject<BaseRate>(cacheKey);
                 if (rate != null)
                 {
                     return rate;
@@ -711,7 +711,7 @@ namespace Mellatec.Cache.Service
             rate.ID = Convert.ToInt32(dt.Rows[0]["ID"]);
             rate.Name = dt.Rows[0]["Name"].ToString();
             rate.Rate =Convert.ToDecimal( dt.Rows[0]["Rate"]);
-            primitivesCache.SetObject(cacheKey, rate, DateTime.Today.AddDays(15));
+            centerCache.SetObject(cacheKey, rate, DateTime.Today.AddDays(15));
             return rate;
         }
     }
