@@ -12,9 +12,9 @@ public class PortalUserControl : UserControl
     {
         if (Page.User.Identity.IsAuthenticated)
         {
-            var ydentity = (MellatecIdentity)Page.User.Identity;
+            var identity = (MellatecIdentity)Page.User.Identity;
 
-            return _xmlResourceReader.GetText(key, ydentity.BrowserCulture);
+            return _xmlResourceReader.GetText(key, identity.BrowserCulture);
         }
 
         return _xmlResourceReader.GetText(key, "en-US");
