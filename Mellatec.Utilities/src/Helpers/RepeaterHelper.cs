@@ -60,9 +60,9 @@ namespace Mellatec.Utilities.Helpers
         public List<T> GetList<T>(string comText, ObjectContext oc, out int total
             , int currentIndex, int pageSize)
         {
-            ObjectQuery<T> orgns = new ObjectQuery<T>(comText, oc);
-            total = orgns.Count();
-            return orgns
+            ObjectQuery<T> query = new ObjectQuery<T>(comText, oc);
+            total = query.Count();
+            return query
                 .Skip(currentIndex * pageSize)
                 .Take(pageSize)
                 .ToList();
