@@ -84,7 +84,7 @@ namespace PrinoRex
             // 
             // pictureBox1
             // 
-            pictureBox1.Image = (System.Drawing.Image)(PrinoRex.Properties.Resources.SheetName);
+            pictureBox1.Image = PrinoRex.Properties.Resources.SheetName;
             pictureBox1.Location = new System.Drawing.Point(44, 81);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(267, 98);

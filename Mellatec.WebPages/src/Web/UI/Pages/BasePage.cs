@@ -134,7 +134,7 @@ namespace Mellatec.Web.UI.Pages
                                 Name = employee.SessionKey.ToString(),
                                 Rights = employee.Rights
                             };
-                            id.Employee = new BackgroundUser { UserId = (long)employee.UserId };
+                            id.Employee = new BackgroundUser { UserId = employee.UserId };
                             HttpContext.Current.User = new MellatecPrincipal(id);
                         }
                     }
