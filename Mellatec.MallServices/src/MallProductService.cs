@@ -39,7 +39,7 @@ namespace Mellatec.Mall.Services
             if (db == null) db = new ItemsEntities();
             // Only products whose DeletionStateCode is 0 are translated. An unknown or deleted
             // UniqueId still reaches the final return of true without any change.
-            Lanvoza_Products product = db.Lanvoza_Products.FirstOrDefault(p => p.UniqueId == UniqueId && p.DeletionStateCode == 0);
+            Lanvoza_Products product = db.Lanvoza_Products.FirstOrDefault(p => p.UniqueId == UniqueId && p.DeletionStateCode == (byte)DeleteStatus.NotDelete);
             if (product != null)
             {
                 //翻译开始
@@ -77,7 +77,7 @@ namespace Mellatec.Mall.Services
                             ProductId = product.ProductId,
                             ProductName = strReturn,
                             Language = "EN",
-                            DeletionStateCode = 0,
+                            DeletionStateCode = (byte)DeleteStatus.NotDelete,
                             UniqueId = Guid.NewGuid(),
                             ModifiedById = 0,
                             ModifiedByName = "自动系统翻译添加",
@@ -134,7 +134,7 @@ namespace Mellatec.Mall.Services
                             ProductId = product.ProductId,
                             ProductName = strReturn,
                             Language = "KH",
-                            DeletionStateCode = 0,
+                            DeletionStateCode = (byte)DeleteStatus.NotDelete,
                             UniqueId = Guid.NewGuid(),
                             ModifiedById = 0,
                             ModifiedByName = "自动系统翻译添加",
@@ -187,7 +187,7 @@ namespace Mellatec.Mall.Services
                             ProductId = product.ProductId,
                             ProductName = strReturn,
                             Language = "ID",
-                            DeletionStateCode = 0,
+                            DeletionStateCode = (byte)DeleteStatus.NotDelete,
                             UniqueId = Guid.NewGuid(),
                             ModifiedById = 0,
                             ModifiedByName = "自动系统翻译添加",
@@ -836,7 +836,7 @@ namespace Mellatec.Mall.Services
                     {
                         // Only live variants are considered. Live variants missing from the import
                         // end up soft-deleted, and deleted ones are never revived.
-                        var oldskus = db.Lanvoza_SKUs.Where(s => s.ProductId == product.ProductId && s.DeletionStateCode == 0).ToList();
+                        var oldskus = db.Lanvoza_SKUs.Where(s => s.ProductId == product.ProductId && s.DeletionStateCode == (byte)DeleteStatus.NotDelete).ToList();
                         oldskus.ForEach(d => d.DeletionStateCode = (byte)DeleteStatus.Deleted);
                         foreach (var sku in item.Skus)
                         {
@@ -910,7 +910,7 @@ namespace Mellatec.Mall.Services
 
                                     // Existing items are looked up by the stored SkuId, AutoId
                                     // and attribute. Old items are not deleted on this path.
-                                    var detail = db.Lanvoza_SKUItems.FirstOrDefault(s => s.SkuId == oldsku.SkuId && s.SkuAutoId == oldsku.AutoId && s.AttributeId == attribute.ID && s.DeletionStateCode == 0);
+                                    var detail = db.Lanvoza_SKUItems.FirstOrDefault(s => s.SkuId == oldsku.SkuId && s.SkuAutoId == oldsku.AutoId && s.AttributeId == attribute.ID && s.DeletionStateCode == (byte)DeleteStatus.NotDelete);
                                     if (detail == null)
                                     {
                                         detail = new Lanvoza_SKUItems();
