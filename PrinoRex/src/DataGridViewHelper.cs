@@ -177,11 +177,11 @@ namespace PrinoRex
 				
 				// The page is written as UTF-8 with no byte order mark, matching the charset in
 				// the meta tag. File.Create overwrites an existing file.
-				var FBytes = sb.ToString().ToCharArray();
+				var htmlChars = sb.ToString().ToCharArray();
 				using (FileStream fs = File.Create(strFileName))
 				{
-					byte[] shortBytes = ObjectToByteArray(FBytes);
-					fs.Write(shortBytes, 0, shortBytes.Length);
+					byte[] htmlBytes = ObjectToByteArray(htmlChars);
+					fs.Write(htmlBytes, 0, htmlBytes.Length);
 				}
 			}
 		}
