@@ -62,8 +62,7 @@ namespace Mellatec.Web.UI.Pages
 
                     string key = Request.QueryString["key"];
                     string dataTicket = rsa.RSADecrypt(PassportApplication.Current.PrivateKey, key);
-                    var v = String.Format("从Passport跳转回的URL：{0}", System.Web.HttpContext.Current.Request.Url);
-                    ServerSide.Instance.Info(v, string.Empty);
+                    ServerSide.Instance.Info(String.Format("从Passport跳转回的URL：{0}", System.Web.HttpContext.Current.Request.Url), string.Empty);
                     AdvanceDesCrypt adc = new AdvanceDesCrypt();
                     adc.Key = dataTicket;
                     string userInfo = adc.Decrypt(Request.QueryString["info"]);
