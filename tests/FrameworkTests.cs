@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -96,6 +97,17 @@ public class FrameworkTests
         {
             AppDomain.Unload(domain);
         }
+    }
+
+    [Fact]
+    public void CreateOperationRequestTakesANegativeTaskTypeAndAPackageIdAbove255()
+    {
+        var json = "{\"OperationTypeId\":-44,\"BoxTypeId\":300,\"WarehouseId\":1}";
+        var serializer = new DataContractJsonSerializer(typeof(Mellatec.Api.Request.Admin.CreateOperationRequest));
+        var request = (Mellatec.Api.Request.Admin.CreateOperationRequest)serializer.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
+
+        Assert.Equal(-44, request.OperationTypeId);
+        Assert.Equal(300, request.BoxTypeId);
     }
 
     [Fact]

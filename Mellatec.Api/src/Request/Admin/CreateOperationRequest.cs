@@ -9,8 +9,8 @@ public class CreateOperationRequest : MellatecRequest
 {
     public CreateOperationRequest()
     {
-        // By its own comment the task type values are negative, yet OperationTypeId is a byte and
-        // cannot hold them. BoxTypeId is documented as a package ID.
+        // OperationTypeId holds the negative dictionary IDs its comment lists, and BoxTypeId holds a
+        // package ID (a box or consolidated shipment), not a box type.
         ApiName = "api/CreateOperation";
     }
 
@@ -24,13 +24,13 @@ public class CreateOperationRequest : MellatecRequest
     /// 任务类型ID(如果为销毁则基础字典ID = -44 复核则-31 核重则-16)
     /// </summary>
     [System.Runtime.Serialization.DataMember]
-    public byte OperationTypeId { get; set; }
+    public int OperationTypeId { get; set; }
 
     /// <summary>
     /// 包裹ID(销毁为包装盒ID  复核和核重则为集运单ID)
     /// </summary>
     [System.Runtime.Serialization.DataMember]
-    public byte BoxTypeId { get; set; }
+    public long BoxTypeId { get; set; }
 
     /// <summary>
     /// 备注
