@@ -123,4 +123,31 @@ public class FrameworkTests
         Assert.InRange(RedisHelper.Ttl(key), 1, 60);
         cache.Remove(key);
     }
+
+    [Fact]
+    public void KeyRemovedFromAnotherDatabaseLeavesTheDefaultDatabaseToOtherCallers()
+    {
+        Mellatec.Cache.Service.Register.ServiceRegister.Do();
+        var cache = Kernel.GetService<ICenterCacheService>();
+        string key = "framework-test:" + Guid.NewGuid();
+        cache.SetObject(key, "value", DateTime.Now.AddMinutes(1));
+        using (var db9 = new CSRedis.CSRedisClient("127.0.0.1:6379,defaultDatabase=9"))
+        {
+            db9.Set(key + ":db9", "value", 60);
+            var remover = new Thread(() => { for (int i = 0; i < 20; i++) cache.RemoveKeyForDB(key + ":absent", 9); });
+            remover.Start();
+            int misses = 0;
+            while (remover.IsAlive)
+            {
+                if (!cache.Contains(key)) misses++;
+            }
+            remover.Join();
+
+            Assert.Equal(0, misses);
+            Assert.True(cache.RemoveKeyForDB(key + ":db9", 9));
+            Assert.False(db9.Exists(key + ":db9"));
+            Assert.True(cache.Contains(key));
+        }
+        cache.Remove(key);
+    }
 }

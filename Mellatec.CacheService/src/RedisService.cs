@@ -219,19 +219,9 @@ namespace Mellatec.Cache.Service
 
         public bool RemoveKeyForDB(string key, int dbNum)
         {
-            bool result = false;
-            try
-            {
-                // Switches the shared RedisHelper client to dbNum for the delete; the finally
-                // block always restores the default database, even when Del throws.
-                Starter.Initialization(dbNum);
-                result = RedisHelper.Del(key) > 0;
-            }
-            finally
-            {
-                Starter.ResetToDefaultDB();
-            }
-            return result;
+            // The script selects dbNum for its own run only, so the shared RedisHelper client stays
+            // on the default database for every other caller.
+            return Convert.ToInt64(RedisHelper.Eval("redis.call('SELECT', ARGV[1]) return redis.call('DEL', KEYS[1])", key, dbNum)) > 0;
         }
     }
 }
