@@ -155,9 +155,10 @@ namespace PrinoRex
 
 	        string createSheet = string.Format("create table [{0}] (",
 	                                           dt.TableName.Replace(" ", ".").Replace("-", "."));
-	        // Spaces and hyphens become dots in names. For example, table "Sales Q1" becomes sheet
-	        // "Sales.Q1" and is filled through [Sales.Q1$].
-	        string insertData = string.Format("insert into [{0}$] (", dt.TableName.Replace(" ", ".").Replace("-", "."));
+	        // Spaces and hyphens become dots in names. For example, table "Sales Q" becomes sheet
+	        // "Sales.Q" and is filled through [Sales.Q$]; a name ending in a digit, such as
+	        // "Table1", is filled through [Table1] without "$".
+	        string insertData = string.Format(char.IsDigit(dt.TableName, dt.TableName.Length - 1) ? "insert into [{0}] (" : "insert into [{0}$] (", dt.TableName.Replace(" ", ".").Replace("-", "."));
 
 	        foreach (DataColumn c in dt.Columns)
 	        {
