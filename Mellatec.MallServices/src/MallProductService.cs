@@ -829,9 +829,9 @@ namespace Mellatec.Mall.Services
                     item.UniqueId = product.UniqueId;
                     item.ProductId = product.ProductId;
 
-                    // A failure while syncing variants is only logged. The product fields set
-                    // above are not saved in that case, because the only save is inside this
-                    // block.
+                    // A failure while syncing variants is logged and thrown to the caller. The
+                    // product fields set above are not saved in that case, because the only save
+                    // is inside this block.
                     try
                     {
                         // Only live variants are considered. Live variants missing from the import
@@ -1052,6 +1052,7 @@ namespace Mellatec.Mall.Services
                     catch (Exception ex)
                     {
                         Mellatec.Trace.ServerSide.Instance.Info("编辑商品—SKU", ex.Message + "," + ex.StackTrace);
+                        throw;
                     }
                 }
                 else
@@ -1268,8 +1269,8 @@ namespace Mellatec.Mall.Services
                         #endregion
                     }
                 }
-                // The product is returned even when a sync step failed and was only logged, so a
-                // non-null result does not mean a complete import.
+                // A new product is returned even when its variant or image step failed and was only
+                // logged, so a non-null result does not mean a complete import.
                 return product;
             }
         }
