@@ -43,7 +43,7 @@ namespace Mellatec.Trace
             {
                 log.NativeName = string.Empty;
             }
-            Kernel.GetService<ICenterCacheService>();
+            Kernel.GetService<ICenterCacheService>().LPush(Services.LogQueueNames.ProgramLogQueue, log);
         }
         /// <summary>
         /// 获取本机Ip地址
