@@ -34,6 +34,7 @@ namespace LiveStreams.Core.Services
             var textTags = siteTagNews?.Where(stn => stn.Value != null && stn.Value.Any()).ToList() ?? new List<SiteTagNews>();
 
             List<LiveStreamItemWithDbSqlSortItem> dbSqlSortedActivityIds;
+            List<LiveRoom> pageRooms;
             // The wait sits outside the try so that Release in the finally only runs after a slot
             // was actually taken.
             await _queryDbSyncSemaphore.WaitAsync();
@@ -80,6 +81,12 @@ namespace LiveStreams.Core.Services
                     Sort = lr.GlobaPinOrder == 0 ? int.MaxValue : (int)lr.GlobaPinOrder
                 })
                 .ToList();
+
+                // pageNumber is 1-based, and 0 or a negative value means the first page. Only the
+                // rooms of that page are loaded, kept in the order above.
+                var pageActivityIds = dbSqlSortedActivityIds.Skip((Math.Max(pageNumber, 1) - 1) * pageSize).Take(pageSize).Select(x => x.ActivityId).ToList();
+                pageRooms = queryDb.LiveRooms.AsNoTracking().Where(lr => pageActivityIds.Contains(lr.ActivityId)).ToList()
+                    .OrderBy(lr => pageActivityIds.IndexOf(lr.ActivityId)).ToList();
             }
             finally
             {
@@ -90,8 +97,8 @@ namespace LiveStreams.Core.Services
             if (!dbSqlSortedActivityIds.Any())
                 return (new List<LiveStreamItem>(), 0);
 
-            var liveStreamItems = dbSqlSortedActivityIds
-            .Select(item => new LiveRoomDisplayItem { LiveRoom = new LiveRoom { ActivityId = item.ActivityId } }).ToList();
+            var liveStreamItems = pageRooms
+            .Select(room => new LiveRoomDisplayItem { LiveRoom = room }).ToList();
 
             // Each item's pin value is copied back from the sorted rows by ActivityId, and a
             // missing match falls back to int.MaxValue.
@@ -118,7 +125,7 @@ namespace LiveStreams.Core.Services
             }).ToList();
 
             // The total is the number of all matched rooms, not the size of any page.
-            return (apiItems, liveStreamItems.Count);
+            return (apiItems, dbSqlSortedActivityIds.Count);
         }
 
         /// <summary>
