@@ -71,10 +71,10 @@ namespace LiveStreams.Core.Services
                 }
 
                 // Unpinned rooms (GlobaPinOrder 0) are mapped to the maximum value, so in this
-                // descending order they come before every pinned room. For example, orders 0, 3
-                // and 7 come out as 0, 7, 3.
+                // ascending order they come after every pinned room. For example, orders 0, 3
+                // and 7 come out as 3, 7, 0.
                 dbSqlSortedActivityIds = dbSqlQuery
-                .OrderByDescending(lr => lr.GlobaPinOrder == 0 ? long.MaxValue : lr.GlobaPinOrder)
+                .OrderBy(lr => lr.GlobaPinOrder == 0 ? long.MaxValue : lr.GlobaPinOrder)
                 .Select(lr => new LiveStreamItemWithDbSqlSortItem
                 {
                     ActivityId = lr.ActivityId,
