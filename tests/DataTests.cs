@@ -129,6 +129,58 @@ namespace Tests
             }
         }
 
+        /// <summary>A category tag "city-…" with the values north and south, and its key.</summary>
+        private static string NewCategory()
+        {
+            var key = "city-" + NewId();
+            using (var db = new ErpEntities())
+            {
+                var tag = new PrinoRex.SqlClient.SiteTag { Id = Guid.NewGuid(), TagKey = key, IndexOrder = 1, ShowFlag = true };
+                tag.SiteTagValues.Add(new SiteTagValue { Id = Guid.NewGuid(), SiteTagId = tag.Id, ValueKey = "north" });
+                tag.SiteTagValues.Add(new SiteTagValue { Id = Guid.NewGuid(), SiteTagId = tag.Id, ValueKey = "south" });
+                db.SiteTags.AddObject(tag);
+                db.SaveChanges();
+            }
+            return key;
+        }
+
+        private static ListActivityFeedInfoItem Feed(long id, string name, params FeedInfoSiteTag[] tags) => new ListActivityFeedInfoItem
+        {
+            ActivityId = id, ActivityName = name, Status = 11, HostName = "host " + name, CreateTime = 1700000000, SiteTags = tags.ToList()
+        };
+
+        [Fact]
+        public async Task ListFromTheDatabaseGivesThePageOfRoomsPinnedFirstAndFiltersByModuleAndCategory()
+        {
+            var city = NewCategory();
+            var module = "module-" + NewId();
+            using (var db = new ErpEntities())
+            {
+                db.TextSiteTags.AddObject(new TextSiteTag { Id = Guid.NewGuid(), TagKey = module, IndexOrder = 1, CNName = module, ENName = module, LocalName = module });
+                db.SaveChanges();
+            }
+            var repository = new LiveRoomRepository();
+            long a = NewId(), b = NewId(), c = NewId();
+            await repository.AddOrUpdateFromApiAsync(Feed(a, "A", new FeedInfoSiteTag { Name = module }, new FeedInfoSiteTag { Name = city, Value = "south" }));
+            await repository.AddOrUpdateFromApiAsync(Feed(b, "B", new FeedInfoSiteTag { Name = city, Value = "north" }));
+            await repository.AddOrUpdateFromApiAsync(Feed(c, "C"));
+            using (var db = new ErpEntities())
+            {
+                db.LiveRooms.Single(r => r.ActivityId == b).GlobaPinOrder = 2;
+                db.LiveRooms.Single(r => r.ActivityId == c).GlobaPinOrder = 1;
+                db.SaveChanges();
+            }
+            var ids = new List<long> { a, b, c };
+
+            var all = await repository.GetListAsync(null, ids, null, null, 1, 10);
+            Assert.Equal(new[] { "C:host C", "B:host B", "A:host A" }, all.Items.Select(i => i.ActivityName + ":" + i.HostName));
+            var second = await repository.GetListAsync(null, ids, null, null, 2, 2);
+            Assert.Equal((a, 3), (second.Items.Single().ActivityId, second.TotalCount));
+
+            Assert.Equal(new[] { a }, (await repository.GetListAsync(null, ids, new List<SiteTagNews> { new SiteTagNews { Name = module } }, null, 1, 10)).Items.Select(i => i.ActivityId));
+            Assert.Equal(new[] { b }, (await repository.GetListAsync(null, ids, new List<SiteTagNews> { new SiteTagNews { Name = city, Value = new List<string> { "north" } } }, null, 1, 10)).Items.Select(i => i.ActivityId));
+        }
+
         [Fact]
         public async Task SyncToDbJobWritesThePlatformFeedIntoLiveRooms()
         {

@@ -31,7 +31,7 @@ namespace LiveStreams.Core.Services
         {
             var actIds = activityIds ?? new List<long>();
             var categories = siteTagNews?.Where(stn => stn.Value != null && stn.Value.Any()).ToList() ?? new List<SiteTagNews>();
-            var textTags = siteTagNews?.Where(stn => stn.Value != null && stn.Value.Any()).ToList() ?? new List<SiteTagNews>();
+            var textTags = siteTagNews?.Where(stn => stn.Value == null || !stn.Value.Any()).ToList() ?? new List<SiteTagNews>();
 
             List<LiveStreamItemWithDbSqlSortItem> dbSqlSortedActivityIds;
             List<LiveRoom> pageRooms;
@@ -54,10 +54,15 @@ namespace LiveStreams.Core.Services
                 {
                     var textTagNames = textTags.Select(stn => stn.Name).ToList();
                     dbSqlQuery = dbSqlQuery.Where(lr => lr.LiveRoomTagRelations
-                        .Where(tr => tr.TagType == 3 && tr.SiteTag != null)
-                        .Select(tr => tr.SiteTag.TagKey)
+                        .Where(tr => tr.TagType == 3 && tr.TextSiteTag != null)
+                        .Select(tr => tr.TextSiteTag.TagKey)
                         .Any(tagKey => textTagNames.Contains(tagKey)));
                 }
+                // Each category must match: a type 2 relation whose value (TagId is the value's Id)
+                // belongs to the named tag and is one of the listed values.
+                foreach (var category in categories)
+                    dbSqlQuery = dbSqlQuery.Where(lr => lr.LiveRoomTagRelations.Any(tr => tr.TagType == 2 && queryDb.SiteTagValues
+                        .Any(v => v.Id == tr.TagId && v.SiteTag.TagKey == category.Name && category.Value.Contains(v.ValueKey))));
                 if (!string.IsNullOrWhiteSpace(moduleId))
                 {
                     // Only MULTI_SLIDE is accepted. It keeps rooms with a type 1 tag whose key
