@@ -477,6 +477,10 @@ namespace LiveStreams.Core.Services
                 .Include(r => r.TextSiteTag)
                 .Where(r => r.LiveRoomId == liveRoom.Id)
                 .ToList();
+            // A category relation's TagId is the Id of its tag value, so those values are loaded
+            // with their tags to build the relations' keys.
+            var relationValues = db.SiteTagValues.Include(v => v.SiteTag)
+                .Where(v => db.LiveRoomTagRelations.Any(r => r.LiveRoomId == liveRoom.Id && r.TagId == v.Id)).ToDictionary(v => v.Id);
 
             // The key is name and value, trimmed and joined by '|'. For example, " city " with
             // "north" becomes "city|north", and a module tag with no value becomes "city|". API
@@ -487,11 +491,11 @@ namespace LiveStreams.Core.Services
             foreach (var er in existingRelations)
             {
                 string? key = null;
-                if (er.TagType == 2 && er?.SiteTag != null) // 分类
+                if (er.TagType == 2 && relationValues.TryGetValue(er.TagId, out var tagValue)) // 分类
                 {
-                    // A category relation is keyed by its tag's first value only. This must line
+                    // A category relation is keyed by its tag and the value it links. This must line
                     // up with the key built for the same relation when deciding deletions.
-                    key = GetCompositeKey(er.SiteTag.TagKey, er.SiteTag.SiteTagValues.FirstOrDefault()?.ValueKey);
+                    key = GetCompositeKey(tagValue.SiteTag.TagKey, tagValue.ValueKey);
                 }
                 else if (er.TagType == 3 && er?.TextSiteTag != null) // 首页模块
                 {
@@ -514,9 +518,9 @@ namespace LiveStreams.Core.Services
             var relationsToDelete = existingRelations.Where(er =>
             {
                 string? key = null;
-                if (er.TagType == 2 && er?.SiteTag?.SiteTagValues != null)
+                if (er.TagType == 2 && relationValues.TryGetValue(er.TagId, out var tagValue))
                 {
-                    key = GetCompositeKey(er.SiteTag.TagKey, er.SiteTag.SiteTagValues?.FirstOrDefault()?.ValueKey);
+                    key = GetCompositeKey(tagValue.SiteTag.TagKey, tagValue.ValueKey);
                 }
                 else if (er.TagType == 3 && er?.TextSiteTag != null)
                 {
