@@ -150,6 +150,31 @@ namespace Tests
         };
 
         [Fact]
+        public async Task FeedSyncAddsARepeatedRoomOnceAndFollowsItsCategoryValue()
+        {
+            var city = NewCategory();
+            var repository = new LiveRoomRepository();
+            var id = NewId();
+            var south = new FeedInfoSiteTag { Name = city, Value = "south" };
+            string[] Values()
+            {
+                using (var db = new ErpEntities())
+                {
+                    var roomId = db.LiveRooms.Single(r => r.ActivityId == id).Id;
+                    return db.LiveRoomTagRelations.Where(r => r.LiveRoomId == roomId)
+                        .SelectMany(r => db.SiteTagValues.Where(v => v.Id == r.TagId).Select(v => v.ValueKey)).ToArray();
+                }
+            }
+
+            await repository.SyncAllAsync(new List<ListActivityFeedInfoItem> { Feed(id, "Twice", south), Feed(id, "Twice", south) });
+            await repository.SyncAllAsync(new List<ListActivityFeedInfoItem> { Feed(id, "Twice", south) });
+            Assert.Equal(new[] { "south" }, Values());
+
+            await repository.SyncAllAsync(new List<ListActivityFeedInfoItem> { Feed(id, "Twice", new FeedInfoSiteTag { Name = city, Value = "north" }) });
+            Assert.Equal(new[] { "north" }, Values());
+        }
+
+        [Fact]
         public async Task ListFromTheDatabaseGivesThePageOfRoomsPinnedFirstAndFiltersByModuleAndCategory()
         {
             var city = NewCategory();

@@ -151,8 +151,8 @@ namespace LiveStreams.Core.Services
             // 使用批量优化的数据库上下文进行整个同步过程
             using var db = CreateBatchOptimizedDbContext();
 
-            // A HashSet drops duplicate ActivityIds for the lookups. The loop below still walks
-            // apiItems, so a duplicated feed item is processed twice against the same room.
+            // A HashSet drops duplicate ActivityIds for the lookups, and the loop below takes each
+            // ActivityId once (its last feed item), so a duplicated feed item adds only one room.
             var apiActivityIds = apiItems.Select(x => x.ActivityId).ToHashSet();
 
             var existingDbRooms = db.LiveRooms
@@ -163,7 +163,7 @@ namespace LiveStreams.Core.Services
             // filter, so this relies on ActivityId being unique in LiveRooms.
             var existingDbRoomsDict = existingDbRooms.ToDictionary(r => r.ActivityId);
 
-            foreach (var apiItem in apiItems)
+            foreach (var apiItem in apiItems.GroupBy(x => x.ActivityId).Select(g => g.Last()))
             {
                 existingDbRoomsDict.TryGetValue(apiItem.ActivityId, out var existingRoom);
                 await ProcessSingleLiveRoomAsync(db, apiItem, existingRoom);
