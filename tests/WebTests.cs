@@ -1,18 +1,39 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Security;
+using System.Security.Cryptography;
+using System.Security.Principal;
+using System.Text;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.Security;
+using System.Web.SessionState;
+using Castle.DynamicProxy;
+using Castle.MicroKernel.Registration;
 using Mellatec;
 using Mellatec.Api.Domain;
 using Mellatec.HealthCheck;
+using Mellatec.Passport.Client;
+using Mellatec.Passport.Contracts;
+using Mellatec.Utilities.Helpers;
+using Mellatec.Web.Security;
+using Mellatec.Web.UI.Pages;
 using Mellatec.Server.Services.Contracts;
 using Newtonsoft.Json.Linq;
 using PassportStandIn;
 using Xunit;
+using User = Mellatec.Framework.Entities.User;
 
 /// <summary>
 /// Web layer: the program's Web API routes (WebApiConfig) in an in-memory server; the health
 /// report when a check fails, WebApiAuthFilter and the signed-in customer, whose session the passport stand-in puts
-/// into the center cache (redis-server on 127.0.0.1:6379).
+/// into the center cache (redis-server on 127.0.0.1:6379); the passport pages and WebHelper in an ASP.NET
+/// application of their own (PageHost).
 /// </summary>
 public class WebTests
 {
@@ -56,5 +77,100 @@ public class WebTests
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Equal("token-of-C7001", (string)JToken.Parse(response.Content.ReadAsStringAsync().Result));
+    }
+
+    /// <summary>
+    /// The pages and WebHelper in an ASP.NET application of their own, as a passport site runs them: its root
+    /// (bin/../pages) holds a Web.config with the application id, the passport settings and private key, and forms
+    /// authentication on; the passport and the center cache know no session and the trace log goes nowhere. Each call
+    /// answers one request.
+    /// </summary>
+    public class PageHost : MarshalByRefObject
+    {
+        internal static readonly RSACryptoServiceProvider PassportKey = new RSACryptoServiceProvider(1024);
+
+        internal static readonly Lazy<PageHost> Instance = new Lazy<PageHost>(() =>
+        {
+            var root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../pages"));
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "Web.config"), "<configuration><appSettings>"
+                + "<add key=\"ApplicationId\" value=\"6f1c2d3e-4b5a-4c6d-8e7f-90a1b2c3d4e5\" />"
+                + "<add key=\"PassportLoginUrl\" value=\"http://127.0.0.1:8080/passport/login\" />"
+                + "<add key=\"PassportPrivateKey\" value=\"" + SecurityElement.Escape(PassportKey.ToXmlString(true)) + "\" />"
+                + "</appSettings><system.web><authentication mode=\"Forms\"><forms name=\"PageTests\" /></authentication></system.web></configuration>");
+            if (!Directory.Exists(Path.Combine(root, "bin")))
+            {
+                Process.Start("ln", $"-s \"{AppDomain.CurrentDomain.BaseDirectory}\" \"{Path.Combine(root, "bin")}\"").WaitForExit();
+            }
+            var host = (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", root);
+            host.RegisterServices();
+            return host;
+        });
+
+        private class Nothing : IInterceptor
+        {
+            public void Intercept(IInvocation invocation) { }
+        }
+
+        private void RegisterServices()
+        {
+            var proxies = new ProxyGenerator();
+            Kernel.Instance.ServicesContainer.Register(
+                Component.For<IPassportService>().Instance(proxies.CreateInterfaceProxyWithoutTarget<IPassportService>(new Nothing())),
+                Component.For<ICenterCacheService>().Instance(proxies.CreateInterfaceProxyWithoutTarget<ICenterCacheService>(new Nothing())),
+                Component.For<Mellatec.Framework.Trace.ILogger>().Instance(proxies.CreateInterfaceProxyWithoutTarget<Mellatec.Framework.Trace.ILogger>(new Nothing())));
+            FormsAuthentication.Initialize();
+            // The websites' time zones (every page's LocalDateTimeConvert) come from the SSO database, which is not to be
+            // had here: its first load fails and leaves the list of websites empty.
+            try { _ = Mellatec.Messages.LocalDateTimeConvert.Instance; } catch (Exception) { }
+        }
+
+        /// <summary>A request from remoteAddress with headers ("Name: value"), with a session, as the current one.</summary>
+        private class TestRequest : SimpleWorkerRequest
+        {
+            private readonly string remoteAddress;
+            private readonly string[][] headers;
+
+            public TestRequest(string page, string query, string remoteAddress, string[] headers) : base(page, query, new StringWriter())
+            {
+                this.remoteAddress = remoteAddress;
+                this.headers = headers.Select(h => h.Split(new[] { ": " }, 2, StringSplitOptions.None)).ToArray();
+            }
+
+            public override string GetRemoteAddress() { return remoteAddress; }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                return headers.Where(h => h[0] == GetKnownRequestHeaderName(index)).Select(h => h[1]).FirstOrDefault();
+            }
+
+            public override string[][] GetUnknownRequestHeaders()
+            {
+                return headers.Where(h => GetKnownRequestHeaderIndex(h[0]) < 0).ToArray();
+            }
+        }
+
+        private static HttpContext Request(string page, string query, string remoteAddress, params string[] headers)
+        {
+            var context = new HttpContext(new TestRequest(page, query, remoteAddress, headers));
+            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer(Guid.NewGuid().ToString(),
+                new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current = context;
+            return context;
+        }
+
+        public bool PortalCheckRight(int held, int asked)
+        {
+            Request("default.aspx", "", "127.0.0.1");
+            PassportContext.Current.User = new User { Rights = new List<int> { held } };
+            return new PortalPage().CheckRight(asked);
+        }
+    }
+
+    [Fact]
+    public void PortalPageGrantsOnlyTheRightsTheUserHolds()
+    {
+        Assert.True(PageHost.Instance.Value.PortalCheckRight(5, 5));
+        Assert.False(PageHost.Instance.Value.PortalCheckRight(5, 6));
     }
 }

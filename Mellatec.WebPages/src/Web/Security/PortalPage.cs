@@ -16,7 +16,7 @@ namespace Mellatec.Web.Security
         /// <returns></returns>
         public bool CheckRight(int rightCode)
         {
-            return true;
+            return User.HasRight(rightCode);
         }
         #endregion Public Methods 
         #region Protected Methods (1) 
