@@ -159,12 +159,26 @@ public class WebTests
             return context;
         }
 
+        /// <summary>The client address as WebHelper and as the trace log (LogUtility, for a request with a user) take it.</summary>
+        public string[] ClientIp(string remoteAddress, params string[] headers)
+        {
+            Request("default.aspx", "", remoteAddress, headers).User = new GenericPrincipal(new GenericIdentity(""), new string[0]);
+            return new[] { WebHelper.GetUserIpAddress(), Mellatec.Trace.LogUtility.GetIpAddress() };
+        }
+
         public bool PortalCheckRight(int held, int asked)
         {
             Request("default.aspx", "", "127.0.0.1");
             PassportContext.Current.User = new User { Rights = new List<int> { held } };
             return new PortalPage().CheckRight(asked);
         }
+    }
+
+    [Fact]
+    public void ClientIpIsTakenFromForwardedHeadersOnlyWhenALocalProxySendsThem()
+    {
+        Assert.Equal(new[] { "203.0.113.7", "203.0.113.7" }, PageHost.Instance.Value.ClientIp("203.0.113.7", "X-Forwarded-For: 198.51.100.9", "client-user-ip: 198.51.100.8"));
+        Assert.Equal(new[] { "198.51.100.9", "198.51.100.9" }, PageHost.Instance.Value.ClientIp("127.0.0.1", "X-Forwarded-For: 198.51.100.9"));
     }
 
     [Fact]

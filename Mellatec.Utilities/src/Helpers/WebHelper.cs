@@ -32,18 +32,19 @@ namespace Mellatec.Utilities.Helpers
         /// 获得当前页面客户端的 Ip。
         /// 当请求中有client-user-ip属性时，说明请求中使用了非安全代理服务器和非严格匿名代理服务器。
         /// 如果仅有X-FORWARD-FOR属性，则说明用户使用了透明代理服务器。
+        /// 这两个头客户端可以自行设置，所以只在请求来自本机（本机的代理转来）时采用，否则取 REMOTE_ADDR。
         /// </summary>
         /// <returns></returns>
         public static string GetUserIpAddress()
         {
             	// 自定义头，存储用户IP的。
             var ipOfCustom = HttpContext.Current.Request.Headers["client-user-ip"];
-            if (IsIP(ipOfCustom))
+            if (HttpContext.Current.Request.IsLocal && IsIP(ipOfCustom))
                 return ipOfCustom;
 
             // 使用了代理才有的头。
             var ipOfProxy = HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
-            if (IsIP(ipOfProxy))
+            if (HttpContext.Current.Request.IsLocal && IsIP(ipOfProxy))
                 return ipOfProxy;
 
             // 未使用代理，请求头中天然就有的属性。

@@ -136,9 +136,9 @@ namespace Mellatec.Trace
             if (HttpContext.Current != null && HttpContext.Current.User != null && HttpContext.Current.Request != null)
             {
                 string realip = "";
-                // The forwarded header is taken whole and unparsed, so behind chained proxies this
-                // may hold a comma-separated list.
-                if (HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR") != null)
+                // The forwarded header, which a client can set itself, is taken only from a proxy on this
+                // machine, whole and unparsed, so behind chained proxies this may hold a comma-separated list.
+                if (HttpContext.Current.Request.IsLocal && HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR") != null)
                 {
                     realip = HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR").ToString().Trim();
                 }

@@ -58,7 +58,7 @@ namespace Mellatec.Trace
                 if (Application.ProductName == "Internet Information Services")
                 {
                     string realip = "";
-                    if (HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR") != null)
+                    if (HttpContext.Current.Request.IsLocal && HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR") != null)
                     {
                         realip = HttpContext.Current.Request.ServerVariables.Get("HTTP_X_FORWARDED_FOR").ToString().Trim();
                     }
