@@ -172,6 +172,17 @@ public class WebTests
             PassportContext.Current.User = new User { Rights = new List<int> { held } };
             return new PortalPage().CheckRight(asked);
         }
+
+        /// <summary>The user that LoginPage hands to its LoggedIn subscribers on a return from the passport with query.</summary>
+        public User LoggedInUser(string query)
+        {
+            var context = Request("Login.aspx", query, "127.0.0.1");
+            User user = null;
+            var page = new LoginPage();
+            page.LoggedIn += u => user = u;
+            page.ProcessRequest(context);
+            return user;
+        }
     }
 
     [Fact]
@@ -186,5 +197,23 @@ public class WebTests
     {
         Assert.True(PageHost.Instance.Value.PortalCheckRight(5, 5));
         Assert.False(PageHost.Instance.Value.PortalCheckRight(5, 6));
+    }
+
+    [Fact]
+    public void ReturnFromPassportHandsTheSignedInUserToSubscribers()
+    {
+        const string ticket = "ticket-1";
+        var sid = Guid.NewGuid();
+        var key = Convert.ToBase64String(PageHost.PassportKey.Encrypt(Encoding.UTF8.GetBytes(ticket), false));
+        var des = new DESCryptoServiceProvider { Key = Encoding.UTF8.GetBytes(ticket), IV = Encoding.UTF8.GetBytes(ticket) };
+        var plain = Encoding.UTF8.GetBytes("7001|webtest|" + sid + "|Customer");
+        var info = Convert.ToBase64String(des.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length));
+
+        // Uri, not HttpUtility: System.Web's encoder would turn this domain's settings to web.config.
+        var user = PageHost.Instance.Value.LoggedInUser("key=" + Uri.EscapeDataString(key) + "&info=" + Uri.EscapeDataString(info) + "&ReturnUrl=/");
+
+        Assert.Equal(sid, user.SessionKey);
+        Assert.Equal("Customer", user.AuthType);
+        Assert.True(user.IsAuthenticated);
     }
 }

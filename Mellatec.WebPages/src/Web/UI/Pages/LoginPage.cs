@@ -69,6 +69,9 @@ namespace Mellatec.Web.UI.Pages
                     User user = new User();
 
                     var sessionGuid = Guid.Parse(userInfo.Split('|')[2]);
+                    user.SessionKey = sessionGuid;
+                    user.AuthType = userInfo.Split('|')[3];
+                    user.IsAuthenticated = true;
 
                     ServerSide.Instance.Info("登入Passport会员站点。", null, PageId, Guid.Empty, Mellatec.Framework.Trace.CRUD.Update, Mellatec.Framework.Trace.Level.Low, Mellatec.Framework.Trace.Class.Object);
                     CookieHelper.StoreLocalCookie(sessionGuid, userInfo.Split('|')[3], true);
