@@ -173,6 +173,19 @@ public class WebTests
             return new PortalPage().CheckRight(asked);
         }
 
+        /// <summary>
+        /// The expiry of the SID cookie that the page sends back for an SID of an unknown session (on /Home/Login.aspx,
+        /// where BasePage does not redirect to the passport); null when it sends none.
+        /// </summary>
+        public DateTime? SidCookieSentForUnknownSession(bool employeePage)
+        {
+            var sid = Guid.NewGuid().ToString();
+            var context = Request("Home/Login.aspx", "", "127.0.0.1", "Cookie: SID=" + sid);
+            context.User = new GenericPrincipal(new GenericIdentity(sid), new string[0]);
+            ((IHttpHandler)(employeePage ? new BasePage() : new FrontEndPage())).ProcessRequest(context);
+            return context.Response.Cookies.AllKeys.Contains("SID") ? context.Response.Cookies["SID"].Expires : (DateTime?)null;
+        }
+
         /// <summary>The user that LoginPage hands to its LoggedIn subscribers on a return from the passport with query.</summary>
         public User LoggedInUser(string query)
         {
@@ -197,6 +210,13 @@ public class WebTests
     {
         Assert.True(PageHost.Instance.Value.PortalCheckRight(5, 5));
         Assert.False(PageHost.Instance.Value.PortalCheckRight(5, 6));
+    }
+
+    [Fact]
+    public void SidCookieOfAnUnknownSessionIsExpiredInTheBrowser()
+    {
+        Assert.True(PageHost.Instance.Value.SidCookieSentForUnknownSession(false) < DateTime.Now);
+        Assert.True(PageHost.Instance.Value.SidCookieSentForUnknownSession(true) < DateTime.Now);
     }
 
     [Fact]

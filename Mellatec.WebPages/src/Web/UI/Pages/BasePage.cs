@@ -86,8 +86,7 @@ namespace Mellatec.Web.UI.Pages
                         employee = GetEmployeeForSession(cenchService, this.SessionId);
                         if (employee == null)
                         {
-                            Context.Response.Cookies.Remove("SID");
-                            Context.Request.Cookies.Remove("SID");
+                            CookieHelper.ClearSid();
                             this.Session.Abandon();
                             FormsAuthentication.SignOut();
                             if (!Request.RawUrl.StartsWith("/Home/Login.aspx"))

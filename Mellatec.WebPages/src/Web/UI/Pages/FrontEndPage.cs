@@ -93,8 +93,7 @@ namespace Mellatec.Web.UI.Pages
                 employee = Kernel.GetService<IPassportService>().GetSessionUser(sessionId);
                 if (employee == null)
                 {
-                    Context.Response.Cookies.Remove("SID");
-                    Context.Request.Cookies.Remove("SID");
+                    Mellatec.Web.Security.CookieHelper.ClearSid();
                     this.Session.Abandon();
                     FormsAuthentication.SignOut();
                     SetAnonymouse();
