@@ -473,7 +473,6 @@ namespace LiveStreams.Core.Services
         private async Task ProcessLiveRoomTagsAsync(ErpEntities db, LiveRoom liveRoom, List<FeedInfoSiteTag> apiTags)
         {
             var existingRelations = db.LiveRoomTagRelations
-                .Include(r => r.SiteTag)
                 .Include(r => r.TextSiteTag)
                 .Where(r => r.LiveRoomId == liveRoom.Id)
                 .ToList();
