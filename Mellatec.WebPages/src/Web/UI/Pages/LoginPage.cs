@@ -74,7 +74,7 @@ namespace Mellatec.Web.UI.Pages
                     user.IsAuthenticated = true;
 
                     ServerSide.Instance.Info("登入Passport会员站点。", null, PageId, Guid.Empty, Mellatec.Framework.Trace.CRUD.Update, Mellatec.Framework.Trace.Level.Low, Mellatec.Framework.Trace.Class.Object);
-                    CookieHelper.StoreLocalCookie(sessionGuid, userInfo.Split('|')[3], true);
+                    CookieHelper.StoreLocalCookie(sessionGuid, user.AuthType, true);
 
                     if (LoggedIn != null)
                     {
